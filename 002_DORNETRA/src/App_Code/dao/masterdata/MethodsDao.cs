@@ -1,0 +1,65 @@
+using System;
+using System.Linq;
+using DORNETRA.App_Code.dbml;
+
+namespace DORNETRA.App_Code.dao.masterdata
+{
+    public class MethodsDao
+    {
+
+        SystemDataContext dc = new SystemDataContext();
+
+        private int rq;
+
+        /// <summary>
+        /// Holds the total from whichever list method ran last on this instance.
+        /// </summary>
+        public int qlMethodCount
+        {
+            get { return rq; }
+            set { rq = value; }
+        }
+
+        public IQueryable<mstMETHOD> qlMethodsByAnalyse(long analyseId, int startRowIndex, int maximumRows, string searchString)
+        {
+            IQueryable<mstMETHOD> queryResult = (
+                from m in dc.mstMETHODs
+                join l in dc.lnkMETHODS_ANALYSEs on m.ID equals l.METHOD_ID
+                where l.ANALYSE_ID == analyseId
+                orderby m.DESCR
+                select m
+                );
+
+            // The count runs as its own query over the whole join before paging, so it gives the
+            // total number of linked methods rather than the size of this page.
+            qlMethodCount = queryResult.Count();
+
+            // Skip and Take are only sent to the database when the result is enumerated. The
+            // orderby above keeps the pages stable.
+            return queryResult.Skip(startRowIndex).Take(maximumRows);
+        }
+
+        public IQueryable<mstMETHOD> qlMethod(int startRowIndex, int maximumRows, string searchString)
+        {
+            IOrderedQueryable<mstMETHOD> query = from m in dc.mstMETHODs
+                                                 orderby m.DESCR
+                                                 select m;
+
+            qlMethodCount = query.Count();
+            return query.Skip(startRowIndex).Take(maximumRows);
+        }
+
+        /// <summary>
+        /// Returns a query that yields the matching method, or nothing when the id is unknown.
+        /// </summary>
+        public IQueryable<App_Code.dbml.mstMETHOD> qvMethod(long methodId)
+        {
+            IQueryable<mstMETHOD> qresult = from m in dc.mstMETHODs
+                                   where m.ID == methodId
+                                   select m; ;
+
+            return qresult; 
+        }
+
+    }
+}

@@ -1,0 +1,7 @@
+namespace DORNETRA.test
+{
+    public partial class WebForm2
+    {
+        protected global::System.Web.UI.HtmlControls.HtmlForm form1;
+    }
+}

@@ -1,0 +1,7 @@
+namespace DORNETRA.web.masterdata.laboratory
+{
+    public partial class objAnalyseSelect
+    {
+        protected global::System.Web.UI.WebControls.ListView lvAnalyses;
+    }
+}

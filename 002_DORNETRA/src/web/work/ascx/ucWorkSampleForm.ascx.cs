@@ -1,0 +1,42 @@
+using System;
+using System.Web;
+using System.Web.Security;
+using System.Web.UI;
+using System.Web.UI.HtmlControls;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+using DORNETRA.App_Code.dbml;
+using System.Data.Linq;
+
+namespace DORNETRA.web.work.ascx
+{
+    public partial class ucWorkSampleForm : System.Web.UI.UserControl
+    {
+        #region Event Handlers
+
+        protected void Page_Load(object sender, EventArgs e)
+        {
+        }
+
+        #endregion
+
+
+        /// <summary>
+        /// Function to check if work sample contains master sample.
+        /// </summary>
+        /// <param name="mstSampleId">
+        /// Master sample ID (wrkSAMPLE.mstSAMPLE_RID)
+        /// </param>
+        /// <returns>Returns whether work sample contains master sample</returns>
+        public bool HasMasterSample(object mstSampleId)
+        {
+            // Any non-null value counts as a master sample, including a DBNull value from data
+            // binding.
+            if (mstSampleId != null)
+            {
+                return true;
+            }
+            return false;
+        }
+    }
+}

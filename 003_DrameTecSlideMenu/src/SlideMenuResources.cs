@@ -1,0 +1,12 @@
+using System;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+
+namespace DrameTec.SlideMenu
+{
+    /// <summary>
+    /// Signature of the Click event raised by a menu item on postback.
+    /// </summary>
+    public delegate void ClickEventHandler(object sender, EventArgs e);
+}
