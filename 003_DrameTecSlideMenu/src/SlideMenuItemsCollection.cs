@@ -14,6 +14,15 @@ namespace DrameTec.SlideMenu
         /// </summary>
         internal int _itemType;
 
+        /// <summary>
+        /// The values of _itemType.
+        /// </summary>
+        internal static class ItemType
+        {
+            public const int Parent = 0;
+            public const int Child = 1;
+        }
+
         public static readonly object EventClick = new object();
 
         /// <summary>
