@@ -35,11 +35,11 @@ namespace pelleTor.App_Code.bm
             // does not load other files.
             settings.DtdProcessing = DtdProcessing.Ignore;
             settings.XmlResolver = null;
-            XPathDocument doc;
+            XmlDocument doc = new XmlDocument();
             // The reader is disposed as soon as the whole template has been loaded into memory.
             using (XmlReader reader = XmlReader.Create(filePath, settings))
             {
-                doc = new XPathDocument(reader);
+                doc.Load(reader);
             }
 
             //xml navigator
