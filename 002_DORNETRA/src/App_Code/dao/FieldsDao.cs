@@ -1,3 +1,6 @@
+using System.Linq;
+using System.Collections.Generic;
+using DORNETRA.App_Code.data;
 using DORNETRA.App_Code.dbml;
 
 namespace DORNETRA.App_Code.dao
@@ -8,5 +11,53 @@ namespace DORNETRA.App_Code.dao
         /// Each instance creates its own data context.
         /// </summary>
         SystemDataContext dc = new SystemDataContext();
+
+        /// <summary>
+        /// The search fields of a class in SearchOrder. TagLangu and DescriptionLangu stay null when
+        /// the field has no text in this language.
+        /// </summary>
+        public IList<DataFields> SearchItems(string className, string langu)
+        {
+            var fields = from f in dc.sysFIELD_DESCRIPTIONs
+                         join fl in dc.sysFIELD_DESCRIPTION_LANGUs.Where(x => x.LANGU == langu) on f.ID equals fl.FIELD_DESCRIPTION_ID into lf
+                         from l in lf.DefaultIfEmpty()
+                         where f.CLASS == className && f.Search == true && f.Deleted == false
+                         orderby f.SearchOrder
+                         select new DataFields
+                         {
+                             Field = f.FIELD,
+                             Tag = f.TAG,
+                             TagLangu = l.TAG,
+                             Description = f.HEADER,
+                             DescriptionLangu = l.HEADER,
+                             Langu = l.LANGU,
+                             FieldType = f.FIELD_TYPE
+                         };
+            return fields.ToList();
+        }
+
+        /// <summary>
+        /// The columns shown for a class in DisplayOrder, with their texts in this language where
+        /// there are any.
+        /// </summary>
+        public IList<DataFields> FieldHeaders(string className, string langu)
+        {
+            var fields = from f in dc.sysFIELD_DESCRIPTIONs
+                         join fl in dc.sysFIELD_DESCRIPTION_LANGUs.Where(x => x.LANGU == langu) on f.ID equals fl.FIELD_DESCRIPTION_ID into lf
+                         from l in lf.DefaultIfEmpty()
+                         where f.CLASS == className && f.Display == true && f.Deleted == false
+                         orderby f.DisplayOrder
+                         select new DataFields
+                         {
+                             Field = f.FIELD,
+                             Tag = f.TAG,
+                             TagLangu = l.TAG,
+                             Description = f.HEADER,
+                             DescriptionLangu = l.HEADER,
+                             Langu = l.LANGU,
+                             FieldType = f.FIELD_TYPE
+                         };
+            return fields.ToList();
+        }
     }
 }

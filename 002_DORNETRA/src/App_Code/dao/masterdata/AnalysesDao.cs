@@ -295,6 +295,47 @@ namespace DORNETRA.App_Code.dao.masterdata
             return analyse;
         }
 
+        /// <summary>
+        /// Every analysis, each with its link to the laboratory (lnkANALYSES_LAB) or to the master
+        /// sample (mstSAMPLE_REQUEST) given by id. LinkId and Deleted stay null where no link
+        /// exists. Other bind types have no link table here and give null.
+        /// </summary>
+        public IQueryable<mstANALYSE_Select> AnalyseSelect(long id, WimType.BindType bindType)
+        {
+            switch (bindType)
+            {
+                case WimType.BindType.Lab:
+                    return from a in dc.mstANALYSEs
+                           join lnk in dc.lnkANALYSES_LABs.Where(x => x.LABORATORY_ID == id) on a.ID equals lnk.ANALYSE_ID into al
+                           from l in al.DefaultIfEmpty()
+                           orderby a.DisplayOrder, a.DESCRIPTION
+                           select new mstANALYSE_Select
+                           {
+                               ID = a.ID,
+                               BindType = bindType,
+                               MstAnalyse = a,
+                               LinkId = (long?)l.ID,
+                               BindId = id,
+                               Deleted = (bool?)l.Deleted
+                           };
+                case WimType.BindType.Sample:
+                    return from a in dc.mstANALYSEs
+                           join req in dc.mstSAMPLE_REQUESTs.Where(x => x.mstSAMPLE_ID == id) on a.ID equals req.ANALYSE_ID into ar
+                           from r in ar.DefaultIfEmpty()
+                           orderby a.DisplayOrder, a.DESCRIPTION
+                           select new mstANALYSE_Select
+                           {
+                               ID = a.ID,
+                               BindType = bindType,
+                               MstAnalyse = a,
+                               LinkId = (long?)r.ID,
+                               BindId = id,
+                               Deleted = (bool?)r.Deleted
+                           };
+            }
+            return null;
+        }
+
         public void updateSelectedMethodList(List<mstMETHOD_Select> selectList)
         {
             foreach (var item in selectList)

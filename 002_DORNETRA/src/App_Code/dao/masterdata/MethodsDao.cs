@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using DORNETRA.App_Code.dbml;
+using DORNETRA.App_Code.data.masterdata;
 
 namespace DORNETRA.App_Code.dao.masterdata
 {
@@ -59,6 +60,31 @@ namespace DORNETRA.App_Code.dao.masterdata
                                    select m; ;
 
             return qresult; 
+        }
+
+        /// <summary>
+        /// Every method, each with its link to the analysis (lnkMETHODS_ANALYSE); LinkId and
+        /// Deleted stay null for methods not linked to it.
+        /// </summary>
+        public IQueryable<mstMETHOD_Select> MethodSelect(long analyseId, WimType.BindType bindType)
+        {
+            IQueryable<mstMETHOD_Select> queryResult = (
+                from m in dc.mstMETHODs
+                join lnk in dc.lnkMETHODS_ANALYSEs.Where(x => x.ANALYSE_ID == analyseId) on m.ID equals lnk.METHOD_ID into ml
+                from l in ml.DefaultIfEmpty()
+                orderby m.DESCR
+                select new mstMETHOD_Select
+                {
+                    ID = m.ID,
+                    BindType = bindType,
+                    MstMethod = m,
+                    LinkId = (long?)l.ID,
+                    BindId = analyseId,
+                    Deleted = (bool?)l.Deleted
+                }
+                );
+
+            return queryResult;
         }
 
     }

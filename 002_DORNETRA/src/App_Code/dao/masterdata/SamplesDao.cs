@@ -112,6 +112,26 @@ namespace DORNETRA.App_Code.dao.masterdata {
             return result;
         }
 
+        /// <summary>
+        /// The customer locations the master sample is linked to: one header per customer (tag and
+        /// name) with an item per location (tag and description), in the links' DisplayOrder.
+        /// </summary>
+        public List<data.HeaderContainer> SampleHeader(long ID) {
+            var locations = (from l in dc.lnkSAMPLES_CUSTOMER_LOCATIONs
+                             where l.SAMPLE_ID == ID
+                             orderby l.DisplayOrder
+                             select l.mstCUSTOMER_LOCATION).ToList();
+            List<data.HeaderContainer> headers = new List<data.HeaderContainer>();
+            // One data context keeps one object per row, so the locations of a customer share its
+            // mstCUSTOMER object and group together.
+            foreach (var customer in locations.GroupBy(l => l.mstCUSTOMER)) {
+                data.HeaderContainer header = new data.HeaderContainer(customer.Key.TAG, customer.Key.CUST_NAME, WimType.DataType.String);
+                header.HeaderItems = customer.Select(l => new data.HeaderData(l.TAG, l.DESCR, WimType.DataType.String)).ToList();
+                headers.Add(header);
+            }
+            return headers;
+        }
+
         public IQueryable<mstSAMPLE_REQUEST> qlRequestSet(ObnoriaType.BindType bindType, long linkId) {
             switch (bindType) {
                 case ObnoriaType.BindType.CustomerLocation:
