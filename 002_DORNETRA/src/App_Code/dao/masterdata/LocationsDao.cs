@@ -79,6 +79,84 @@ namespace DORNETRA.App_Code.dao.masterdata
             return location.ID;
         }
 
+        /// <summary>
+        /// One page of all customer locations with their customers; see
+        /// q_l_CustomerLocationsByUser for the locations a user may see.
+        /// </summary>
+        public IQueryable q_l_CustomerLocations(int startRowIndex, int maximumRows, string searchString)
+        {
+            return q_l_CustomerLocations(dc.mstCUSTOMER_LOCATIONs, startRowIndex, maximumRows, searchString);
+        }
+
+        /// <summary>
+        /// One page of the locations of the customers linked to any group of the user.
+        /// </summary>
+        public IQueryable q_l_CustomerLocationsByUser(int userId, int startRowIndex, int maximumRows, string searchString)
+        {
+            IQueryable<int> qc = from g in dc.lnkGROUPS_USERs
+                                 join gc in dc.lnkGROUPS_CUSTOMERs on g.Group_ID equals gc.GROUP_ID
+                                 where g.User_ID == userId
+                                 select gc.CUSTOMER_ID;
+
+            return q_l_CustomerLocations(dc.mstCUSTOMER_LOCATIONs.Where(l => qc.Contains(l.CUSTOMER_ID)), startRowIndex, maximumRows, searchString);
+        }
+
+        /// <summary>
+        /// Filters the locations on the values readSearchString takes from the search string (an
+        /// absent value filters nothing), counts them into q_l_LocationsCount and returns one page;
+        /// ID is the location's ID.
+        /// </summary>
+        private IQueryable q_l_CustomerLocations(IQueryable<mstCUSTOMER_LOCATION> locations, int startRowIndex, int maximumRows, string searchString)
+        {
+            readSearchString(searchString);
+
+            var result = from l in locations
+                         where l.Deleted == false && l.mstCUSTOMER.Deleted == false
+                         orderby l.mstCUSTOMER.CUST_NAME, l.DESCR
+                         select new
+                         {
+                             l.ID,
+                             l.CUSTOMER_ID,
+                             l.mstCUSTOMER.CUST_NAME,
+                             l.mstCUSTOMER.ADDR1,
+                             l.mstCUSTOMER.CITY,
+                             l.mstCUSTOMER.ZIP_CODE,
+                             l.mstCUSTOMER.COUNTRY_CODE,
+                             l.mstCUSTOMER.PHONE,
+                             Country = l.mstCUSTOMER.refCOUNTRY.Country,
+                             l.mstCUSTOMER.CUST_TYPE,
+                             CustomerType = l.mstCUSTOMER.refCUSTOMER_TYPE.DESCR,
+                             LOCATION_TAG = l.TAG,
+                             LOCATION_DESCR = l.DESCR
+                         };
+            if (ID > 0) result = result.Where(r => r.ID == ID);
+            if (CUST_NAME != null) result = result.Where(r => r.CUST_NAME.Contains(CUST_NAME));
+            if (COUNTRY_CODE != null) result = result.Where(r => r.COUNTRY_CODE.Contains(COUNTRY_CODE));
+            if (ADDR1 != null) result = result.Where(r => r.ADDR1.Contains(ADDR1));
+            if (City != null) result = result.Where(r => r.CITY.Contains(City));
+            if (ZipCode != null) result = result.Where(r => r.ZIP_CODE.Contains(ZipCode));
+            if (Phone != null) result = result.Where(r => r.PHONE.Contains(Phone));
+            if (CountryName != null) result = result.Where(r => r.Country.Contains(CountryName));
+            if (CustomerType != null) result = result.Where(r => r.CUST_TYPE.Contains(CustomerType) || r.CustomerType.Contains(CustomerType));
+            if (LOCATION_TAG != null) result = result.Where(r => r.LOCATION_TAG.Contains(LOCATION_TAG));
+            if (LOCATION_DESCR != null) result = result.Where(r => r.LOCATION_DESCR.Contains(LOCATION_DESCR));
+
+            q_l_LocationsCount = result.Count();
+            return result.Skip(startRowIndex).Take(maximumRows);
+        }
+
+        /// <summary>
+        /// The customer and location of the master sample as "customer name|location description",
+        /// from its first location link; null when it has none.
+        /// </summary>
+        public string locationInfoBySample(long sampleId)
+        {
+            return (from l in dc.lnkSAMPLES_CUSTOMER_LOCATIONs
+                    where l.SAMPLE_ID == sampleId
+                    orderby l.DisplayOrder
+                    select l.mstCUSTOMER_LOCATION.mstCUSTOMER.CUST_NAME + "|" + l.mstCUSTOMER_LOCATION.DESCR).FirstOrDefault();
+        }
+
         private void readSearchString(string searchString)
         {
             ReadSearchString srch = new ReadSearchString();

@@ -22,6 +22,61 @@ namespace DORNETRA.App_Code.dao.work
             return null;
         }
 
+        /// <summary>
+        /// One page of the comments (not the replies) linked to the customer or contact given by
+        /// bindTypeRefId, newest first, filtered on the TITLE value of the search string; the total
+        /// goes to q_l_CommentsCount. Other bind types have no comment link and give null.
+        /// </summary>
+        public IQueryable q_l_Comments(WimType.BindType bindType, int bindTypeRefId, int startRowIndex, int maximumRows, string searchString)
+        {
+            IQueryable<wrkCOMMENT> comments;
+            switch (bindType)
+            {
+                case WimType.BindType.Customer:
+                    comments = from c in dc.wrkCOMMENTs
+                               join l in dc.lnkCOMMENTS_CUSTOMERs on c.ID equals l.COMMENT_ID
+                               where l.CUSTOMER_ID == bindTypeRefId
+                               select c;
+                    break;
+                case WimType.BindType.Contact:
+                    comments = from c in dc.wrkCOMMENTs
+                               join l in dc.lnkCOMMENTS_CONTACTs on c.ID equals l.COMMENT_ID
+                               where l.CONTACT_ID == bindTypeRefId
+                               select c;
+                    break;
+                default:
+                    return null;
+            }
+
+            ReadSearchString rs = new ReadSearchString();
+            if (searchString != null)
+                rs.searchString = searchString;
+            else
+                rs.searchString = "";
+
+            string TITLE = rs.getSearchValue("TITLE", "");
+
+            var q_Comments = from c in comments
+                             join u in dc.sysUSERs on c.Owner_ID equals u.ID
+                             where (c.REF_COMMENT_ID == null) && (c.TITLE.Contains(TITLE) || (c.TITLE == null))
+                             orderby c.ChangeDate descending
+                             select new
+                             {
+                                 ID = c.ID,
+                                 TITLE = c.TITLE,
+                                 COMMENT = c.COMMENT,
+                                 USER_NAME = u.USER_NAME,
+                                 CreateDate = c.CreateDate,
+                                 Count = c.wrkCOMMENTs.Count,
+                                 EndStatus = c.EndStatus,
+                                 Version = c.Version
+                             };
+
+            q_l_CommentsCount = q_Comments.Count();
+
+            return q_Comments.Skip(startRowIndex).Take(maximumRows);
+        }
+
         public IQueryable q_l_CommentReplies(int ID, int startRowIndex, int maximumRows, string searchString)
         {
             ReadSearchString rs = new ReadSearchString();

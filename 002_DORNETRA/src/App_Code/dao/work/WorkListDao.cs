@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Web;
 using DORNETRA.App_Code.dbml;
+using DORNETRA.App_Code.bm;
 using DORNETRA.App_Code.data.work;
 
 namespace DORNETRA.App_Code.dao.work
@@ -31,6 +32,56 @@ namespace DORNETRA.App_Code.dao.work
         }
 
 
+
+        /// <summary>
+        /// One page of the worklists of the laboratory's departments, newest first, filtered on the
+        /// TAG and WORKLIST_DESCR values of the search string; the total goes to q_l_worklistCount.
+        /// </summary>
+        public IQueryable q_l_worklists(int labId, int startRowIndex, int maximumRows, string searchString)
+        {
+            ReadSearchString rs = new ReadSearchString();
+            rs.searchString = searchString ?? "";
+            string TAG = rs.getSearchValue("TAG", "");
+            string WORKLIST_DESCR = rs.getSearchValue("WORKLIST_DESCR", "");
+
+            var worklists = from w in dc.wrkWORKLISTs
+                            where w.mstLABORATORY_DEPARTMENT.LABORATORY_ID == labId && w.Deleted == false
+                            && (w.TAG.Contains(TAG) || w.TAG == null)
+                            && (w.WORKLIST_DESCR.Contains(WORKLIST_DESCR) || w.WORKLIST_DESCR == null)
+                            orderby w.CreateDate descending
+                            select new
+                            {
+                                w.ID,
+                                w.TAG,
+                                w.WORKLIST_DESCR,
+                                w.mstLABORATORY_DEPARTMENT.DEP_DESCR,
+                                w.Date_Planned,
+                                w.Date_Ready,
+                                w.Status,
+                                w.Closed,
+                                w.CreateDate
+                            };
+
+            q_l_worklistCount = worklists.Count();
+            return worklists.Skip(startRowIndex).Take(maximumRows);
+        }
+
+        /// <summary>
+        /// The info text of a work sample, as "customer name|location description" per customer
+        /// location it is linked to. Other bind types have no link here and give null.
+        /// </summary>
+        public IQueryable<string> qlSampleInfoString(long wrkSampleId, WimType.BindType bindType)
+        {
+            switch (bindType)
+            {
+                case WimType.BindType.CustomerLocation:
+                    return from l in dc.lnkwrkSAMPLES_LOCATIONs
+                           join loc in dc.mstCUSTOMER_LOCATIONs on l.LOCATION_ID equals loc.ID
+                           where l.wrkSAMPLE_ID == wrkSampleId
+                           select loc.mstCUSTOMER.CUST_NAME + "|" + loc.DESCR;
+            }
+            return null;
+        }
 
         /// <summary>
         /// The query is deferred: it runs against the shared context each time the result is
