@@ -3,6 +3,9 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 
+[assembly: WebResource("DrameTec.SlideMenu.script.SlideMenu.js", "text/javascript")]
+[assembly: WebResource("DrameTec.SlideMenu.styles.basic.style.css", "text/css")]
+
 namespace DrameTec.SlideMenu
 {
     /// <summary>
