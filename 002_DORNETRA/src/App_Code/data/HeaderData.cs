@@ -1,6 +1,6 @@
 using System;
 using System.Web;
-using DORNETRA.App_Code.WimType;
+using static DORNETRA.App_Code.WimType;
 
 namespace DORNETRA.App_Code.data
 {

@@ -4,7 +4,7 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using DORNETRA.App_Code.data.work;
 using DORNETRA.App_Code.dbml;
-using DORNETRA.App_Code.WimType;
+using static DORNETRA.App_Code.WimType;
 using DORNETRA.App_Code.bm;
 using System.IO;
 using System.Drawing.Imaging;

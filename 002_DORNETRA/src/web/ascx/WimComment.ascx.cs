@@ -3,7 +3,7 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using DORNETRA.App_Code.bm.work;
-using DORNETRA.App_Code.WimType;
+using static DORNETRA.App_Code.WimType;
 using DORNETRA.App_Code.data;
 
 namespace DORNETRA.web.ascx

@@ -4,7 +4,7 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using DORNETRA.App_Code.bm;
 using DORNETRA.App_Code.bm.masterdata;
-using DORNETRA.App_Code.WimType;
+using static DORNETRA.App_Code.WimType;
 using System.Drawing;
 using System.IO;
 using System.Drawing.Imaging;

@@ -15,7 +15,7 @@ namespace DORNETRA.web.ascx
 {
     using DORNETRA.App_Code;
     using DORNETRA.App_Code.bm;
-    using DORNETRA.App_Code.WimType;
+    using static DORNETRA.App_Code.WimType;
 
     public class WimImageLoader : System.Web.UI.UserControl
     {

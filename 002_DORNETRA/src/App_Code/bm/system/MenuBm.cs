@@ -8,7 +8,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using System.Web.Caching;
-using DORNETRA.App_Code.WimType;
 
 
 namespace DORNETRA.App_Code.bm.system

@@ -18,7 +18,6 @@ namespace DORNETRA.App_Code.bm.work
     using DORNETRA.App_Code.data.masterdata;
     using DORNETRA.App_Code.data.system;
     using DORNETRA.App_Code.data.work;
-    using DORNETRA.App_Code.WimType;
     
     public class WorklistsBm: BaseBm
     {

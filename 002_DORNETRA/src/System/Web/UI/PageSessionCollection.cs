@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using DORNETRA.App_Code.WimType;
+using static DORNETRA.App_Code.WimType;
 
 namespace System.Web.UI
 {

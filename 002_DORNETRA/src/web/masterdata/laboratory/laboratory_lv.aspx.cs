@@ -6,7 +6,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 
 using DORNETRA.App_Code.bm;
-using DORNETRA.App_Code.WimType;
 using DORNETRA.App_Code.data;
 using DORNETRA.App_Code.data.masterdata;
 

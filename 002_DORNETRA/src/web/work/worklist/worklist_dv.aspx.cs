@@ -8,7 +8,6 @@ using System.Web.UI.HtmlControls;
 
 using DORNETRA.App_Code.data;
 using DORNETRA.App_Code.bm;
-using DORNETRA.App_Code.WimType;
 using DORNETRA.App_Code.bm.work;
 using DORNETRA.App_Code.data.work;
 using DORNETRA.App_Code.data.masterdata;
