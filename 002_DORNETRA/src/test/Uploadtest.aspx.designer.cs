@@ -4,6 +4,6 @@ namespace DORNETRA.test
     {
         protected global::System.Web.UI.HtmlControls.HtmlForm form1;
         protected global::System.Web.UI.WebControls.Label Label1;
-        protected global::DORNETRA.web.ascx.ObnoriaImageLoader ObnoriaImageLoader1;
+        protected global::DORNETRA.web.ascx.WimImageLoader ObnoriaImageLoader1;
     }
 }

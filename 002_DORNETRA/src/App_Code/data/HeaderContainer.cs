@@ -11,7 +11,7 @@ namespace DORNETRA.App_Code.data
     {
         public string Description { get; set; }
         public string Value { get; set; }
-        public ObnoriaType.DataType DataType { get; set; }
+        public WimType.DataType DataType { get; set; }
 
         public List<HeaderData> HeaderItems { get; set; }
 
@@ -24,7 +24,7 @@ namespace DORNETRA.App_Code.data
         {
         }
 
-        public HeaderContainer(string description, string value, ObnoriaType.DataType dataType)
+        public HeaderContainer(string description, string value, WimType.DataType dataType)
         {
             Description = description;
             Value = value;

@@ -243,7 +243,7 @@ namespace DORNETRA.App_Code.dbml
         
         private global::System.Data.Linq.EntityRef<refCOUNTRY> _refCOUNTRY;
         
-        private ObnoriaType.BindType _BindTypeName;
+        private WimType.BindType _BindTypeName;
         
         private int _BindTypeReference;
         
@@ -1174,7 +1174,7 @@ namespace DORNETRA.App_Code.dbml
         /// Not mapped to a column: this value is never loaded or saved, raises no change events,
         /// and is lost when the entity is read again from the database.
         /// </summary>
-        public ObnoriaType.BindType BindTypeName {
+        public WimType.BindType BindTypeName {
             get { return _BindTypeName; }
             set { _BindTypeName = value; }
         }

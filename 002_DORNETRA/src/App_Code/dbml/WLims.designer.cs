@@ -31,7 +31,7 @@ namespace DORNETRA.App_Code.dbml {
 		
 		private System.Nullable<bool> _bitValue;
 		
-		private ObnoriaType.DataType _DATA_TYPE_ID;
+		private WimType.DataType _DATA_TYPE_ID;
 		
 		private System.DateTime _ChangeDate;
 		
@@ -223,7 +223,7 @@ namespace DORNETRA.App_Code.dbml {
 		}
 		
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DATA_TYPE_ID", DbType="Int", CanBeNull=false, UpdateCheck=UpdateCheck.Never)]
-		public ObnoriaType.DataType DATA_TYPE_ID
+		public WimType.DataType DATA_TYPE_ID
 		{
 			get
 			{
@@ -478,7 +478,7 @@ namespace DORNETRA.App_Code.dbml {
 		
 		private System.Nullable<long> _imgValue;
 		
-		private ObnoriaType.DataType _DATA_TYPE;
+		private WimType.DataType _DATA_TYPE;
 		
 		private bool _Required;
 		
@@ -603,7 +603,7 @@ namespace DORNETRA.App_Code.dbml {
 		}
 		
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DATA_TYPE", DbType="Int NOT NULL", CanBeNull=false, UpdateCheck=UpdateCheck.Never)]
-		public ObnoriaType.DataType DATA_TYPE
+		public WimType.DataType DATA_TYPE
 		{
 			get
 			{

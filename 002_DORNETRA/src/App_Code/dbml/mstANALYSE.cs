@@ -38,7 +38,7 @@ namespace DORNETRA.App_Code.dbml
 		
 		private int _ANALYSE_TYPE_ID;
 		
-		private ObnoriaType.DataType _DATA_TYPE_ID;
+		private WimType.DataType _DATA_TYPE_ID;
 		
 		private System.Nullable<decimal> _MIN_VALUE;
 		
@@ -241,11 +241,11 @@ namespace DORNETRA.App_Code.dbml
 		}
 		
 		/// <summary>
-		/// The Int column is exposed as the enum ObnoriaType.DataType. The stored number is the
+		/// The Int column is exposed as the enum WimType.DataType. The stored number is the
 		/// enum's underlying value.
 		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DATA_TYPE_ID", DbType="Int NOT NULL", CanBeNull=false, UpdateCheck=UpdateCheck.Never)]
-		public ObnoriaType.DataType DATA_TYPE_ID
+		public WimType.DataType DATA_TYPE_ID
 		{
 			get
 			{
@@ -733,7 +733,7 @@ namespace DORNETRA.App_Code.dbml
 					{
 						// Clearing the reference sets the enum's zero value, whether or not the
 						// enum names a member for zero.
-						this._DATA_TYPE_ID = default(ObnoriaType.DataType);
+						this._DATA_TYPE_ID = default(WimType.DataType);
 					}
 					this.SendPropertyChanged("refDATATYPE");
 				}

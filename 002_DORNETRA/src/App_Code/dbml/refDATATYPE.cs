@@ -8,7 +8,7 @@ namespace DORNETRA.App_Code.dbml {
 
 	/// <summary>
 	/// Maps dbo.refDATATYPE; unlike the other reference tables, the identity ID is the key and is
-	/// typed as the ObnoriaType.DataType enum.
+	/// typed as the WimType.DataType enum.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.refDATATYPE")]
 	public class refDATATYPE : INotifyPropertyChanging, INotifyPropertyChanged {
@@ -19,7 +19,7 @@ namespace DORNETRA.App_Code.dbml {
 		/// The enum is stored in an Int identity column, so each member's number must equal an
 		/// existing row's ID.
 		/// </summary>
-		private global::ObnoriaType.DataType _ID;
+		private global::DORNETRA.App_Code.WimType.DataType _ID;
 		
 		private string _TAG;
 		
@@ -46,7 +46,7 @@ namespace DORNETRA.App_Code.dbml {
 		/// and the target of mstANALYSE.DATA_TYPE_ID.
 		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", CanBeNull=false, IsPrimaryKey=true, IsDbGenerated=true, UpdateCheck=UpdateCheck.Never)]
-		public global::ObnoriaType.DataType ID {
+		public global::DORNETRA.App_Code.WimType.DataType ID {
 			get {
 				return this._ID;
 			}

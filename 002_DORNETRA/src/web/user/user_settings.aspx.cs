@@ -18,10 +18,10 @@ namespace DORNETRA.web.user
 {
     public partial class user_settings : WimPage
     {
-        private WimUserDao dao;
+        private ObnoriaUserDao dao;
         protected void Page_Load(object sender, EventArgs e)
         {
-            dao = new WimUserDao();
+            dao = new ObnoriaUserDao();
 
             // This must run before the labels are filled, because they read this.user.
             getUser();

@@ -11,7 +11,7 @@ namespace DORNETRA.App_Code.dao.image
 {
     public class ImageDao
     {
-        wimIMGDataContext dcimg = new wimIMGDataContext();
+        obnoriaIMGDataContext dcimg = new obnoriaIMGDataContext();
 
         public System.Data.Linq.Binary getImage(long ID)
         {

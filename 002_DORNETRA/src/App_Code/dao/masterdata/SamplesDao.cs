@@ -112,9 +112,9 @@ namespace DORNETRA.App_Code.dao.masterdata {
             return result;
         }
 
-        public IQueryable<mstSAMPLE_REQUEST> qlRequestSet(ObnoriaType.BindType bindType, long linkId) {
+        public IQueryable<mstSAMPLE_REQUEST> qlRequestSet(WimType.BindType bindType, long linkId) {
             switch (bindType) {
-                case ObnoriaType.BindType.CustomerLocation:
+                case WimType.BindType.CustomerLocation:
                     return qlRequestSetByLocation(linkId);
             }
             // Only CustomerLocation is mapped. Any other bind type returns null, so callers must

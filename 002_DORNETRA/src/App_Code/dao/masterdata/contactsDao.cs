@@ -13,7 +13,7 @@ namespace DORNETRA.App_Code.dao.masterdata
     public class ContactsDao
     {
         private SystemDataContext dc = new SystemDataContext();
-        private wimIMGDataContext dcimg = new wimIMGDataContext();
+        private obnoriaIMGDataContext dcimg = new obnoriaIMGDataContext();
         private int xq;
         /// <summary>
         /// Holds the total from the most recent q_l_Contacts call on this instance, not a per-query

@@ -107,7 +107,7 @@ namespace DORNETRA.App_Code.dao.work
 
             // The stored type ID is cast to the enum; an ID with no matching member passes through
             // the switch below without a location link.
-            ObnoriaType.SampleType sampleType = (ObnoriaType.SampleType)sample.SAMPLE_TYPE_ID;
+            WimType.SampleType sampleType = (WimType.SampleType)sample.SAMPLE_TYPE_ID;
 
             // see however if the sample was already created
             if (sample.ID > 0)
@@ -164,9 +164,9 @@ namespace DORNETRA.App_Code.dao.work
                     //assign the selected sample's location to the sample
                     switch (sampleType)
                     {
-                        case ObnoriaType.SampleType.CWC:
-                        case ObnoriaType.SampleType.CWD:
-                        case ObnoriaType.SampleType.CWA:
+                        case WimType.SampleType.CWC:
+                        case WimType.SampleType.CWD:
+                        case WimType.SampleType.CWA:
                             qiLnkWrkSampleLocation(sample.ID,(long)sample.BIND_ID);
                             break;
                     }

@@ -16,7 +16,7 @@ namespace DORNETRA.App_Code.data.work
     public class wrkWORKLISTContainer
     {
         private wrkWORKLIST wkl;
-        private ObnoriaUser usr;
+        private WimUser usr;
         private List<WorkList_Analyse> ans;
         private List<Worklist_Sample> smps;
         private List<Worklist_Result> res;
@@ -28,7 +28,7 @@ namespace DORNETRA.App_Code.data.work
             set { wkl = value; }
         }
 
-        public ObnoriaUser user
+        public WimUser user
         {
             get { return usr; }
             set { usr = value; }

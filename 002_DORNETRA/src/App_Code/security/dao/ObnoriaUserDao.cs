@@ -24,7 +24,7 @@ namespace DORNETRA.App_Code.security.dao
         /// Fills in the department name, laboratory id and laboratory name from ActiveDepartmentId,
         /// then saves the user; First throws when no department or laboratory matches.
         /// </summary>
-        public ObnoriaUser CompleteUserInformation(ObnoriaUser user)
+        public WimUser CompleteUserInformation(WimUser user)
         {
             mstLABORATORY_DEPARTMENT dep = (from d in this.dc.mstLABORATORY_DEPARTMENTs where d.ID.Equals(user.ActiveDepartmentId) select d).First<mstLABORATORY_DEPARTMENT>();
 
@@ -47,7 +47,7 @@ namespace DORNETRA.App_Code.security.dao
         /// Writes the language and the two active-id settings; each setting row must already exist,
         /// because First throws instead of inserting.
         /// </summary>
-        public void updateUser(ObnoriaUser user)
+        public void updateUser(WimUser user)
         {
             sysUSER dbusr = (from u in dc.sysUSERs where u.ID.Equals(user.ID) select u).First<sysUSER>(); ;
             sysUSER_SETTING dbsr;

@@ -29,9 +29,9 @@ namespace DORNETRA.web.masterdata.analyses
         /// <summary>
         /// Reading this before any value is stored throws, because the null cast to the enum fails.
         /// </summary>
-        public ObnoriaAjaxTextBox.ViewMode DisplayMode
+        public WimAjaxTextBox.ViewMode DisplayMode
         {
-            get { return (ObnoriaAjaxTextBox.ViewMode)this.ViewState["DisplayMode"]; } 
+            get { return (WimAjaxTextBox.ViewMode)this.ViewState["DisplayMode"]; } 
             set { this.ViewState["DisplayMode"] = value; }
         }
         long analyseId;
@@ -59,7 +59,7 @@ namespace DORNETRA.web.masterdata.analyses
 
         protected void ibEdit_Click(object sender, ImageClickEventArgs e)
         {
-            DisplayMode = ObnoriaAjaxTextBox.ViewMode.Edit;
+            DisplayMode = WimAjaxTextBox.ViewMode.Edit;
             rpEdit.DataBind();
         }
 

@@ -12,7 +12,7 @@ using DORNETRA.App_Code.dao;
 
 namespace DORNETRA.web.masterdata.laboratory
 {
-    public class laboratory_dv : ObnoriaPage
+    public class laboratory_dv : WimPage
     {
         protected Label labelLaboratory_dv;
         protected ImageButton ibList;
@@ -27,11 +27,11 @@ namespace DORNETRA.web.masterdata.laboratory
         protected View vwDepartments;
         protected Label labelDepartments;
         protected UpdatePanel UpdatePanel2;
-        protected ObnoriaGridView gvDepartments;
+        protected WimGridView gvDepartments;
         protected View vwAnalyses;
         protected Label labelAnalyses;
         protected UpdatePanel UpdatePanel3;
-        protected ObnoriaGridView gvAnalyses;
+        protected WimGridView gvAnalyses;
 
         /// <summary>
         /// Rows are keyed on ID, which the selection handlers read to build redirect links.

@@ -9,7 +9,7 @@ using DORNETRA.App_Code.dao.work;
 
 namespace DORNETRA.web.work.sampleintake
 {
-    public partial class new_sample_intake : ObnoriaPage
+    public partial class new_sample_intake : WimPage
     {
         /// <summary>
         /// Shared with the selection controls and replaced in Page_Load by the copy held in
@@ -61,7 +61,7 @@ namespace DORNETRA.web.work.sampleintake
             if (linkId.HasValue)
                 SampleSelect.LinkId = linkId.Value;
             if (SampleType.HasValue)
-                SampleSelect.SampleType = (ObnoriaType.SampleType)SampleType.Value;
+                SampleSelect.SampleType = (WimType.SampleType)SampleType.Value;
             SampleSelect.container = container;
 
         }
@@ -86,7 +86,7 @@ namespace DORNETRA.web.work.sampleintake
                 string typeName;
                 string selectMethod;
 
-                ObnoriaType.SampleType st = (ObnoriaType.SampleType)idInt;
+                WimType.SampleType st = (WimType.SampleType)idInt;
 
                 // Where the link grid reads its data depends on the sample type, so its class,
                 // type and select method are set before binding.
@@ -142,7 +142,7 @@ namespace DORNETRA.web.work.sampleintake
                 SampleSelect.LinkId = linkId.Value;
                 // Reads SampleType.Value, so it relies on a sample type having been chosen before
                 // a link was picked.
-                SampleSelect.SampleType = (ObnoriaType.SampleType)SampleType.Value;
+                SampleSelect.SampleType = (WimType.SampleType)SampleType.Value;
                 SampleSelect.container = container;
                 SampleSelect.DataBind();
                 objWorkSamplesSelected.DataBind();

@@ -10,7 +10,7 @@ namespace DORNETRA.web.work.sampleintake
         protected global::System.Web.UI.WebControls.View vwSampleType;
         protected SampleType SampleTypes;
         protected global::System.Web.UI.WebControls.View vwSampleLink;
-        protected global::DORNETRA.web.ascx.ObnoriaGridView gvSampleLink;
+        protected global::DORNETRA.web.ascx.WimGridView gvSampleLink;
         protected global::System.Web.UI.WebControls.View vwSampleSource;
         protected global::System.Web.UI.WebControls.ImageButton ibSampleSource1;
         protected global::System.Web.UI.WebControls.ImageButton ibSampleSource2;
