@@ -3,7 +3,6 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
-using DORNETRA.App_Code.dbml.chart;
 using DORNETRA.App_Code.dbml;
 using DORNETRA.App_Code.data.chart;
 using DORNETRA.App_Code.dao;

@@ -9,9 +9,7 @@ using DORNETRA.App_Code.bm.system;
 using DORNETRA.App_Code.dao.system;
 using DORNETRA.App_Code.dao;
 using DORNETRA.App_Code.dbml;
-using DORNETRA.App_Code.dao.security;
 using DORNETRA.App_Code.security;
-using SetClass;
 using System.Web;
 
 namespace DORNETRA.web

@@ -15,7 +15,6 @@ using DORNETRA.App_Code.data;
 using Resources;
 using DORNETRA.App_Code.security.data;
 using DORNETRA.App_Code.dao;
-using DORNETRA.App_Code.bm.library;
 
 
 namespace DORNETRA.web

@@ -9,7 +9,6 @@ namespace DORNETRA.App_Code.dbml
 
     using System.Data.Linq;
 
-    using ObnoriaFramework;
     using System.Data.Linq.Mapping;
 
 	/// <summary>

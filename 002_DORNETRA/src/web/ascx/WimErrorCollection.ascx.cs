@@ -5,7 +5,6 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
-using DORNETRA.App_Code.data.master;
 using DORNETRA.App_Code.data;
 using System.Data.Linq;
 

@@ -7,7 +7,6 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using DORNETRA.App_Code.data;
 using System.Data.Linq;
-using App_Code.master;
 
 namespace DORNETRA.web.ascx {
     public partial class WimSearch : System.Web.UI.UserControl {

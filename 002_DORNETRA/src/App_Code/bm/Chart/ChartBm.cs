@@ -1,6 +1,6 @@
 using System.Web;
-using DORNETRA.App_Code.dao.Chart;
-using DORNETRA.App_Code.data.Chart;
+using DORNETRA.App_Code.dao.chart;
+using DORNETRA.App_Code.data.chart;
 
 namespace DORNETRA.App_Code.bm.Chart
 {

@@ -4,7 +4,6 @@ using System.ComponentModel;
 
 using DORNETRA.App_Code.dao.masterdata;
 using DORNETRA.App_Code.dbml;
-using DORNETRA.App_Code.misc;
 
 namespace DORNETRA.App_Code.bm.masterdata
 {

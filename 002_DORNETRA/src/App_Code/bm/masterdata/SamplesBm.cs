@@ -7,7 +7,6 @@ using System.Linq;
 using System.Web;
 using DORNETRA.App_Code.dao.masterdata;
 using DORNETRA.App_Code.dbml;
-using DORNETRA.App_Code.dna;
 using DORNETRA.App_Code.data;
 #endregion
 

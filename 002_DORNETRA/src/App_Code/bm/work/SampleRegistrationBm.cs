@@ -12,10 +12,8 @@ using DORNETRA.App_Code.dao.work;
 using DORNETRA.App_Code.dbml;
 using DORNETRA.App_Code.data.work;
 using DORNETRA.App_Code.dao.masterdata;
-using WimStd = WimStandards.WimStandards;
 using DORNETRA.App_Code;
 using System.ComponentModel;
-using DORNETRA.App_Code.dao.utils;
 
 namespace DORNETRA.App_Code.bm.work
 {

@@ -9,7 +9,6 @@ using System.Web.UI.HtmlControls;
 using DORNETRA.App_Code.data;
 using DORNETRA.App_Code.dbml;
 using DORNETRA.App_Code.dao.work;
-using SetClass;
 using System.ComponentModel;
 
 

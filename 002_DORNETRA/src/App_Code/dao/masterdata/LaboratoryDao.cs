@@ -7,8 +7,6 @@ using System.Web.UI.WebControls;
 using DORNETRA.App_Code.dbml;
 using DORNETRA.App_Code.bm;
 using DORNETRA.App_Code.data;
-using MyClassLibrary;
-using DORNETRA.App_Code.bm.validation;
 using DORNETRA.App_Code.data.masterdata;
 
 namespace DORNETRA.App_Code.dao.masterdata

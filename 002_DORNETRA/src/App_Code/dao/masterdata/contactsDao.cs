@@ -7,7 +7,6 @@ using DORNETRA.App_Code.dbml;
 using System.Linq.Expressions;
 using System.Data.Common;
 
-using LinqKitExtensions;
 namespace DORNETRA.App_Code.dao.masterdata
 {
     public class ContactsDao

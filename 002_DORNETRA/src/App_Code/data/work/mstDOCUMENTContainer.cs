@@ -3,7 +3,6 @@ using System.Data.Linq.Mapping;
 using System.Collections.Generic;
 using DORNETRA.App_Code.dbml;
 using DORNETRA.App_Code.bm;
-using DORNETRA.App_Code.analyses.analysegetter;
 using DORNETRA.App_Code.security.data;
 namespace DORNETRA.App_Code.data.work
 {

@@ -4,7 +4,6 @@ using System.Web.UI;
 
 using DORNETRA.App_Code;
 using DORNETRA.App_Code.data;
-using DORNETRA.App_Code.library;
 using DORNETRA.App_Code.bm;
 using DORNETRA.App_Code.security.data;
 using DORNETRA.App_Code.dbml;

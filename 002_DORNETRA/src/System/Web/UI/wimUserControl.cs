@@ -9,7 +9,6 @@ using DORNETRA.App_Code.bm;
 using DORNETRA.App_Code.dao;
 using DORNETRA.App_Code.security.data;
 using DORNETRA.App_Code.dbml;
-using DORNETRA.App_Code.web;
 
 namespace System.Web.UI
 {

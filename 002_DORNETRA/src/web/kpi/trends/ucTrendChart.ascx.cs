@@ -9,7 +9,7 @@ using System.Web.UI.HtmlControls;
 using Priromex.Controls;
 
 // Entities
-using DORNETRA.App_Code.bm.chart;
+using DORNETRA.App_Code.bm.Chart;
 using DORNETRA.App_Code.dbml;
 using DORNETRA.App_Code.data.chart;
 

@@ -6,7 +6,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using System.Data;
 using System.Data.SqlClient;
-using DORNETRA.web.ascx.analyse.reports;
 using DORNETRA.App_Code.dbml;
 using DORNETRA.App_Code.bm.masterdata;
 

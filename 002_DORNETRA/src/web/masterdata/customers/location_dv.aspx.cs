@@ -1,4 +1,3 @@
-using App_Code.data;
 using System;
 using System.Web;
 using System.Web.Security;

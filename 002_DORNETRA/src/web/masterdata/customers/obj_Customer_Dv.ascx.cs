@@ -9,7 +9,6 @@ using DORNETRA.App_Code.bm;
 using DORNETRA.App_Code.data;
 using DORNETRA.App_Code.dao;
 using DORNETRA.App_Code.dbml;
-using SetClass;
 
 namespace DORNETRA.web.masterdata.customers
 {

@@ -7,7 +7,6 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using System.Data.Linq;
 using System.Data.SqlClient;
-using App_Code.dbml;
 using DORNETRA.App_Code.dbml;
 
 namespace DORNETRA.web.masterdata.samples {

@@ -10,7 +10,6 @@ using DORNETRA.App_Code;
 using DORNETRA.App_Code.bm.work;
 using DORNETRA.App_Code.data.work;
 using DORNETRA.App_Code.security.data;
-using DORNETRA.App_Code.bm.library;
 
 
 
