@@ -57,6 +57,8 @@ namespace DORNETRA.web.work.sampleintake
             objWorkSamplesSelected.bm = bm;
             objWorkSamplesSelected2.container = container;
             objWorkSamplesSelected2.bm = bm;
+            objNewSample1.container = container;
+            objNewSample1.bm = bm;
 
             if (linkId.HasValue)
                 SampleSelect.LinkId = linkId.Value;

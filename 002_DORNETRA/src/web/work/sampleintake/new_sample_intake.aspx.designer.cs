@@ -18,7 +18,7 @@ namespace DORNETRA.web.work.sampleintake
         protected objSampleSelect SampleSelect;
         protected WorkSampleContainer objWorkSamplesSelected;
         protected global::System.Web.UI.WebControls.View vwNewSampleList;
-        protected objNewSample objNewSample1;
+        protected WrkSampleNew objNewSample1;
         protected WorkSampleContainer objWorkSamplesSelected2;
     }
 }
