@@ -7,13 +7,12 @@ using DORNETRA.App_Code.dbml;
 using System.Linq.Expressions;
 using System.Data.Common;
 
-using LinqKitExtensions;
 namespace DORNETRA.App_Code.dao.masterdata
 {
     public class ContactsDao
     {
         private SystemDataContext dc = new SystemDataContext();
-        private wimIMGDataContext dcimg = new wimIMGDataContext();
+        private obnoriaIMGDataContext dcimg = new obnoriaIMGDataContext();
         private int xq;
         /// <summary>
         /// Holds the total from the most recent q_l_Contacts call on this instance, not a per-query

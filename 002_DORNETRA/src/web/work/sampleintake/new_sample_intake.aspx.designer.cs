@@ -10,7 +10,7 @@ namespace DORNETRA.web.work.sampleintake
         protected global::System.Web.UI.WebControls.View vwSampleType;
         protected SampleType SampleTypes;
         protected global::System.Web.UI.WebControls.View vwSampleLink;
-        protected global::DORNETRA.web.ascx.ObnoriaGridView gvSampleLink;
+        protected global::DORNETRA.web.ascx.WimGridView gvSampleLink;
         protected global::System.Web.UI.WebControls.View vwSampleSource;
         protected global::System.Web.UI.WebControls.ImageButton ibSampleSource1;
         protected global::System.Web.UI.WebControls.ImageButton ibSampleSource2;
@@ -18,7 +18,7 @@ namespace DORNETRA.web.work.sampleintake
         protected objSampleSelect SampleSelect;
         protected WorkSampleContainer objWorkSamplesSelected;
         protected global::System.Web.UI.WebControls.View vwNewSampleList;
-        protected objNewSample objNewSample1;
+        protected WrkSampleNew objNewSample1;
         protected WorkSampleContainer objWorkSamplesSelected2;
     }
 }
