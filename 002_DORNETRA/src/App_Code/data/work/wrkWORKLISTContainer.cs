@@ -4,7 +4,6 @@ using System.Data.Linq.Mapping;
 using System.Collections.Generic;
 using DORNETRA.App_Code.dbml;
 using DORNETRA.App_Code.bm;
-using DORNETRA.App_Code.analyses.analysegetter;
 using DORNETRA.App_Code.security.data;
 
 namespace DORNETRA.App_Code.data.work
@@ -16,7 +15,7 @@ namespace DORNETRA.App_Code.data.work
     public class wrkWORKLISTContainer
     {
         private wrkWORKLIST wkl;
-        private ObnoriaUser usr;
+        private WimUser usr;
         private List<WorkList_Analyse> ans;
         private List<Worklist_Sample> smps;
         private List<Worklist_Result> res;
@@ -28,7 +27,7 @@ namespace DORNETRA.App_Code.data.work
             set { wkl = value; }
         }
 
-        public ObnoriaUser user
+        public WimUser user
         {
             get { return usr; }
             set { usr = value; }
