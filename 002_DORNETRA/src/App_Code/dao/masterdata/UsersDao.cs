@@ -20,8 +20,8 @@ namespace DORNETRA.App_Code.dao.masterdata
 
         /// <summary>
         /// Builds the WimUser of the sysUSER row with this ID. The active department and laboratory
-        /// ids come from the user's settings ActiveDepartmentId and ActiveLaboratoryId; First
-        /// throws when the user, a setting, the department or the laboratory is missing.
+        /// ids come from the user's settings ActiveDepartmentId and ActiveLaboratoryId; it throws
+        /// when the user, a setting, the department or the laboratory is missing.
         /// </summary>
         public WimUser getUser(int ID)
         {
