@@ -1,0 +1,192 @@
+namespace DORNETRA.App_Code.dbml
+{
+	using System.Data.Linq;
+	using System.Data.Linq.Mapping;
+	using System.ComponentModel;
+	using System;
+
+	/// <summary>
+	/// Maps dbo.sysMENU_LANGU, the text of a menu entry in one language.
+	/// </summary>
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.sysMENU_LANGU")]
+	public class sysMENU_LANGU : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+		
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+		
+		private long _ID;
+		
+		private long _MENU_ID;
+		
+		private string _LANGU;
+		
+		private string _DESCR;
+		
+		private System.DateTime _CreateDate;
+		
+		private System.DateTime _ChangeDate;
+		
+		private bool _Deleted;
+		
+		private System.Guid _GUID = default(System.Guid);
+		
+		public sysMENU_LANGU()
+		{
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.OnInsert, DbType="BigInt NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true, UpdateCheck=UpdateCheck.Never)]
+		public long ID
+		{
+			get
+			{
+				return this._ID;
+			}
+			set
+			{
+				if ((this._ID != value))
+				{
+					this.SendPropertyChanging();
+					this._ID = value;
+					this.SendPropertyChanged("ID");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MENU_ID", DbType="BigInt NOT NULL", UpdateCheck=UpdateCheck.Never)]
+		public long MENU_ID
+		{
+			get
+			{
+				return this._MENU_ID;
+			}
+			set
+			{
+				if ((this._MENU_ID != value))
+				{
+					this.SendPropertyChanging();
+					this._MENU_ID = value;
+					this.SendPropertyChanged("MENU_ID");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_LANGU", DbType="Char(2) NOT NULL", CanBeNull=false, UpdateCheck=UpdateCheck.Never)]
+		public string LANGU
+		{
+			get
+			{
+				return this._LANGU;
+			}
+			set
+			{
+				if ((this._LANGU != value))
+				{
+					this.SendPropertyChanging();
+					this._LANGU = value;
+					this.SendPropertyChanged("LANGU");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DESCR", DbType="NVarChar(50)", UpdateCheck=UpdateCheck.Never)]
+		public string DESCR
+		{
+			get
+			{
+				return this._DESCR;
+			}
+			set
+			{
+				if ((this._DESCR != value))
+				{
+					this.SendPropertyChanging();
+					this._DESCR = value;
+					this.SendPropertyChanged("DESCR");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CreateDate", AutoSync=AutoSync.Always, DbType="DateTime NOT NULL", IsDbGenerated=true, UpdateCheck=UpdateCheck.Never)]
+		public System.DateTime CreateDate
+		{
+			get
+			{
+				return this._CreateDate;
+			}
+			set
+			{
+				if ((this._CreateDate != value))
+				{
+					this.SendPropertyChanging();
+					this._CreateDate = value;
+					this.SendPropertyChanged("CreateDate");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ChangeDate", DbType="DateTime NOT NULL", UpdateCheck=UpdateCheck.Never)]
+		public System.DateTime ChangeDate
+		{
+			get
+			{
+				return this._ChangeDate;
+			}
+			set
+			{
+				if ((this._ChangeDate != value))
+				{
+					this.SendPropertyChanging();
+					this._ChangeDate = value;
+					this.SendPropertyChanged("ChangeDate");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Deleted", AutoSync=AutoSync.Always, DbType="Bit NOT NULL", IsDbGenerated=true, UpdateCheck=UpdateCheck.Never)]
+		public bool Deleted
+		{
+			get
+			{
+				return this._Deleted;
+			}
+			set
+			{
+				if ((this._Deleted != value))
+				{
+					this.SendPropertyChanging();
+					this._Deleted = value;
+					this.SendPropertyChanged("Deleted");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_GUID", AutoSync=AutoSync.Always, DbType="UniqueIdentifier NOT NULL", IsDbGenerated=true, UpdateCheck=UpdateCheck.Never)]
+		public System.Guid GUID
+		{
+			get
+			{
+				return this._GUID;
+			}
+		}
+		
+		public event PropertyChangingEventHandler PropertyChanging;
+		
+		public event PropertyChangedEventHandler PropertyChanged;
+		
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+		
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+	}
+}
