@@ -15,11 +15,11 @@ mkdir -p "$scratch"
 sed -e "s|@SCRATCH@|$scratch|g; s|@PORT@|$port|g; s|@FCGI_PORT@|$((port + 1))|g; s|@ROOT@|$root|g" \
 	host/nginx.conf.template > "$scratch/nginx.conf"
 export MONO_IOMAP=all
-fastcgi-mono-server4 /applications=/:"$root" /socket=tcp:127.0.0.1:$((port + 1)) > "$scratch/fastcgi.log" 2>&1 &
+fastcgi-mono-server4 /applications=/:"$root",/slidemenu:"$PWD/003_DrameTecSlideMenu/example" /socket=tcp:127.0.0.1:$((port + 1)) > "$scratch/fastcgi.log" 2>&1 &
 fpid=$!
 nginx -c "$scratch/nginx.conf" -p "$scratch" &
 npid=$!
 trap 'kill $fpid $npid 2>/dev/null; wait' EXIT
 trap 'exit 0' INT TERM
-echo "DORNETRA: http://127.0.0.1:$port/web/logon.aspx"
+echo "DORNETRA: http://127.0.0.1:$port/web/logon.aspx (SlideMenu example: http://127.0.0.1:$port/slidemenu/Default.aspx)"
 wait
