@@ -141,7 +141,9 @@ namespace System.Data.SqlServerCe
 
 		string Translate(string sql)
 		{
-			sql = sql.Replace("[dbo].", "").Replace("@@IDENTITY", "last_insert_rowid()").Replace("@@ROWCOUNT", "changes()");
+			sql = sql.Replace("[dbo].", "").Replace("@@IDENTITY", "last_insert_rowid()").Replace("@@ROWCOUNT", "changes()").Replace("SCOPE_IDENTITY()", "last_insert_rowid()");
+			// INSERT or UPDATE and the SELECT that reads back generated values come in one command, a blank line apart
+			sql = Regex.Replace(sql, @"(\r?\n){2}(?=SELECT )", ";$1");
 			sql = Concat(Cast(sql));
 			// SELECT TOP (n) ... -> SELECT ... LIMIT n, at the end of the query or subquery that holds it
 			var tops = Regex.Matches(sql, @"\bTOP \(([^)]+)\) ");
