@@ -14,31 +14,37 @@ namespace DORNETRA.App_Code.dbml
 		private static System.Data.Linq.Mapping.MappingSource mappingSource = new AttributeMappingSource();
 		
     #region Extensibility Method Definitions
+    partial void OnCreated();
     #endregion
 
   public SystemDataContext() : 
     		base(global::System.Configuration.ConfigurationManager.ConnectionStrings["OBNORIA_LABConnectionString"].ConnectionString, mappingSource)
     {
+			OnCreated();
     }
 		
         public SystemDataContext(string connection) : 
     		base(connection, mappingSource)
         {
+			OnCreated();
         }
 
         public SystemDataContext(IDbConnection connection) : 
 				base(connection, mappingSource)
          {
+			OnCreated();
         }
 
         public SystemDataContext(System.Data.IDbConnection connection, System.Data.Linq.Mapping.MappingSource mappingSource) : 
 				base(connection, mappingSource)
         {
+			OnCreated();
        }
 
         public SystemDataContext(string connection, System.Data.Linq.Mapping.MappingSource mappingSource) : 
     		base(connection, mappingSource) 
          {
+			OnCreated();
         }
 		
 		public System.Data.Linq.Table<lnkANALYSES_DEP> lnkANALYSES_DEPs
