@@ -18,15 +18,13 @@ namespace DORNETRA.App_Code.ConversionClasses
             }
             //get command from linq  
             var cmd = ctx.GetCommand(query as IQueryable);
-            var adapter = new System.Data.SqlClient.SqlDataAdapter();
-            adapter.SelectCommand = (System.Data.SqlClient.SqlCommand)cmd;
             var table = new DataTable("sd");
             try
             {
                 cmd.Connection.Open();
 
-                adapter.FillSchema(table, SchemaType.Source);
-                adapter.Fill(table);
+                // any provider's command: the table takes its columns and rows from the reader
+                table.Load(cmd.ExecuteReader());
                 
             }
             finally
