@@ -123,7 +123,8 @@ namespace System.Data.SqlServerCe
 		SqliteCommand ToSqlite()
 		{
 			var c = new SqliteCommand(Translate(CommandText), ((SqlCeConnection)DbConnection).Inner) { CommandTimeout = CommandTimeout };
-			if (DbTransaction != null) c.Transaction = ((SqlCeTransaction)DbTransaction).Inner;
+			// a completed transaction is left out, as SqlCommand does (LINQ to SQL keeps handing it on)
+			if (DbTransaction != null && ((SqlCeTransaction)DbTransaction).Inner.Connection != null) c.Transaction = ((SqlCeTransaction)DbTransaction).Inner;
 			foreach (DbParameter p in parameters) c.Parameters.Add(new SqliteParameter(p.ParameterName, Store(p.Value)));
 			return c;
 		}
