@@ -36,6 +36,7 @@ namespace DORNETRA.Tests
 				try { new HttpClient().GetAsync(BaseUrl + "/web/logon.aspx").Result.EnsureSuccessStatusCode(); return; }
 				catch (Exception) { Thread.Sleep(1000); }
 			}
+			Dispose();
 			throw new Exception("DORNETRA did not start");
 		}
 
