@@ -18,22 +18,7 @@ namespace DORNETRA.App_Code.dao
         /// </summary>
         public IList<DataFields> SearchItems(string className, string langu)
         {
-            var fields = from f in dc.sysFIELD_DESCRIPTIONs
-                         join fl in dc.sysFIELD_DESCRIPTION_LANGUs.Where(x => x.LANGU == langu) on f.ID equals fl.FIELD_DESCRIPTION_ID into lf
-                         from l in lf.DefaultIfEmpty()
-                         where f.CLASS == className && f.Search == true && f.Deleted == false
-                         orderby f.SearchOrder
-                         select new DataFields
-                         {
-                             Field = f.FIELD,
-                             Tag = f.TAG,
-                             TagLangu = l.TAG,
-                             Description = f.HEADER,
-                             DescriptionLangu = l.HEADER,
-                             Langu = l.LANGU,
-                             FieldType = f.FIELD_TYPE
-                         };
-            return fields.ToList();
+            return Fields(dc.sysFIELD_DESCRIPTIONs.Where(f => f.CLASS == className && f.Search == true && f.Deleted == false).OrderBy(f => f.SearchOrder), langu);
         }
 
         /// <summary>
@@ -42,11 +27,17 @@ namespace DORNETRA.App_Code.dao
         /// </summary>
         public IList<DataFields> FieldHeaders(string className, string langu)
         {
-            var fields = from f in dc.sysFIELD_DESCRIPTIONs
+            return Fields(dc.sysFIELD_DESCRIPTIONs.Where(f => f.CLASS == className && f.Display == true && f.Deleted == false).OrderBy(f => f.DisplayOrder), langu);
+        }
+
+        /// <summary>
+        /// The given field descriptions, in their order, each with its texts in langu where it has any.
+        /// </summary>
+        private IList<DataFields> Fields(IQueryable<sysFIELD_DESCRIPTION> descriptions, string langu)
+        {
+            var fields = from f in descriptions
                          join fl in dc.sysFIELD_DESCRIPTION_LANGUs.Where(x => x.LANGU == langu) on f.ID equals fl.FIELD_DESCRIPTION_ID into lf
                          from l in lf.DefaultIfEmpty()
-                         where f.CLASS == className && f.Display == true && f.Deleted == false
-                         orderby f.DisplayOrder
                          select new DataFields
                          {
                              Field = f.FIELD,
