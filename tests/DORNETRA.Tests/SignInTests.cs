@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.Net;
 using System.Text.RegularExpressions;
 using Xunit;
@@ -20,14 +19,6 @@ namespace DORNETRA.Tests
 			this.host = host;
 		}
 
-		Browser SignIn(string password)
-		{
-			Browser b = host.NewBrowser();
-			b.Get("/web/logon.aspx");
-			b.Post(new Dictionary<string, string> { { "WimLab_Logon$UserName", "admin" }, { "WimLab_Logon$Password", password }, { "WimLab_Logon$LoginButton", "Log In" } });
-			return b;
-		}
-
 		[Fact]
 		public void Without_signing_in_a_page_sends_to_the_sign_in_page()
 		{
@@ -39,7 +30,7 @@ namespace DORNETRA.Tests
 		[Fact]
 		public void A_wrong_password_is_refused()
 		{
-			Browser b = SignIn("wrong");
+			Browser b = host.SignIn("wrong");
 			Assert.Contains("/web/logon.aspx", b.Url);
 			Assert.Contains("Your login attempt was not successful", b.Html);
 		}
@@ -47,7 +38,7 @@ namespace DORNETRA.Tests
 		[Fact]
 		public void The_user_lands_on_the_dashboard_with_menu_and_status_bar()
 		{
-			Browser b = SignIn("dornetra");
+			Browser b = host.SignIn("dornetra");
 			Assert.Contains("/web/dashboard.aspx", b.Url);
 			Assert.Contains("class=\"accordionHeader", b.Html);
 			Assert.Contains("user/user_settings.aspx", b.Html);
@@ -57,15 +48,14 @@ namespace DORNETRA.Tests
 		[Fact]
 		public void Choosing_another_department_shows_it_and_keeps_it()
 		{
-			Browser b = SignIn("dornetra");
+			Browser b = host.SignIn("dornetra");
 			b.Get("/web/user/user_settings.aspx");
 			// the grid row's Select link: __doPostBack('grid','Select$n')
 			Match select = Regex.Match(WebUtility.HtmlDecode(b.Html), @"__doPostBack\('([^']*gvDepartment)','(Select\$\d+)'\)[^<]*</a></td><td>[^<]*Microbiology");
 			b.Post(new Dictionary<string, string> { { "__EVENTTARGET", select.Groups[1].Value }, { "__EVENTARGUMENT", select.Groups[2].Value } });
 			b.Get("/web/dashboard.aspx");
 			Assert.Contains("Administrator | DORNETRA Laboratory | Microbiology", b.Html);
-			Process sqlite = Process.Start(new ProcessStartInfo("sqlite3", WebHost.Root + "/002_DORNETRA/src/App_Data/DORNETRA.sdf \"select VALUE from sysUSER_SETTING where TAG = 'ActiveDepartmentId'\"") { UseShellExecute = false, RedirectStandardOutput = true });
-			Assert.Equal("2", sqlite.StandardOutput.ReadToEnd().Trim());
+			Assert.Equal("2", WebHost.Sql("select VALUE from sysUSER_SETTING where TAG = 'ActiveDepartmentId';"));
 		}
 	}
 }

@@ -71,6 +71,33 @@ namespace DORNETRA.Tests
 		{
 			return new Browser(BaseUrl);
 		}
+
+		/// <summary>
+		/// A browser signed in through logon.aspx as the seeded user admin.
+		/// </summary>
+		public Browser SignIn(string password = "dornetra")
+		{
+			Browser b = NewBrowser();
+			b.Get("/web/logon.aspx");
+			b.Post(new Dictionary<string, string> { { "WimLab_Logon$UserName", "admin" }, { "WimLab_Logon$Password", password }, { "WimLab_Logon$LoginButton", "Log In" } });
+			return b;
+		}
+
+		/// <summary>
+		/// Runs SQL on the program's database file with sqlite3 and returns what it prints, trimmed
+		/// (rows on lines, columns split by |).
+		/// </summary>
+		public static string Sql(string sql)
+		{
+			ProcessStartInfo info = new ProcessStartInfo("sqlite3", "-cmd \".timeout 5000\" " + Root + "/002_DORNETRA/src/App_Data/DORNETRA.sdf")
+				{ UseShellExecute = false, RedirectStandardInput = true, RedirectStandardOutput = true };
+			Process p = Process.Start(info);
+			p.StandardInput.Write(sql);
+			p.StandardInput.Close();
+			string output = p.StandardOutput.ReadToEnd().Trim();
+			p.WaitForExit();
+			return output;
+		}
 	}
 
 	public class Browser
@@ -90,16 +117,82 @@ namespace DORNETRA.Tests
 		}
 
 		/// <summary>
-		/// Posts the current page's form: its hidden fields, then the given fields.
+		/// Posts the current page's form as a browser does: its hidden and text fields, ticked
+		/// boxes, chosen options and text areas, then the given fields (a button's name and value,
+		/// or __EVENTTARGET / __EVENTARGUMENT).
 		/// </summary>
 		public string Post(Dictionary<string, string> fields)
 		{
-			Dictionary<string, string> form = new Dictionary<string, string>();
-			foreach (Match m in Regex.Matches(Html, "<input type=\"hidden\" name=\"([^\"]*)\" id=\"[^\"]*\" value=\"([^\"]*)\""))
-				form[m.Groups[1].Value] = WebUtility.HtmlDecode(m.Groups[2].Value);
+			Dictionary<string, string> form = Fields();
 			foreach (KeyValuePair<string, string> f in fields)
 				form[f.Key] = f.Value;
 			return Read(http.PostAsync(Url, new FormUrlEncodedContent(form)).Result);
+		}
+
+		/// <summary>
+		/// Clicks an image button (its name, as in the page): it posts name.x and name.y.
+		/// </summary>
+		public string Click(string name, Dictionary<string, string> fields = null)
+		{
+			Dictionary<string, string> form = new Dictionary<string, string>(fields ?? new Dictionary<string, string>());
+			form[name + ".x"] = "1";
+			form[name + ".y"] = "1";
+			return Post(form);
+		}
+
+		/// <summary>
+		/// Posts a form with a file, multipart as a browser does, to the current page.
+		/// </summary>
+		public string Upload(string fileField, string fileName, byte[] bytes, Dictionary<string, string> fields)
+		{
+			MultipartFormDataContent content = new MultipartFormDataContent();
+			Dictionary<string, string> form = Fields();
+			foreach (KeyValuePair<string, string> f in fields)
+				form[f.Key] = f.Value;
+			foreach (KeyValuePair<string, string> f in form)
+				content.Add(new StringContent(f.Value), "\"" + f.Key + "\"");
+			ByteArrayContent file = new ByteArrayContent(bytes);
+			file.Headers.ContentType = new System.Net.Http.Headers.MediaTypeHeaderValue("image/png");
+			content.Add(file, "\"" + fileField + "\"", "\"" + fileName + "\"");
+			return Read(http.PostAsync(Url, content).Result);
+		}
+
+		/// <summary>
+		/// The values the current page's form sends without a click.
+		/// </summary>
+		public Dictionary<string, string> Fields()
+		{
+			Dictionary<string, string> form = new Dictionary<string, string>();
+			foreach (Match m in Regex.Matches(Html, "<input\\s[^>]*>", RegexOptions.IgnoreCase))
+			{
+				string type = Attribute(m.Value, "type") ?? "text", name = Attribute(m.Value, "name");
+				if (name == null || Attribute(m.Value, "disabled") != null)
+					continue;
+				if (type == "hidden" || type == "text" || type == "password")
+					form[name] = Attribute(m.Value, "value") ?? "";
+				else if ((type == "checkbox" || type == "radio") && Attribute(m.Value, "checked") != null)
+					form[name] = Attribute(m.Value, "value") ?? "on";
+			}
+			foreach (Match m in Regex.Matches(Html, "<select\\s[^>]*>(.*?)</select>", RegexOptions.IgnoreCase | RegexOptions.Singleline))
+			{
+				string name = Attribute(m.Value.Substring(0, m.Value.IndexOf('>') + 1), "name");
+				MatchCollection options = Regex.Matches(m.Groups[1].Value, "<option\\s[^>]*>", RegexOptions.IgnoreCase);
+				Match chosen = null;
+				foreach (Match o in options)
+					if (chosen == null || Attribute(o.Value, "selected") != null && Attribute(chosen.Value, "selected") == null)
+						chosen = o;
+				if (name != null && chosen != null)
+					form[name] = Attribute(chosen.Value, "value") ?? "";
+			}
+			foreach (Match m in Regex.Matches(Html, "<textarea\\s[^>]*name=\"([^\"]*)\"[^>]*>(.*?)</textarea>", RegexOptions.IgnoreCase | RegexOptions.Singleline))
+				form[WebUtility.HtmlDecode(m.Groups[1].Value)] = WebUtility.HtmlDecode(m.Groups[2].Value.StartsWith("\n") ? m.Groups[2].Value.Substring(1) : m.Groups[2].Value);
+			return form;
+		}
+
+		static string Attribute(string tag, string name)
+		{
+			Match m = Regex.Match(tag, "\\s" + name + "(?:=\"([^\"]*)\"|='([^']*)'|(?=[\\s/>]))", RegexOptions.IgnoreCase);
+			return m.Success ? WebUtility.HtmlDecode(m.Groups[1].Success ? m.Groups[1].Value : m.Groups[2].Value) : null;
 		}
 
 		string Read(HttpResponseMessage response)
