@@ -236,3 +236,35 @@ INSERT INTO sysFIELD_DESCRIPTION_LANGU (FIELD_DESCRIPTION_ID, LANGU, TAG, HEADER
  (221, 'NL', 'Code', 'Code', '2024-01-01 00:00:00.000'), (222, 'NL', 'Monster', 'Monster', '2024-01-01 00:00:00.000'),
  (223, 'NL', 'Info', 'Informatie', '2024-01-01 00:00:00.000'), (224, 'NL', 'Ontvangst', 'Ontvangstdatum', '2024-01-01 00:00:00.000'),
  (225, 'NL', 'Status', 'Status', '2024-01-01 00:00:00.000');
+
+-- laboratories, departments, analyses and methods (issue 11): the laboratory's analyses tab and the analysis's
+-- methods tab (CLASS = their list methods), the analysis details form (mstANALYSE), and methods searched by name
+INSERT INTO sysFIELD_DESCRIPTION (ID, CLASS, FIELD, FIELD_TYPE, TAG, HEADER, Display, DisplayOrder, Search, SearchOrder, ChangeDate) VALUES
+ (500, 'q_l_AnalysesByLab', 'TAG', 'text', 'Code', 'Code', 1, 1, 0, 0, '2024-01-01 00:00:00.000'),
+ (501, 'q_l_AnalysesByLab', 'DESCRIPTION', 'text', 'Analysis', 'Analysis', 1, 2, 0, 0, '2024-01-01 00:00:00.000'),
+ (502, 'q_l_AnalysesByLab', 'B_UOM', 'text', 'Unit', 'Unit', 1, 3, 0, 0, '2024-01-01 00:00:00.000'),
+ (503, 'q_l_AnalysesByLab', 'ANALYSE_TYPE_DESCR', 'text', 'Type', 'Analysis type', 1, 4, 0, 0, '2024-01-01 00:00:00.000'),
+ (511, 'qlMethodsByAnalyse', 'DESCR', 'text', 'Method', 'Method', 1, 1, 0, 0, '2024-01-01 00:00:00.000'),
+ (512, 'qlMethodsByAnalyse', 'METHOD_REF', 'text', 'Reference', 'Reference', 1, 2, 0, 0, '2024-01-01 00:00:00.000'),
+ (521, 'mstANALYSE', 'TAG', 'text', 'Code', 'Code', 1, 1, 0, 0, '2024-01-01 00:00:00.000'),
+ (522, 'mstANALYSE', 'DESCRIPTION', 'text', 'Description', 'Description', 1, 2, 0, 0, '2024-01-01 00:00:00.000'),
+ (523, 'mstANALYSE', 'SHORT_DESCR', 'text', 'Short description', 'Short description', 1, 3, 0, 0, '2024-01-01 00:00:00.000'),
+ (524, 'mstANALYSE', 'B_UOM', 'text', 'Unit', 'Unit', 1, 4, 0, 0, '2024-01-01 00:00:00.000'),
+ (525, 'mstANALYSE', 'ANALYSE_TYPE_ID', 'text', 'Analysis type', 'Analysis type', 1, 5, 0, 0, '2024-01-01 00:00:00.000'),
+ (526, 'mstANALYSE', 'DATA_TYPE_ID', 'text', 'Data type', 'Data type', 1, 6, 0, 0, '2024-01-01 00:00:00.000'),
+ (527, 'mstANALYSE', 'MASK', 'text', 'Mask', 'Mask', 1, 7, 0, 0, '2024-01-01 00:00:00.000'),
+ (528, 'mstANALYSE', 'MIN_VALUE', 'text', 'Minimum', 'Minimum', 1, 8, 0, 0, '2024-01-01 00:00:00.000'),
+ (529, 'mstANALYSE', 'MAX_VALUE', 'text', 'Maximum', 'Maximum', 1, 9, 0, 0, '2024-01-01 00:00:00.000'),
+ (530, 'mstANALYSE', 'ALLOWMANUPD', 'checkbox', 'Manual update', 'Manual update allowed', 1, 10, 0, 0, '2024-01-01 00:00:00.000');
+INSERT INTO sysFIELD_DESCRIPTION_LANGU (FIELD_DESCRIPTION_ID, LANGU, TAG, HEADER, ChangeDate)
+ SELECT ID, 'EN', TAG, HEADER, ChangeDate FROM sysFIELD_DESCRIPTION WHERE ID BETWEEN 500 AND 599;
+INSERT INTO sysFIELD_DESCRIPTION_LANGU (FIELD_DESCRIPTION_ID, LANGU, TAG, HEADER, ChangeDate) VALUES
+ (500, 'NL', 'Code', 'Code', '2024-01-01 00:00:00.000'), (501, 'NL', 'Analyse', 'Analyse', '2024-01-01 00:00:00.000'),
+ (502, 'NL', 'Eenheid', 'Eenheid', '2024-01-01 00:00:00.000'), (503, 'NL', 'Soort', 'Soort analyse', '2024-01-01 00:00:00.000'),
+ (511, 'NL', 'Methode', 'Methode', '2024-01-01 00:00:00.000'), (512, 'NL', 'Referentie', 'Referentie', '2024-01-01 00:00:00.000'),
+ (521, 'NL', 'Code', 'Code', '2024-01-01 00:00:00.000'), (522, 'NL', 'Omschrijving', 'Omschrijving', '2024-01-01 00:00:00.000'),
+ (523, 'NL', 'Korte omschrijving', 'Korte omschrijving', '2024-01-01 00:00:00.000'), (524, 'NL', 'Eenheid', 'Eenheid', '2024-01-01 00:00:00.000'),
+ (525, 'NL', 'Soort analyse', 'Soort analyse', '2024-01-01 00:00:00.000'), (526, 'NL', 'Gegevenstype', 'Gegevenstype', '2024-01-01 00:00:00.000'),
+ (527, 'NL', 'Masker', 'Masker', '2024-01-01 00:00:00.000'), (528, 'NL', 'Minimum', 'Minimum', '2024-01-01 00:00:00.000'),
+ (529, 'NL', 'Maximum', 'Maximum', '2024-01-01 00:00:00.000'), (530, 'NL', 'Handmatig', 'Handmatig wijzigen toegestaan', '2024-01-01 00:00:00.000');
+UPDATE sysFIELD_DESCRIPTION SET Search = 1, SearchOrder = 1 WHERE ID = 191;

@@ -82,9 +82,9 @@ namespace DORNETRA.App_Code.bm.masterdata
             return dao.qlAnalyseItems(analyseId).ToList();
         }
         [DataObjectMethod(DataObjectMethodType.Update)]
-        public void quAnalyseItems(List<mstANALYSE_ITEM> list)
+        public void quAnalyseItems(long analyseId, List<mstANALYSE_ITEM> list)
         {
-            dao.quAnalyseItems(list);
+            dao.quAnalyseItems(analyseId, list);
         }
         //ANALYSE_LANGUAGE
         [DataObjectMethod(DataObjectMethodType.Select)]
@@ -93,9 +93,9 @@ namespace DORNETRA.App_Code.bm.masterdata
             return dao.qlAnalyseLangu(analyseId).ToList();
         }
         [DataObjectMethod(DataObjectMethodType.Update)]
-        public void quAnalyseLangu(List<mstANALYSE_LANGU> list)
+        public void quAnalyseLangu(long analyseId, List<mstANALYSE_LANGU> list)
         {
-            dao.quAnalyseLangu(list);
+            dao.quAnalyseLangu(analyseId, list);
         }
 
         [DataObjectMethod(DataObjectMethodType.Select)]

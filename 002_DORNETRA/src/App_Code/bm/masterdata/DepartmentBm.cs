@@ -48,6 +48,8 @@ namespace DORNETRA.App_Code.bm.masterdata
         public void updateDepartment(mstLABORATORY_DEPARTMENT oldDepartment,
                                     mstLABORATORY_DEPARTMENT newDepartment)
         {
+            // The form does not carry the dates; the change date is set here, as on insert.
+            newDepartment.ChangeDate = DateTime.Now;
             dao.quDepartment(oldDepartment, newDepartment);
 
         }

@@ -23,7 +23,8 @@ namespace DORNETRA.App_Code.bm.work
         /// <summary>
         /// Returns the stored document in the requested language. When no header comes back, a
         /// blank document is built instead: a header titled "New document", a language row set to
-        /// LANGU and one empty content section, so the editor always has something to bind.
+        /// LANGU and one empty content section of type "content", so the editor always has
+        /// something to bind.
         /// </summary>
         public mstDOCUMENTContainer Document(long ID, string LANGU)
         {
@@ -35,7 +36,7 @@ namespace DORNETRA.App_Code.bm.work
                 ret.DocumentHeader.TITLE = "New document";
                 ret.DocumentLangu = new dbml.mstDOCUMENT_LANGU();             
                 ret.DocumentContent = new List<dbml.mstDOCUMENT_CONTENT>();
-                ret.DocumentContent.Add(new dbml.mstDOCUMENT_CONTENT());
+                ret.DocumentContent.Add(new dbml.mstDOCUMENT_CONTENT { SECTION_TYPE = "content" });
                 ret.DocumentLangu.LANGU = LANGU;
             }
 

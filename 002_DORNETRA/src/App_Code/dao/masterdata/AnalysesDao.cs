@@ -155,11 +155,15 @@ namespace DORNETRA.App_Code.dao.masterdata
 
         /// <summary>
         /// An ID of 0 marks a new item; any other ID must already exist. Each item is submitted on
-        /// its own, so a failure partway through keeps the items saved before it.
+        /// its own, so a failure partway through keeps the items saved before it. Stored items of
+        /// the analysis that are no longer in the list are deleted first.
         /// </summary>
-        public void quAnalyseItems(List<mstANALYSE_ITEM> list)
+        public void quAnalyseItems(long analyseId, List<mstANALYSE_ITEM> list)
         {
             Cloner cloner = new Cloner();
+            List<long> ids = list.Select(i => i.ID).ToList();
+            dc.mstANALYSE_ITEMs.DeleteAllOnSubmit(dc.mstANALYSE_ITEMs.Where(i => i.ANALYSE_ID == analyseId && !ids.Contains(i.ID)));
+            dc.SubmitChanges();
 
             foreach (mstANALYSE_ITEM item in list)
             {
@@ -198,9 +202,15 @@ namespace DORNETRA.App_Code.dao.masterdata
             return query;
         }
 
-        public void quAnalyseLangu(List<mstANALYSE_LANGU> list)
+        /// <summary>
+        /// Stored translations of the analysis that are no longer in the list are deleted first.
+        /// </summary>
+        public void quAnalyseLangu(long analyseId, List<mstANALYSE_LANGU> list)
         {
             Cloner cloner = new Cloner();
+            List<long> ids = list.Select(l => l.ID).ToList();
+            dc.mstANALYSE_LANGUs.DeleteAllOnSubmit(dc.mstANALYSE_LANGUs.Where(l => l.ANALYSE_ID == analyseId && !ids.Contains(l.ID)));
+            dc.SubmitChanges();
 
             foreach (mstANALYSE_LANGU item in list)
             {

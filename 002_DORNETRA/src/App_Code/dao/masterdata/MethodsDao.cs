@@ -27,6 +27,7 @@ namespace DORNETRA.App_Code.dao.masterdata
                 from m in dc.mstMETHODs
                 join l in dc.lnkMETHODS_ANALYSEs on m.ID equals l.METHOD_ID
                 where l.ANALYSE_ID == analyseId
+                && l.Deleted == false
                 orderby m.DESCR
                 select m
                 );
@@ -42,7 +43,13 @@ namespace DORNETRA.App_Code.dao.masterdata
 
         public IQueryable<mstMETHOD> qlMethod(int startRowIndex, int maximumRows, string searchString)
         {
+            // The search string filters on DESCR, as the other lists filter on their fields.
+            bm.ReadSearchString searchEngine = new bm.ReadSearchString();
+            searchEngine.searchString = searchString ?? "";
+            string DESCR = searchEngine.getSearchValue("DESCR", "");
+
             IOrderedQueryable<mstMETHOD> query = from m in dc.mstMETHODs
+                                                 where m.DESCR.Contains(DESCR) || m.DESCR == null
                                                  orderby m.DESCR
                                                  select m;
 

@@ -46,7 +46,8 @@ public partial class obj_Analyse_Items : System.Web.UI.UserControl
     List<mstANALYSE_ITEM> itemList = new List<mstANALYSE_ITEM>();
 
     /// <summary>
-    /// This runs on every request, so both repeaters are rebound from the session list each time.
+    /// Both repeaters are bound from the session list on the first request; on a postback their
+    /// items come back from view state with what was typed.
     /// </summary>
     protected void Page_Load(object sender, EventArgs e)
     {
@@ -60,11 +61,11 @@ public partial class obj_Analyse_Items : System.Web.UI.UserControl
 
         rpAnalyseItems.DataSource = itemList;
         rpRead.DataSource = itemList;
-        rpRead.DataBind();
-   
-      
-        rpAnalyseItems.DataBind();
-        
+        if (!IsPostBack)
+        {
+            rpRead.DataBind();
+            rpAnalyseItems.DataBind();
+        }
     }
 
     protected void ibEdit_Click(object sender, ImageClickEventArgs e)
@@ -78,7 +79,7 @@ public partial class obj_Analyse_Items : System.Web.UI.UserControl
         
         CreateList();
         // Edits from the repeater are copied into the list before it is saved.
-        bm.quAnalyseItems(itemList);
+        bm.quAnalyseItems(analyseId, itemList);
        
 
         rpAnalyseItems.DataBind();

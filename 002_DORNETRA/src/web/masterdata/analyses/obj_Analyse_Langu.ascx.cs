@@ -50,10 +50,13 @@ namespace DORNETRA.web.masterdata.analyses
             rpEdit.DataSource = languList;
             rpRead.DataSource = languList;
 
-            // Both repeaters are bound on every load so their items exist before the click
-            // handlers read them.
-            rpRead.DataBind();
-            rpEdit.DataBind();
+            // Both repeaters are bound on the first load; on a postback their items come back
+            // from view state with what was typed, before the click handlers read them.
+            if (!IsPostBack)
+            {
+                rpRead.DataBind();
+                rpEdit.DataBind();
+            }
 
         }
 
@@ -68,7 +71,7 @@ namespace DORNETRA.web.masterdata.analyses
             // Edited values are copied back into the list before saving, or typed changes would be
             // lost.
             CreateList();
-            bm.quAnalyseLangu(languList);
+            bm.quAnalyseLangu(analyseId, languList);
             rpEdit.DataBind();
             rpRead.DataBind();
             mvData.SetActiveView(vwRead);

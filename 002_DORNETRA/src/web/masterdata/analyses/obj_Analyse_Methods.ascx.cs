@@ -19,13 +19,14 @@ namespace DORNETRA.web.masterdata.analyses
             // Without ID the id stays 0; a non-numeric ID makes Convert.ToInt64 throw a
             // FormatException.
             if (Request.QueryString["ID"] != null) analyseId = Convert.ToInt64(Request.QueryString["ID"]);
-            // Binds only on the first request; postbacks keep the grid from its saved state.
+            // The parameter is set on every request, as the grid does not keep it, so a search or
+            // paging postback still finds qlMethodsByAnalyse; binds only on the first request.
+            Parameter p = new Parameter("analyseId", System.Data.DbType.Int64, analyseId.ToString());
+            gvMethods.SelectParameter = p;
             if (!IsPostBack)
             {
-                Parameter p = new Parameter("analyseId", System.Data.DbType.Int64, analyseId.ToString());
                 // Needed so SelectedDataKey in gvMethods_SelectedRowChanged yields the row's ID.
                 gvMethods.DataKeyNames = new string[] { "ID" };
-                gvMethods.SelectParameter = p;
                 gvMethods.DataBind();
             }
         }
