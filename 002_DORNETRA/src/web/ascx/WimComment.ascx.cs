@@ -42,7 +42,7 @@ namespace DORNETRA.web.ascx
         {
             // Rebound on every request so the data source parameters follow the current host
             // settings.
-            objComments.SelectParameters["bindType"].DefaultValue = CommentType.ToString();
+            objComments.SelectParameters["bindType"].DefaultValue = ((int)CommentType).ToString();
             objComments.SelectParameters["bindTypeRefID"].DefaultValue = CommentTypeRefID.ToString();
         }
 

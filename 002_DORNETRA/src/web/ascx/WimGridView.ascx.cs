@@ -27,6 +27,8 @@ namespace DORNETRA.web.ascx
         /// </summary>
         ObjectDataSource objDao = new ObjectDataSource();
         private bool _allowsearch = true;
+        // the select's business object, handed on to the count (listCount reads the count the select left on it)
+        private object _daoInstance;
 
         #region Event Declarations
         public event ImageClickEventHandler AddNew;
@@ -341,6 +343,10 @@ namespace DORNETRA.web.ascx
             objDao.StartRowIndexParameterName = "startRowIndex";
             objDao.MaximumRowsParameterName = "maximumRows";
             objDao.SelectCountMethod = "listCount";
+            objDao.ObjectCreating -= objDao_ObjectCreating;
+            objDao.ObjectCreating += objDao_ObjectCreating;
+            objDao.ObjectDisposing -= objDao_ObjectDisposing;
+            objDao.ObjectDisposing += objDao_ObjectDisposing;
 
             if (SelectParameter!=null)
             {
@@ -368,6 +374,22 @@ namespace DORNETRA.web.ascx
                 gvDao.DataKeyNames = DataKeyNames;
 
             gvDao.DataSource = objDao;
+        }
+
+        /// <summary>
+        /// The data source makes a new business object for every call (under Mono the count too);
+        /// the select's object is kept and handed on, so listCount reads the count of that select.
+        /// </summary>
+        private void objDao_ObjectCreating(object sender, ObjectDataSourceEventArgs e)
+        {
+            if (_daoInstance != null)
+                e.ObjectInstance = _daoInstance;
+        }
+
+        private void objDao_ObjectDisposing(object sender, ObjectDataSourceDisposingEventArgs e)
+        {
+            _daoInstance = e.ObjectInstance;
+            e.Cancel = true;
         }
         #endregion
 
