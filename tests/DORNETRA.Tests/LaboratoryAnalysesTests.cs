@@ -55,6 +55,106 @@ namespace DORNETRA.Tests
 			return d;
 		}
 
+		/// <summary>
+		/// A laboratory whose customer record has the given name; the laboratory's ID differs from
+		/// its customer's.
+		/// </summary>
+		static string NewLaboratory(string name)
+		{
+			string customer = Insert("insert into mstCUSTOMER (TAG, COMPANY_ID, CUST_NAME, CITY, COUNTRY_CODE, CUST_TYPE, MAN_UPD, STATUS_ID, AllowManUpd, HasLocations, USER_ID, ChangeDate, Deleted) values ('" + name.Substring(0, 3) + "', 1, '" + name + "', 'Ghent', 'BE', 'LAB', 0, 1, 1, 0, 1, '2024-01-01', 0);");
+			return Insert("insert into mstLABORATORY (ID, CUSTOMER_ID, TAG, DESCRIPTION, ChangeDate) values (" + customer + " + 100, " + customer + ", '" + name.Substring(0, 3) + "', '" + name + " lab', '2024-01-01');");
+		}
+
+		[Fact]
+		public void LaboratoriesAreSearchedAndOneShowsItsCustomerRecord()
+		{
+			string lab = NewLaboratory("LA1 Water Lab");
+			Browser b = SignIn();
+			string g = M + "gvDao$";
+			b.Get("/web/masterdata/laboratory/laboratory_lv.aspx");
+			Assert.Contains("LA1 Water Lab", b.Html);
+			b.Click(g + "ibSearch");
+			b.Click(g + "ibStartSearch", F(g + "rptSearchTable$ctl00$txtFIELDValue", "LA1 Water"));
+			Assert.Single(Regex.Matches(b.Html, "Select\\$"));
+			b.Post(F("__EVENTTARGET", g + "gvDao", "__EVENTARGUMENT", "Select$0"));
+			Assert.EndsWith("laboratory_dv.aspx?ID=" + lab, b.Url);
+			Assert.Contains("<td>LA1 Water Lab</td>", b.Html);
+			Assert.Contains("<td>Ghent</td>", b.Html);
+		}
+
+		[Fact]
+		public void DepartmentsOfALaboratoryAreEditedAndAdded()
+		{
+			string lab = NewLaboratory("LA2 Soil Lab");
+			string dep = Insert("insert into mstLABORATORY_DEPARTMENT (LABORATORY_ID, DEP_TAG, DEP_DESCR, VIRTUAL, CreateDate, ChangeDate) values (" + lab + ", 'LA2C', 'LA2 Chemistry', 0, '2024-01-01', '2024-01-01');");
+			Browser b = SignIn();
+			string g = M + "gvDepartments$", dv = M + "objDepartment1$dvDepartment";
+			b.Get("/web/masterdata/laboratory/laboratory_dv.aspx?ID=" + lab);
+			b.Click(M + "ibDepartments");
+			Assert.Contains("LA2 Chemistry", b.Html);
+			b.Post(F("__EVENTTARGET", g + "gvDao", "__EVENTARGUMENT", "Select$0"));
+			Assert.EndsWith("department_dv.aspx?ID=" + dep, b.Url);
+			Assert.Contains("<td>LA2C</td>", b.Html);
+			Assert.Contains("<td>LA2 Chemistry</td>", b.Html);
+
+			b.Post(F("__EVENTTARGET", dv, "__EVENTARGUMENT", "Edit$0"));
+			b.Post(F("__EVENTTARGET", Command(b.Html, "Update"), "__EVENTARGUMENT", "", Input(b.Html, "Department"), "LA2 Inorganic chemistry", Input(b.Html, "Virtual"), "on"));
+			Assert.Contains("<td>LA2 Inorganic chemistry</td>", b.Html);
+			Assert.Contains("checked=\"checked\"", b.Html);
+			Assert.Equal(lab + "|LA2C|LA2 Inorganic chemistry|1", WebHost.Sql("select LABORATORY_ID, DEP_TAG, DEP_DESCR, VIRTUAL from mstLABORATORY_DEPARTMENT where ID = " + dep + ";"));
+
+			b.Get("/web/masterdata/laboratory/laboratory_dv.aspx?ID=" + lab);
+			b.Click(M + "ibDepartments");
+			b.Click(g + "ibAddNew");
+			Assert.Contains("department_dv.aspx?ViewMode=AddNew&LABID=" + lab, b.Url);
+			b.Post(F("__EVENTTARGET", Command(b.Html, "Insert"), "__EVENTARGUMENT", "", Input(b.Html, "Code"), "LA2M", Input(b.Html, "Department"), "LA2 Microbiology"));
+			Assert.EndsWith("laboratory_dv.aspx?ID=" + lab, b.Url);
+			b.Click(M + "ibDepartments");
+			Assert.Contains("LA2 Microbiology", b.Html);
+			Assert.Equal(lab, WebHost.Sql("select LABORATORY_ID from mstLABORATORY_DEPARTMENT where DEP_TAG = 'LA2M';"));
+		}
+
+		/// <summary>
+		/// The name of the details view's input in the row with the given header.
+		/// </summary>
+		static string Input(string html, string header)
+		{
+			return Regex.Match(html, "<td>" + header + "</td><td>(?:(?!</td>).)*?name=\"([^\"]*)\"").Groups[1].Value;
+		}
+
+		/// <summary>
+		/// The postback target of the details view's command link with the given text.
+		/// </summary>
+		static string Command(string html, string text)
+		{
+			return Regex.Match(html, "__doPostBack\\(&#39;([^&]*)&#39;,&#39;&#39;\\)\">" + text + "<").Groups[1].Value;
+		}
+
+		[Fact]
+		public void AnalysesALaboratoryOffersAreTickedAndUnticked()
+		{
+			string lab = NewLaboratory("LA3 Air Lab");
+			NewAnalyse("AA LA3 one");
+			NewAnalyse("AA LA3 two");
+			Browser b = SignIn();
+			string s = M + "objAnalyseSelect1$";
+			b.Get("/web/masterdata/laboratory/laboratory_dv.aspx?ID=" + lab);
+			b.Click(M + "ibAnalyses");
+			b.Click(M + "gvAnalyses$ibAddNew");
+			Assert.Contains("laboratory_analyse_add.aspx?ID=" + lab, b.Url);
+			b.Click(s + "ibSave", F(Tick(b.Html, "AA LA3 one analysis"), "on", Tick(b.Html, "AA LA3 two analysis"), "on"));
+			Assert.EndsWith("laboratory_dv.aspx?View=vwAnalyses&ID=" + lab, b.Url);
+			Assert.Contains("AA LA3 one analysis", b.Html);
+			Assert.Contains("AA LA3 two analysis", b.Html);
+
+			b.Click(M + "gvAnalyses$ibAddNew");
+			Untick(b, "AA LA3 one analysis");
+			b.Click(s + "ibSave");
+			Assert.DoesNotContain("AA LA3 one analysis", b.Html);
+			Assert.Contains("AA LA3 two analysis", b.Html);
+			Assert.Equal("AA LA3 one analysis|1\nAA LA3 two analysis|0", WebHost.Sql("select a.DESCRIPTION, l.Deleted from lnkANALYSES_LAB l join mstANALYSE a on a.ID = l.ANALYSE_ID where l.LABORATORY_ID = " + lab + " order by a.DESCRIPTION;"));
+		}
+
 		[Fact]
 		public void AnAnalysisIsCreatedFromTheListAndShownInReadMode()
 		{
@@ -202,12 +302,19 @@ namespace DORNETRA.Tests
 			Assert.DoesNotContain("type=\"text\"", b.Html);
 
 			b.Get("/web/masterdata/analyses/method_select.aspx?ID=" + id);
-			string box = Tick(b.Html, "AA Conductometry LA9");
-			b.Html = Regex.Replace(b.Html, "(name=\"" + Regex.Escape(box) + "\"[^>]*?) checked=\"checked\"", "$1");
+			Untick(b, "AA Conductometry LA9");
 			b.Click(s + "ibSave");
 			Assert.DoesNotContain("Conductometry LA9", b.Html);
 			Assert.Contains("Potentiometry LA9", b.Html);
 			Assert.Equal("AA Conductometry LA9|1\nAB Potentiometry LA9|0", WebHost.Sql("select m.DESCR, l.Deleted from lnkMETHODS_ANALYSE l join mstMETHOD m on m.ID = l.METHOD_ID where l.ANALYSE_ID = " + id + " order by m.DESCR;"));
+		}
+
+		/// <summary>
+		/// Clears the tick of the selection row with the given text, as a user does before posting.
+		/// </summary>
+		static void Untick(Browser b, string text)
+		{
+			b.Html = Regex.Replace(b.Html, "(name=\"" + Regex.Escape(Tick(b.Html, text)) + "\"[^>]*?) checked=\"checked\"", "$1");
 		}
 
 		/// <summary>
