@@ -246,11 +246,12 @@ namespace DORNETRA.Tests
 			Assert.Equal(new[] { "A|first|False", "C|third|True", "B|second|False" }, Rows(b.Html, "item"));
 
 			b.Click(i + "ibEditMode");
-			b.Click(r + "ctl02$ibDelete", F(r + "ctl00$DESCR", "first one"));
+			b.Click(r + "ctl00$ibDelete", F(r + "ctl01$DESCR", "third one"));
+			b.Click(r + "ctl01$ibMoveUp");
 			b.Click(i + "ibSave");
-			Assert.Equal("A|first one|0\nC|third|1", WebHost.Sql("select VALUE, DESCR, [Order] from mstANALYSE_ITEM where ANALYSE_ID = " + id + " order by [Order];"));
+			Assert.Equal("B|second|0\nC|third one|1", WebHost.Sql("select VALUE, DESCR, [Order] from mstANALYSE_ITEM where ANALYSE_ID = " + id + " order by [Order];"));
 			b.Get("/web/masterdata/analyses/analyse_dv.aspx?View=vwItems&ID=" + id);
-			Assert.Equal(new[] { "A|first one|False", "C|third|True" }, Rows(b.Html, "item"));
+			Assert.Equal(new[] { "B|second|False", "C|third one|True" }, Rows(b.Html, "item"));
 		}
 
 		[Fact]

@@ -107,6 +107,9 @@ public partial class obj_Analyse_Items : System.Web.UI.UserControl
     {
         mstANALYSE_ITEM itemToRemove = itemList.Find(i => i.GUID.ToString() == e.CommandArgument.ToString());
         itemList.Remove(itemToRemove);
+        // The items after it move up one place, so Order keeps matching the list position that
+        // the moves rely on.
+        itemList.ForEach(i => { if (i.Order > itemToRemove.Order) i.Order--; });
         CreateList();
         rpAnalyseItems.DataBind();
     }
