@@ -1,0 +1,120 @@
+using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Text.RegularExpressions;
+using Xunit;
+
+namespace DORNETRA.Tests
+{
+	/// <summary>
+	/// The developer pages under test/, each opened by its URL after signing in.
+	/// </summary>
+	[Collection("web")]
+	public class TestPagesTests
+	{
+		readonly WebHost host;
+
+		public TestPagesTests(WebHost host)
+		{
+			this.host = host;
+		}
+
+		/// <summary>
+		/// A small PNG picture (20 x 10 pixels, red).
+		/// </summary>
+		static byte[] Png()
+		{
+			using (Bitmap bitmap = new Bitmap(20, 10))
+			using (MemoryStream ms = new MemoryStream())
+			{
+				using (Graphics g = Graphics.FromImage(bitmap))
+					g.Clear(Color.Red);
+				bitmap.Save(ms, ImageFormat.Png);
+				return ms.ToArray();
+			}
+		}
+
+		/// <summary>
+		/// Opens a page, sends the picture in its file field with the given fields, and checks that the
+		/// page shows the stored picture and its thumbnail with the loader's message, and that both are
+		/// in wrk_Images.
+		/// </summary>
+		void UploadShowsStoredImage(string page, string fileField, Dictionary<string, string> fields)
+		{
+			Browser b = host.SignIn();
+			b.Get(page);
+			b.Upload(fileField, "red.png", Png(), fields);
+			Assert.Contains("Image loaded!", b.Html);
+			string id = Regex.Match(b.Html, "image.aspx\\?ImageType=Thumb&amp;ImageID=(\\d+)").Groups[1].Value;
+			Assert.Contains("image.aspx?ImageType=Image&amp;ImageID=" + id + "\"", b.Html);
+			Assert.Equal("1|1", WebHost.Sql("select length(Image_Bin) > 0, length(Image_Thumb) > 0 from wrk_Images where ID = " + id + ";"));
+		}
+
+		[Fact]
+		public void ChartTest_saves_title_size_3D_and_legend_and_the_chart_shows_them()
+		{
+			Browser b = host.SignIn();
+			b.Get("/test/ChartTest.aspx");
+			b.Click("WimChartSetup1$ibSaveProperties", new Dictionary<string, string> {
+				{ "WimChartSetup1$chart_title", "Turnover i14" }, { "WimChartSetup1$chart_width", "520" }, { "WimChartSetup1$chart_height", "260" },
+				{ "WimChartSetup1$chart_display_3D", "on" }, { "WimChartSetup1$chart_display_legend", "on" } });
+			Assert.Matches("<div id=\"WimChartSetup1_Chart1\" style=\"height:260px;width:520px;\">\\s*<div><b>Turnover i14</b></div>", b.Html);
+			Assert.Contains("checked=\"checked\"", Regex.Match(b.Html, "<input[^>]*chart_display_legend[^>]*>").Value);
+		}
+
+		[Fact]
+		public void Uploadtest_and_ajaxfUploadTest_store_a_picture_and_show_it_with_its_thumbnail()
+		{
+			UploadShowsStoredImage("/test/Uploadtest.aspx", "ObnoriaImageLoader1$fUpload",
+				new Dictionary<string, string> { { "ObnoriaImageLoader1$ibSubmit.x", "1" }, { "ObnoriaImageLoader1$ibSubmit.y", "1" } });
+			// choosing the file clicks the hidden bShow (UploadComplete)
+			UploadShowsStoredImage("/test/ajaxfUploadTest.aspx", "WimAsyncImageLoader1$fUpload",
+				new Dictionary<string, string> { { "WimAsyncImageLoader1$bShow", "Show" } });
+		}
+
+		[Fact]
+		public void WebForm2_shows_the_text_kept_on_WebForm1()
+		{
+			Browser b = host.SignIn();
+			b.Get("/test/WebForm1.aspx");
+			b.Post(new Dictionary<string, string> { { "TextBox1", "Kept & shown i14" }, { "Button1", "Keep" } });
+			b.Get("/test/WebForm2.aspx");
+			Assert.Contains("Kept &amp; shown i14", b.Html);
+		}
+
+		[Fact]
+		public void MenuTest_shows_the_static_accordion_and_the_users_menu()
+		{
+			Browser b = host.SignIn();
+			b.Get("/test/MenuTest.aspx");
+			Assert.Matches("id=\"Accordion1_A1\">\\s*<div class=\"accordionHeaderSelected\"[^>]*>\\s*Pane 1", b.Html);
+			Assert.Contains("id=\"Accordion1_AccordionPane2\"", b.Html);
+			Assert.Matches("id=\"MainMenu\">[\\s\\S]*href=\"../web/masterdata/customers/customer_lv.aspx\"", b.Html);
+		}
+
+		[Fact]
+		public void The_pages_hosting_a_control_show_it_with_its_data()
+		{
+			Browser b = host.SignIn();
+			b.Get("/test/EntityTest.aspx");
+			Assert.Matches("<table[^>]*id=\"GridView1\"[\\s\\S]*<td>NL</td><td>Dutch</td>", b.Html);
+			b.Get("/test/labtest.aspx");
+			Assert.Matches("<table[^>]*id=\"GridView1\"[\\s\\S]*<td>DORNETRA Laboratory</td>", b.Html);
+			b.Get("/test/xmlDataTest.aspx");
+			Assert.Matches("<select name=\"DropDownList1\"[^>]*>\\s*<option value=\"0\">None</option>\\s*<option value=\"1\">Active</option>\\s*<option value=\"2\">Inactive</option>", b.Html);
+		}
+
+		[Fact]
+		public void The_pages_with_no_logic_open()
+		{
+			Browser b = host.SignIn();
+			foreach (string page in new[] { "ImageListTest", "MasterSampleSelectTest", "PopupTest", "oboutupLoadTest" })
+			{
+				b.Get("/test/" + page + ".aspx");
+				Assert.Contains("/test/" + page + ".aspx", b.Url);
+				Assert.Contains("<form method=\"post\" action=\"" + page + ".aspx\" id=\"form1\">", b.Html);
+			}
+		}
+	}
+}
