@@ -74,6 +74,33 @@ namespace DORNETRA.Tests
 		}
 
 		[Fact]
+		public void WimSearchTest_shows_the_search_string_of_the_filled_field()
+		{
+			Browser b = host.SignIn();
+			b.Get("/test/WimSearchTest.aspx");
+			b.Click("WimSearch1$ibSearch");
+			// the first search field of q_l_Customers
+			Match field = Regex.Match(b.Html, "name=\"(WimSearch1\\$rptSearchTable\\$ctl\\d+)\\$hfFIELD\"[^>]*value=\"([^\"]*)\"");
+			b.Click("WimSearch1$ibStartSearch", new Dictionary<string, string> { { field.Groups[1].Value + "$txtFIELDValue", "Utrecht" } });
+			Assert.Equal("[" + field.Groups[2].Value + "];Utrecht|", b.Fields()["TextBox1"]);
+		}
+
+		[Fact]
+		public void WimAjaxTextBoxTest_refuses_an_empty_or_non_numeric_value_and_accepts_a_number()
+		{
+			Browser b = host.SignIn();
+			b.Get("/test/WimAjaxTextBoxTest.aspx");
+			b.Click("ImageButton1", new Dictionary<string, string> { { "WimAjaxTextBox1$oWimText", "" } });
+			Assert.Contains("{0} is required", b.Html);
+			b.Click("ImageButton1", new Dictionary<string, string> { { "WimAjaxTextBox1$oWimText", "12a" } });
+			Assert.Contains("{0} can only contain numeric values", b.Html);
+			Assert.DoesNotContain("{0} is required", b.Html);
+			b.Click("ImageButton1", new Dictionary<string, string> { { "WimAjaxTextBox1$oWimText", "-12.5" } });
+			Assert.DoesNotContain("{0} can only contain numeric values", b.Html);
+			Assert.Equal("-12.5", b.Fields()["WimAjaxTextBox1$oWimText"]);
+		}
+
+		[Fact]
 		public void WebForm2_shows_the_text_kept_on_WebForm1()
 		{
 			Browser b = host.SignIn();
