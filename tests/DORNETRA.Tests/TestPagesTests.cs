@@ -123,7 +123,30 @@ namespace DORNETRA.Tests
 		[Fact]
 		public void The_pages_hosting_a_control_show_it_with_its_data()
 		{
+			// a comment of customer 3; a customer location linked to master sample 1 and to a sample of
+			// its own that requests an analysis
+			string[] ids = WebHost.Sql(@"
+				insert into wrkCOMMENTS (TITLE, COMMENT, LANGU, Owner_ID, EndStatus) values ('Comment of three i14', 'Text', 'EN', 1, 0);
+				insert into lnkCOMMENTS_CUSTOMER (COMMENT_ID, CUSTOMER_ID, ChangeDate) values (last_insert_rowid(), 3, datetime('now'));
+				insert into mstCUSTOMER (TAG, COMPANY_ID, CUST_NAME, MAN_UPD, STATUS_ID, AllowManUpd, ChangeDate, Deleted) values ('CI14', 1, 'Customer i14', 0, 1, 1, datetime('now'), 0);
+				insert into mstCUSTOMER_LOCATIONS (CUSTOMER_ID, TAG, DESCR, ChangeDate) values (last_insert_rowid(), 'LI14', 'Location i14', datetime('now'));
+				insert into mstSAMPLE (SAMPLE_TYPE_ID, TAG, DESCR, Recurring, ChangeDate, Deleted) values (1, 'SI14', 'Sample i14', 0, datetime('now'), 0);
+				insert into mstANALYSE (TAG, DESCRIPTION, ANALYSE_TYPE_ID, DATA_TYPE_ID, ALLOWMANUPD, OwnerId, ChangeDate) values ('AI14', 'Analysis i14', 1, 1, 1, 1, datetime('now'));
+				create temp view i14 as select (select ID from mstCUSTOMER_LOCATIONS where TAG = 'LI14') as loc,
+					(select ID from mstSAMPLE where TAG = 'SI14') as sample, (select ID from mstANALYSE where TAG = 'AI14') as analyse;
+				insert into lnkSAMPLES_CUSTOMER_LOCATION (LOCATION_ID, SAMPLE_ID, ChangeDate) select loc, 1, datetime('now') from i14
+					union all select loc, sample, datetime('now') from i14;
+				insert into mstSAMPLE_REQUEST (mstSAMPLE_ID, ANALYSE_ID, CreateDate, ChangeDate, Deleted, GUID)
+					select sample, analyse, datetime('now'), datetime('now'), 0, '0a1b2c3d-0000-4000-8000-00000000a014' from i14;
+				select * from i14;").Split('|');
 			Browser b = host.SignIn();
+			b.Get("/test/CommentsTest.aspx");
+			Assert.Matches("id=\"WimComment1_gvComments\"[\\s\\S]*<td>Comment of three i14</td><td>Administrator</td>", b.Html);
+			b.Get("/test/TestViewHeader.aspx");
+			Assert.Matches("<div class=\"viewheader\">\\s*<table class=\"viewHeader\">[\\s\\S]*Customer i14[\\s\\S]*Location i14", b.Html);
+			b.Get("/test/SampleRequestTest.aspx?ID=" + ids[0]);
+			Assert.Matches("<th id=\"S" + ids[1] + "\" class=\"sampleheader\">Sample i14</th>", b.Html);
+			Assert.Matches("<td id=\"A" + ids[2] + "\" class=\"fixedcols\">AI14</td><td class=\"fixedcols\">Analysis i14</td>(<td></td>)*<td><input[^>]*checked=\"checked\"", b.Html);
 			b.Get("/test/EntityTest.aspx");
 			Assert.Matches("<table[^>]*id=\"GridView1\"[\\s\\S]*<td>NL</td><td>Dutch</td>", b.Html);
 			b.Get("/test/labtest.aspx");
