@@ -191,6 +191,29 @@ namespace DORNETRA.App_Code.dao.work
                 dc.wrkWORKLIST_RESULTs.InsertOnSubmit(result.result);
                 dc.SubmitChanges();
             }
+
+            // The elements (image links) of the result are stored with it: new ones are inserted
+            // under the result's ID, existing ones take their image and description.
+            if (result.ResultElements != null)
+            {
+                foreach (wrkWORKLIST_RESULT_ELEM elem in result.ResultElements)
+                {
+                    if (elem.ID == 0)
+                    {
+                        elem.WORKLIST_RESULT_ID = result.result.ID;
+                        elem.ChangeDate = result.result.ChangeDate;
+                        dc.wrkWORKLIST_RESULT_ELEMs.InsertOnSubmit(elem);
+                    }
+                    else
+                    {
+                        var e = dc.wrkWORKLIST_RESULT_ELEMs.Where(el => el.ID == elem.ID).Single();
+                        e.imgValue = elem.imgValue;
+                        e.txtValue = elem.txtValue;
+                        e.ChangeDate = result.result.ChangeDate;
+                    }
+                }
+                dc.SubmitChanges();
+            }
         }
 
     }
