@@ -236,3 +236,9 @@ INSERT INTO sysFIELD_DESCRIPTION_LANGU (FIELD_DESCRIPTION_ID, LANGU, TAG, HEADER
  (221, 'NL', 'Code', 'Code', '2024-01-01 00:00:00.000'), (222, 'NL', 'Monster', 'Monster', '2024-01-01 00:00:00.000'),
  (223, 'NL', 'Info', 'Informatie', '2024-01-01 00:00:00.000'), (224, 'NL', 'Ontvangst', 'Ontvangstdatum', '2024-01-01 00:00:00.000'),
  (225, 'NL', 'Status', 'Status', '2024-01-01 00:00:00.000');
+
+-- contacts (issue 10): the photo column of the contacts list
+INSERT INTO sysFIELD_DESCRIPTION (ID, CLASS, FIELD, FIELD_TYPE, TAG, HEADER, Display, DisplayOrder, Search, SearchOrder, ChangeDate) VALUES
+ (400, 'q_l_Contacts', 'IMAGE_ID', 'image', 'Photo', 'Photo', 1, 0, 0, 0, '2024-01-01 00:00:00.000');
+INSERT INTO sysFIELD_DESCRIPTION_LANGU (FIELD_DESCRIPTION_ID, LANGU, TAG, HEADER, ChangeDate) VALUES
+ (400, 'EN', 'Photo', 'Photo', '2024-01-01 00:00:00.000'), (400, 'NL', 'Foto', 'Foto', '2024-01-01 00:00:00.000');

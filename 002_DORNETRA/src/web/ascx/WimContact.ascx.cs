@@ -9,6 +9,7 @@ using System.Drawing;
 using System.IO;
 using System.Drawing.Imaging;
 using System.Data.Linq;
+using DORNETRA.App_Code.data;
 
 namespace DORNETRA.web.ascx
 {
@@ -58,10 +59,20 @@ namespace DORNETRA.web.ascx
 
         protected void fvContacts_ItemInserting(object sender, FormViewInsertEventArgs e)
         {
+            // The host's BindType/BindRefID (e.g. a customer's Add link) tie the new contact to
+            // that record; without them the bind type is None and the contact stands alone.
+            BindType bindType;
+            Enum.TryParse(Request.QueryString["BindType"], out bindType);
+            e.Values[SessionVariables.BindTypeName] = bindType;
+            e.Values[SessionVariables.BindTypeReference] = Convert.ToInt32(Request.QueryString["BindRefID"]);
         }
 
         protected void fvContacts_ItemUpdating(object sender, FormViewUpdateEventArgs e)
         {
+            // The form binds only the text fields; the type and the photo are kept as stored.
+            contact = bm.q_v_Contact(ContactId);
+            e.NewValues["CONTACT_TYPE_ID"] = contact.CONTACT_TYPE_ID;
+            e.NewValues["IMAGE_ID"] = contact.IMAGE_ID;
         }
 
         /// <summary>

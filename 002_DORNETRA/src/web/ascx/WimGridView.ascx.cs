@@ -275,11 +275,11 @@ namespace DORNETRA.web.ascx
                             // ImageField using a webhandler to display the image
                             ImageField image = new ImageField();
                             image.HeaderText = field.Description;
-                            // The image URL uses the row's ID column, not field.Field. For
-                            // example, ID 42 gives ~/web/image/image.aspx?Type=Contact&ImageID=42.
-                            image.DataImageUrlField = "ID";
+                            // The image URL uses the field's image ID. For example, IMAGE_ID 42
+                            // gives ~/web/image/image.aspx?ImageType=Thumb&ImageID=42.
+                            image.DataImageUrlField = field.Field;
                             image.NullImageUrl = "~/images/defaults/default_user_headshot_50_50.jpg";
-                            image.DataImageUrlFormatString = "~/web/image/image.aspx?Type=Contact&ImageID={0}";
+                            image.DataImageUrlFormatString = "~/web/image/image.aspx?ImageType=Thumb&ImageID={0}";
                             gvDao.Columns.Add(image);
                             break;
                         default:

@@ -31,11 +31,11 @@ namespace DORNETRA.web.image
             byte[] thumbnailArray = imageBm.CreateThumbNailImageByte(ms, 100,100);
                         
             //save file to ID 1
-            dao.setContactImage(1, thumbnailArray);              //image may only be saved after 
+            long imageId = dao.setContactImage(1, thumbnailArray); //image may only be saved after 
                                                             //prior relation is established 
 
-            //load image document
-            imgUploaded.ImageUrl = "~/web/image/image.aspx?ImageID=1";
+            //load image document (setContactImage stores it as the image, not as a thumbnail)
+            imgUploaded.ImageUrl = "~/web/image/image.aspx?ImageType=Image&ImageID=" + imageId;
             imgUploaded.DataBind();
             
         }

@@ -112,7 +112,7 @@ namespace DORNETRA.App_Code.dao.masterdata
                 if (dcimg.wrk_Images.Where(i => i.ID == contact.IMAGE_ID).Any())
                 {
                     // If contact already has an image, alter it, dont add another
-                    rImgID = ID;
+                    rImgID = (long)contact.IMAGE_ID;
                     wrk_Image image = dcimg.wrk_Images.Single(m => m.ID == contact.IMAGE_ID);
                     image.Image_Bin = imageData;
                     dcimg.SubmitChanges(); 

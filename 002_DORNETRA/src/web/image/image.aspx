@@ -1,0 +1,1 @@
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="image.aspx.cs" Inherits="DORNETRA.web.image.image" %>
