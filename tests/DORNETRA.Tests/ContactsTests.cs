@@ -1,0 +1,181 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Net.Http;
+using System.Reflection;
+using System.Text;
+using System.Text.RegularExpressions;
+using Xunit;
+
+namespace DORNETRA.Tests
+{
+	/// <summary>
+	/// Contacts as a person uses them: the list, adding one to a customer, editing, the photo, the
+	/// image pages, comments and the country auto-complete service.
+	/// </summary>
+	[Collection("web")]
+	public class ContactsTests
+	{
+		const string Form = "ctl00$phMainContent$obj_wimContact$fvContacts$";
+		const string Grid = "ctl00$phMainContent$gvContacts$";
+		const string Comment = "ctl00$phMainContent$ContactComment$";
+		readonly WebHost host;
+
+		public ContactsTests(WebHost host)
+		{
+			this.host = host;
+		}
+
+		[Fact]
+		public void The_contact_list_searches_and_a_selected_row_opens_the_contact()
+		{
+			string id = NewContact("Listwood");
+			NewContact("Otherwood");
+			Browser b = host.SignIn();
+			b.Get("/web/masterdata/contacts/contact_lv.aspx");
+			b.Click(Grid + "ibSearch");
+			// the first search field is the last name
+			b.Click(Grid + "ibStartSearch", new Dictionary<string, string> { { Grid + "rptSearchTable$ctl00$txtFIELDValue", "Listw" } });
+			Assert.Contains("Listwood", b.Html);
+			Assert.DoesNotContain("Otherwood", b.Html);
+			b.Post(new Dictionary<string, string> { { "__EVENTTARGET", Grid + "gvDao" }, { "__EVENTARGUMENT", "Select$0" } });
+			Assert.EndsWith("/web/masterdata/contacts/contact_dv.aspx?ID=" + id, b.Url);
+			Assert.Contains("Listwood", b.Html);
+		}
+
+		[Fact]
+		public void A_contact_added_from_a_customer_is_stored_shown_and_linked_to_it()
+		{
+			string customer = WebHost.Sql("INSERT INTO mstCUSTOMER (TAG, COMPANY_ID, CUST_NAME, MAN_UPD, STATUS_ID, AllowManUpd, ChangeDate, Deleted) " +
+				"VALUES ('CT10', 1, 'Contacts customer', 0, 1, 1, '2024-01-01', 0); select last_insert_rowid();");
+			Browser b = host.SignIn();
+			b.Get("/web/masterdata/contacts/contact_dv.aspx?BindType=Customer&BindRefID=" + customer + "&ViewMode=Insert");
+			b.Post(new Dictionary<string, string> { { Form + "FNAME", "Carla" }, { Form + "LNAME", "Linkmann" }, { "__EVENTTARGET", Form + "lbInsert" } });
+			string id = Regex.Match(b.Url, @"contact_dv\.aspx\?ID=(\d+)$").Groups[1].Value;
+			Assert.Contains("Linkmann", b.Html);
+			Assert.Equal("Carla|Linkmann", WebHost.Sql("select FNAME, LNAME from mstCONTACT where ID = " + id + ";"));
+			Assert.Equal(customer, WebHost.Sql("select CUSTOMER_ID from lnkCONTACTS_CUSTOMER where CONTACT_ID = " + id + ";"));
+		}
+
+		[Fact]
+		public void Editing_a_contacts_name_keeps_its_type_and_photo()
+		{
+			string id = NewContact("Editwood");
+			WebHost.Sql("update mstCONTACT set CONTACT_TYPE_ID = 2, IMAGE_ID = 4711 where ID = " + id + ";");
+			Browser b = host.SignIn();
+			b.Get("/web/masterdata/contacts/contact_dv.aspx?ID=" + id);
+			b.Post(new Dictionary<string, string> { { "__EVENTTARGET", Form + "lbEdit" } });
+			b.Post(new Dictionary<string, string> { { Form + "LNAME", "Editmore" }, { "__EVENTTARGET", Form + "lbUpdate" } });
+			Assert.Contains("Editmore", b.Html);
+			Assert.Equal("Editmore|2|4711", WebHost.Sql("select LNAME, CONTACT_TYPE_ID, IMAGE_ID from mstCONTACT where ID = " + id + ";"));
+		}
+
+		[Fact]
+		public void An_uploaded_photo_is_the_contacts_thumbnail_on_its_page_and_in_the_list()
+		{
+			string id = NewContact("Photowood");
+			Browser b = host.SignIn();
+			b.Get("/web/masterdata/contacts/contact_dv.aspx?ID=" + id);
+			b.Upload(Form + "fUpload", "face.png", Png(), new Dictionary<string, string> { { Form + "ibStartUpload.x", "1" }, { Form + "ibStartUpload.y", "1" } });
+			string image = WebHost.Sql("select IMAGE_ID from mstCONTACT where ID = " + id + ";");
+			Assert.NotEqual("", image);
+			string url = "image.aspx?ImageType=Thumb&amp;ImageID=" + image + "\"";
+			Assert.Contains(url, b.Html);
+			Assert.Equal(WebHost.Sql("select hex(Image_Thumb) from wrk_Images where ID = " + image + ";"), Hex(Bytes(b, "/web/image/image.aspx?ImageType=Thumb&ImageID=" + image)));
+			b.Get("/web/masterdata/contacts/contact_lv.aspx");
+			b.Click(Grid + "ibSearch");
+			b.Click(Grid + "ibStartSearch", new Dictionary<string, string> { { Grid + "rptSearchTable$ctl00$txtFIELDValue", "Photowood" } });
+			Assert.Contains(url, b.Html);
+		}
+
+		[Fact]
+		public void The_image_page_answers_a_stored_picture_or_the_default_head_shot_and_the_image_loader_stores_one_for_contact_1()
+		{
+			WebHost.Sql("INSERT OR IGNORE INTO mstCONTACT (ID, LNAME, CreateDate, ChangeDate) VALUES (1, 'First', '2024-01-01', '2024-01-01');");
+			Browser b = host.SignIn();
+			b.Get("/web/image/image.aspx?ImageType=Thumb&ImageID=999999");
+			Assert.EndsWith("/images/defaults/default_user_headshot_50_50.jpg", b.Url);
+			b.Get("/web/image/imageLoader.aspx");
+			b.Upload("fUpload", "face.png", Png(), new Dictionary<string, string> { { "btnUpload", "Upload" } });
+			string image = WebHost.Sql("select IMAGE_ID from mstCONTACT where ID = 1;");
+			Assert.Contains("image.aspx?ImageType=Image&amp;ImageID=" + image + "\"", b.Html);
+			byte[] bytes = Bytes(b, "/web/image/image.aspx?ImageType=Image&ImageID=" + image);
+			Assert.Equal(WebHost.Sql("select hex(Image_Bin) from wrk_Images where ID = " + image + ";"), Hex(bytes));
+			Assert.Equal(100, Image.FromStream(new MemoryStream(bytes)).Width);
+		}
+
+		[Fact]
+		public void A_contacts_comment_is_listed_opened_answered_and_marked_done()
+		{
+			string id = NewContact("Commentwood");
+			Browser b = host.SignIn();
+			b.Get("/web/masterdata/contacts/contact_dv.aspx?ID=" + id);
+			b.Click("ctl00$phMainContent$ibComments");
+			b.Click(Comment + "imgAddComment");
+			b.Post(new Dictionary<string, string> { { Comment + "fvComment$TITLE", "Call back" }, { Comment + "fvComment$COMMENT", "Asked for a quote" }, { Comment + "fvComment$btnInsert", "Save" } });
+			Assert.Contains("Call back", b.Html);
+			b.Post(new Dictionary<string, string> { { "__EVENTTARGET", Comment + "gvComments" }, { "__EVENTARGUMENT", "Select$0" } });
+			Assert.Contains("Asked for a quote", b.Html);
+			b.Click(Comment + "ibAddReply");
+			b.Post(new Dictionary<string, string> { { Comment + "fvComment$TITLE", "Re: call" }, { Comment + "fvComment$COMMENT", "Quote sent" }, { Comment + "fvComment$btnInsert", "Save" } });
+			Assert.Contains("Quote sent", b.Html);
+			b.Post(new Dictionary<string, string> { { "__EVENTTARGET", Comment + "gvCommentReplies" }, { "__EVENTARGUMENT", "MarkAsComplete$0" } });
+			Assert.Contains("checked=\"checked\"", b.Html);
+			Assert.Equal("Call back||1\nRe: call|Call back|1", WebHost.Sql("select c.TITLE, r.TITLE, c.EndStatus from lnkCOMMENTS_CONTACT l join wrkCOMMENTS c on c.ID = l.COMMENT_ID " +
+				"left join wrkCOMMENTS r on r.ID = c.REF_COMMENT_ID where l.CONTACT_ID = " + id + " order by c.ID;"));
+		}
+
+		[Fact]
+		public void The_country_service_answers_the_codes_of_the_names_starting_with_the_prefix()
+		{
+			Browser b = host.SignIn();
+			Assert.Equal("{\"d\":[\"NL\"]}", Countries(b, "Ne"));
+			Assert.Equal("{\"d\":[]}", Countries(b, "Xq"));
+		}
+
+		static string NewContact(string lname)
+		{
+			return WebHost.Sql("INSERT INTO mstCONTACT (LNAME, CreateDate, ChangeDate) VALUES ('" + lname + "', '2024-01-01', '2024-01-01'); select last_insert_rowid();");
+		}
+
+		static string Countries(Browser b, string prefix)
+		{
+			StringContent json = new StringContent("{\"prefixText\":\"" + prefix + "\",\"count\":5}", Encoding.UTF8, "application/json");
+			return Http(b).PostAsync("/web/asmx/AutoComplete.asmx/Countries", json).Result.Content.ReadAsStringAsync().Result;
+		}
+
+		/// <summary>
+		/// The bytes a signed-in browser gets for a path (the Browser reads pages as text).
+		/// </summary>
+		static byte[] Bytes(Browser b, string path)
+		{
+			return Http(b).GetByteArrayAsync(path).Result;
+		}
+
+		static HttpClient Http(Browser b)
+		{
+			return (HttpClient)typeof(Browser).GetField("http", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(b);
+		}
+
+		static string Hex(byte[] bytes)
+		{
+			return BitConverter.ToString(bytes).Replace("-", "");
+		}
+
+		/// <summary>
+		/// A small red picture, as a person would choose from disk.
+		/// </summary>
+		static byte[] Png()
+		{
+			using (Bitmap picture = new Bitmap(40, 30))
+			using (MemoryStream png = new MemoryStream())
+			{
+				Graphics.FromImage(picture).Clear(Color.Red);
+				picture.Save(png, ImageFormat.Png);
+				return png.ToArray();
+			}
+		}
+	}
+}
