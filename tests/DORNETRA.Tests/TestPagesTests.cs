@@ -2,6 +2,8 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
+using System.Net.Http;
+using System.Reflection;
 using System.Text.RegularExpressions;
 using Xunit;
 
@@ -120,12 +122,14 @@ namespace DORNETRA.Tests
 			Assert.Matches("id=\"MainMenu\">[\\s\\S]*href=\"../web/masterdata/customers/customer_lv.aspx\"", b.Html);
 		}
 
-		[Fact]
-		public void The_pages_hosting_a_control_show_it_with_its_data()
+		/// <summary>
+		/// The data the hosting pages read: a comment of customer 3; a customer location linked to master
+		/// sample 1 and to a sample of its own that requests an analysis; document 800 with a section;
+		/// worklist 800 with an analysis and a sample. Returns the location, sample and analysis IDs.
+		/// </summary>
+		static string[] HostedData()
 		{
-			// a comment of customer 3; a customer location linked to master sample 1 and to a sample of
-			// its own that requests an analysis
-			string[] ids = WebHost.Sql(@"
+			return WebHost.Sql(@"
 				insert into wrkCOMMENTS (TITLE, COMMENT, LANGU, Owner_ID, EndStatus) values ('Comment of three i14', 'Text', 'EN', 1, 0);
 				insert into lnkCOMMENTS_CUSTOMER (COMMENT_ID, CUSTOMER_ID, ChangeDate) values (last_insert_rowid(), 3, datetime('now'));
 				insert into mstCUSTOMER (TAG, COMPANY_ID, CUST_NAME, MAN_UPD, STATUS_ID, AllowManUpd, ChangeDate, Deleted) values ('CI14', 1, 'Customer i14', 0, 1, 1, datetime('now'), 0);
@@ -138,8 +142,30 @@ namespace DORNETRA.Tests
 					union all select loc, sample, datetime('now') from i14;
 				insert into mstSAMPLE_REQUEST (mstSAMPLE_ID, ANALYSE_ID, CreateDate, ChangeDate, Deleted, GUID)
 					select sample, analyse, datetime('now'), datetime('now'), 0, '0a1b2c3d-0000-4000-8000-00000000a014' from i14;
+				insert into mstDOCUMENT (ID, TITLE, LANGU, OwnerId, ChangeDate) values (800, 'Document i14', 'en', 1, datetime('now'));
+				insert into mstDOCUMENT_LANGU (DOCUMENT_ID, LANGU, ChangeDate) values (800, 'en', datetime('now'));
+				insert into mstDOCUMENT_CONTENT (DOCUMENT_LANGU_ID, SECTION, SECTION_TYPE, SECTION_CONTENT, ChangeDate)
+					values (last_insert_rowid(), 1, 'content', 'Section of document i14', datetime('now'));
+				insert into mstANALYSE (COMPANY_ID, TAG, DESCRIPTION, ANALYSE_TYPE_ID, DATA_TYPE_ID, ALLOWMANUPD, OwnerId, ChangeDate)
+					values (1, 'WI14', 'Worklist analysis i14', 1, 1, 1, 1, datetime('now'));
+				insert into lnkANALYSES_LAB (ANALYSE_ID, LABORATORY_ID, ChangeDate, Deleted) select ID, 1, datetime('now'), 0 from mstANALYSE where TAG = 'WI14';
+				insert into wrkSAMPLE (BIND_TYPE_ID, SAMPLE_TYPE_ID, SAMPLE_TAG, SAMPLE_NAME, SAMPLE_DATE, STATUS, Owner_ID, IntakeDate, ChangeDate, Deleted)
+					values (0, 4, 'WSI14', 'Worklist sample i14', datetime('now'), 1, 1, datetime('now'), datetime('now'), 0);
+				insert into wrkWORKLIST (ID, COMPANY_ID, DEPARTMENT_ID, WORKLIST_DESCR, REQ_TYPE_ID, TAG, AllowOptionalAnalyses, Closed, ChangeDate)
+					values (800, 1, 1, 'Worklist i14', 1, 'WLI14', 0, 0, datetime('now'));
+				insert into wrkWORKLIST_ANALYSE (WORKLIST_ID, ANALYSE_LAB_ID, [Order], ChangeDate)
+					select 800, l.ID, 0, datetime('now') from lnkANALYSES_LAB l join mstANALYSE a on a.ID = l.ANALYSE_ID where a.TAG = 'WI14';
+				insert into wrkWORKLIST_SAMPLE (WORKLIST_ID, wrkSAMPLE_ID, [Order], ChangeDate) select 800, ID, 0, datetime('now') from wrkSAMPLE where SAMPLE_TAG = 'WSI14';
 				select * from i14;").Split('|');
+		}
+
+		[Fact]
+		public void The_pages_hosting_a_control_show_it_with_its_data()
+		{
+			string[] ids = HostedData();
 			Browser b = host.SignIn();
+			// as a browser does (objAnalyseSelect's AnalysesBm reads the user's languages from the request)
+			((HttpClient)typeof(Browser).GetField("http", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(b)).DefaultRequestHeaders.AcceptLanguage.ParseAdd("en-GB,en;q=0.9");
 			b.Get("/test/CommentsTest.aspx");
 			Assert.Matches("id=\"WimComment1_gvComments\"[\\s\\S]*<td>Comment of three i14</td><td>Administrator</td>", b.Html);
 			b.Get("/test/TestViewHeader.aspx");
@@ -147,6 +173,14 @@ namespace DORNETRA.Tests
 			b.Get("/test/SampleRequestTest.aspx?ID=" + ids[0]);
 			Assert.Matches("<th id=\"S" + ids[1] + "\" class=\"sampleheader\">Sample i14</th>", b.Html);
 			Assert.Matches("<td id=\"A" + ids[2] + "\" class=\"fixedcols\">AI14</td><td class=\"fixedcols\">Analysis i14</td>(<td></td>)*<td><input[^>]*checked=\"checked\"", b.Html);
+			b.Get("/test/DocumentTest.aspx");
+			Assert.Matches("<span id=\"WimDocument1_labelDocumentHeader\">New document</span>[\\s\\S]*name=\"WimDocument1\\$editor_1\"", b.Html);
+			b.Get("/test/objDocumentTest.aspx");
+			Assert.Matches("<span id=\"WimDocument1_labelDocumentHeader\">Document i14</span>[\\s\\S]*<div class='document_content'>Section of document i14</div>", b.Html);
+			b.Get("/test/AnalyseSelectTest.aspx?ID=1");
+			Assert.Contains("id=\"objAnalyseSelect1_lvAnalyses\"", b.Html);
+			b.Get("/test/WorklistTest.aspx");
+			Assert.Matches("Worklist i14[\\s\\S]*WSI14[\\s\\S]*Worklist analysis i14", b.Html);
 			b.Get("/test/EntityTest.aspx");
 			Assert.Matches("<table[^>]*id=\"GridView1\"[\\s\\S]*<td>NL</td><td>Dutch</td>", b.Html);
 			b.Get("/test/labtest.aspx");
