@@ -166,27 +166,21 @@ namespace DORNETRA.Tests
 			Browser b = host.SignIn();
 			// as a browser does (objAnalyseSelect's AnalysesBm reads the user's languages from the request)
 			((HttpClient)typeof(Browser).GetField("http", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(b)).DefaultRequestHeaders.AcceptLanguage.ParseAdd("en-GB,en;q=0.9");
-			b.Get("/test/CommentsTest.aspx");
-			Assert.Matches("id=\"WimComment1_gvComments\"[\\s\\S]*<td>Comment of three i14</td><td>Administrator</td>", b.Html);
-			b.Get("/test/TestViewHeader.aspx");
-			Assert.Matches("<div class=\"viewheader\">\\s*<table class=\"viewHeader\">[\\s\\S]*Customer i14[\\s\\S]*Location i14", b.Html);
-			b.Get("/test/SampleRequestTest.aspx?ID=" + ids[0]);
-			Assert.Matches("<th id=\"S" + ids[1] + "\" class=\"sampleheader\">Sample i14</th>", b.Html);
-			Assert.Matches("<td id=\"A" + ids[2] + "\" class=\"fixedcols\">AI14</td><td class=\"fixedcols\">Analysis i14</td>(<td></td>)*<td><input[^>]*checked=\"checked\"", b.Html);
-			b.Get("/test/DocumentTest.aspx");
-			Assert.Matches("<span id=\"WimDocument1_labelDocumentHeader\">New document</span>[\\s\\S]*name=\"WimDocument1\\$editor_1\"", b.Html);
-			b.Get("/test/objDocumentTest.aspx");
-			Assert.Matches("<span id=\"WimDocument1_labelDocumentHeader\">Document i14</span>[\\s\\S]*<div class='document_content'>Section of document i14</div>", b.Html);
-			b.Get("/test/AnalyseSelectTest.aspx?ID=1");
-			Assert.Contains("id=\"objAnalyseSelect1_lvAnalyses\"", b.Html);
-			b.Get("/test/WorklistTest.aspx");
-			Assert.Matches("Worklist i14[\\s\\S]*WSI14[\\s\\S]*Worklist analysis i14", b.Html);
-			b.Get("/test/EntityTest.aspx");
-			Assert.Matches("<table[^>]*id=\"GridView1\"[\\s\\S]*<td>NL</td><td>Dutch</td>", b.Html);
-			b.Get("/test/labtest.aspx");
-			Assert.Matches("<table[^>]*id=\"GridView1\"[\\s\\S]*<td>DORNETRA Laboratory</td>", b.Html);
-			b.Get("/test/xmlDataTest.aspx");
-			Assert.Matches("<select name=\"DropDownList1\"[^>]*>\\s*<option value=\"0\">None</option>\\s*<option value=\"1\">Active</option>\\s*<option value=\"2\">Inactive</option>", b.Html);
+			foreach (string[] page in new[] {
+				new[] { "/test/CommentsTest.aspx", "id=\"WimComment1_gvComments\"[\\s\\S]*<td>Comment of three i14</td><td>Administrator</td>" },
+				new[] { "/test/TestViewHeader.aspx", "<div class=\"viewheader\">\\s*<table class=\"viewHeader\">[\\s\\S]*Customer i14[\\s\\S]*Location i14" },
+				new[] { "/test/SampleRequestTest.aspx?ID=" + ids[0], "<th id=\"S" + ids[1] + "\" class=\"sampleheader\">Sample i14</th>[\\s\\S]*<td id=\"A" + ids[2] + "\" class=\"fixedcols\">AI14</td><td class=\"fixedcols\">Analysis i14</td>(<td></td>)*<td><input[^>]*checked=\"checked\"" },
+				new[] { "/test/DocumentTest.aspx", "<span id=\"WimDocument1_labelDocumentHeader\">New document</span>[\\s\\S]*name=\"WimDocument1\\$editor_1\"" },
+				new[] { "/test/objDocumentTest.aspx", "<span id=\"WimDocument1_labelDocumentHeader\">Document i14</span>[\\s\\S]*<div class='document_content'>Section of document i14</div>" },
+				new[] { "/test/AnalyseSelectTest.aspx?ID=1", "id=\"objAnalyseSelect1_lvAnalyses\"" },
+				new[] { "/test/WorklistTest.aspx", "Worklist i14[\\s\\S]*WSI14[\\s\\S]*Worklist analysis i14" },
+				new[] { "/test/EntityTest.aspx", "<table[^>]*id=\"GridView1\"[\\s\\S]*<td>NL</td><td>Dutch</td>" },
+				new[] { "/test/labtest.aspx", "<table[^>]*id=\"GridView1\"[\\s\\S]*<td>DORNETRA Laboratory</td>" },
+				new[] { "/test/xmlDataTest.aspx", "<select name=\"DropDownList1\"[^>]*>\\s*<option value=\"0\">None</option>\\s*<option value=\"1\">Active</option>\\s*<option value=\"2\">Inactive</option>" } })
+			{
+				b.Get(page[0]);
+				Assert.Matches(page[1], b.Html);
+			}
 		}
 
 		[Fact]
