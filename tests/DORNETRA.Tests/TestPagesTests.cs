@@ -2,8 +2,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
-using System.Net.Http;
-using System.Reflection;
 using System.Text.RegularExpressions;
 using Xunit;
 
@@ -164,8 +162,6 @@ namespace DORNETRA.Tests
 		{
 			string[] ids = HostedData();
 			Browser b = host.SignIn();
-			// as a browser does (objAnalyseSelect's AnalysesBm reads the user's languages from the request)
-			((HttpClient)typeof(Browser).GetField("http", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(b)).DefaultRequestHeaders.AcceptLanguage.ParseAdd("en-GB,en;q=0.9");
 			foreach (string[] page in new[] {
 				new[] { "/test/CommentsTest.aspx", "id=\"WimComment1_gvComments\"[\\s\\S]*<td>Comment of three i14</td><td>Administrator</td>" },
 				new[] { "/test/TestViewHeader.aspx", "<div class=\"viewheader\">\\s*<table class=\"viewHeader\">[\\s\\S]*Customer i14[\\s\\S]*Location i14" },

@@ -109,6 +109,8 @@ namespace DORNETRA.Tests
 		public Browser(string baseUrl)
 		{
 			http = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() }) { BaseAddress = new Uri(baseUrl) };
+			// as a browser does: AnalysesBm reads the user's languages from the request
+			http.DefaultRequestHeaders.AcceptLanguage.ParseAdd("en-GB,en;q=0.9");
 		}
 
 		public string Get(string path)
