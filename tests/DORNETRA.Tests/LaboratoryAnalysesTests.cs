@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Net.Http;
-using System.Reflection;
 using System.Text.RegularExpressions;
 using Xunit;
 
@@ -20,18 +18,6 @@ namespace DORNETRA.Tests
 		public LaboratoryAnalysesTests(WebHost host)
 		{
 			this.host = host;
-		}
-
-		/// <summary>
-		/// A signed-in browser that sends an Accept-Language header, as a browser does (AnalysesBm
-		/// reads the user's languages from the request).
-		/// </summary>
-		Browser SignIn()
-		{
-			Browser b = host.SignIn();
-			HttpClient http = (HttpClient)typeof(Browser).GetField("http", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(b);
-			http.DefaultRequestHeaders.AcceptLanguage.ParseAdd("en-GB,en;q=0.9");
-			return b;
 		}
 
 		/// <summary>
@@ -69,7 +55,7 @@ namespace DORNETRA.Tests
 		public void LaboratoriesAreSearchedAndOneShowsItsCustomerRecord()
 		{
 			string lab = NewLaboratory("LA1 Water Lab");
-			Browser b = SignIn();
+			Browser b = host.SignIn();
 			string g = M + "gvDao$";
 			b.Get("/web/masterdata/laboratory/laboratory_lv.aspx");
 			Assert.Contains("LA1 Water Lab", b.Html);
@@ -87,7 +73,7 @@ namespace DORNETRA.Tests
 		{
 			string lab = NewLaboratory("LA2 Soil Lab");
 			string dep = Insert("insert into mstLABORATORY_DEPARTMENT (LABORATORY_ID, DEP_TAG, DEP_DESCR, VIRTUAL, CreateDate, ChangeDate) values (" + lab + ", 'LA2C', 'LA2 Chemistry', 0, '2024-01-01', '2024-01-01');");
-			Browser b = SignIn();
+			Browser b = host.SignIn();
 			string g = M + "gvDepartments$", dv = M + "objDepartment1$dvDepartment";
 			b.Get("/web/masterdata/laboratory/laboratory_dv.aspx?ID=" + lab);
 			b.Click(M + "ibDepartments");
@@ -136,7 +122,7 @@ namespace DORNETRA.Tests
 			string lab = NewLaboratory("LA3 Air Lab");
 			NewAnalyse("AA LA3 one");
 			NewAnalyse("AA LA3 two");
-			Browser b = SignIn();
+			Browser b = host.SignIn();
 			string s = M + "objAnalyseSelect1$";
 			b.Get("/web/masterdata/laboratory/laboratory_dv.aspx?ID=" + lab);
 			b.Click(M + "ibAnalyses");
@@ -158,7 +144,7 @@ namespace DORNETRA.Tests
 		[Fact]
 		public void AnAnalysisIsCreatedFromTheListAndShownInReadMode()
 		{
-			Browser b = SignIn();
+			Browser b = host.SignIn();
 			b.Get("/web/masterdata/analyses/analyse_lv.aspx");
 			b.Click(M + "gvDao$ibAddNew");
 			Assert.Contains("ViewMode=AddNew", b.Url);
@@ -177,7 +163,7 @@ namespace DORNETRA.Tests
 		public void AnAnalysisIsUpdatedWithItsDataTypeAndAStaleVersionIsRefused()
 		{
 			string id = NewAnalyse("LA5");
-			Browser b = SignIn();
+			Browser b = host.SignIn();
 			string fv = M + "objAnalyseDetails$fvDetails$";
 			b.Get("/web/masterdata/analyses/analyse_dv.aspx?ID=" + id);
 			b.Click(fv + "ibEdit");
@@ -197,7 +183,7 @@ namespace DORNETRA.Tests
 		public void TranslationsAreAddedChangedAndDeleted()
 		{
 			string id = NewAnalyse("LA6");
-			Browser b = SignIn();
+			Browser b = host.SignIn();
 			string l = M + "obj_Analyse_Langu1$", r = l + "rpEdit$";
 			b.Get("/web/masterdata/analyses/analyse_dv.aspx?ID=" + id);
 			b.Click(M + "ImageButton1");
@@ -233,7 +219,7 @@ namespace DORNETRA.Tests
 		public void ResultItemsAreAddedMovedChangedAndDeleted()
 		{
 			string id = NewAnalyse("LA7");
-			Browser b = SignIn();
+			Browser b = host.SignIn();
 			string i = M + "obj_Analyse_Items1$", r = i + "rpAnalyseItems$";
 			b.Get("/web/masterdata/analyses/analyse_dv.aspx?ID=" + id);
 			b.Click(M + "ibItems");
@@ -258,7 +244,7 @@ namespace DORNETRA.Tests
 		public void TheInstructionDocumentIsWrittenAndGetsASection()
 		{
 			string id = NewAnalyse("LA8");
-			Browser b = SignIn();
+			Browser b = host.SignIn();
 			string d = M + "WimDocument1$";
 			b.Get("/web/masterdata/analyses/analyse_dv.aspx?ID=" + id);
 			b.Click(M + "ibInstructions");
@@ -281,7 +267,7 @@ namespace DORNETRA.Tests
 			string id = NewAnalyse("LA9");
 			string m1 = Insert("insert into mstMETHOD (DESCR, METHOD_REF, Deleted) values ('AA Conductometry LA9', 'EN 27888', 0);");
 			Insert("insert into mstMETHOD (DESCR, METHOD_REF, Deleted) values ('AB Potentiometry LA9', 'ISO 10523', 0);");
-			Browser b = SignIn();
+			Browser b = host.SignIn();
 			string g = M + "obj_Analyse_Methods1$gvMethods$", s = M + "objMethodSelect1$";
 			b.Get("/web/masterdata/analyses/analyse_dv.aspx?ID=" + id);
 			b.Click(M + "ibMethods");
@@ -330,7 +316,7 @@ namespace DORNETRA.Tests
 		public void MethodsAreListedSearchedAndOpened()
 		{
 			string id = Insert("insert into mstMETHOD (DESCR, METHOD_REF, DOCUMENT_URL, TEXT, Deleted) values ('Iodometry LA10', 'ISO 7393', 'http://example.org/iso7393', 'Titrate with thiosulfate', 0);");
-			Browser b = SignIn();
+			Browser b = host.SignIn();
 			string g = M + "gvDao$";
 			b.Get("/web/masterdata/analyses/method_lv.aspx");
 			Assert.Contains("Iodometry LA10", b.Html);
