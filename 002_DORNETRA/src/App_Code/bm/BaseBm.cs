@@ -21,7 +21,7 @@ namespace DORNETRA.App_Code.bm
             set { _user = value; }
         }
 
-        private List<string> _errMsg;
+        private List<string> _errMsg = new List<string>();
 
         public List<string> ErrMsg
         {

@@ -64,13 +64,13 @@ namespace DORNETRA.App_Code.dao.work
 
         /// <summary>
         /// Samples are matched through their lab link, so a work sample without a link row is never
-        /// listed.
+        /// listed; samples marked Deleted are left out.
         /// </summary>
         public IQueryable<wrkSAMPLE> qlWrkSamplesByStatus(long DepartmentId, int Status)
         {
             return from w in dc.wrkSAMPLEs
                    join lnk in dc.lnkwrkSAMPLES_LABs on w.ID equals lnk.wrkSAMPLE_ID
-                   where lnk.DEPARTMENT_ID.Equals(DepartmentId) && w.STATUS.Equals(Status)
+                   where lnk.DEPARTMENT_ID.Equals(DepartmentId) && w.STATUS.Equals(Status) && w.Deleted.Equals(false)
                    select w;
         }
 

@@ -22,6 +22,14 @@ namespace DORNETRA.web.work.sampleintake
         /// </summary>
         public RegisterSampleContainer container { get; set; }
         public SampleRegistrationBm bm { get; set; }
+        /// <summary>
+        /// The customer location chosen in the intake; set by the hosting page.
+        /// </summary>
+        public long LinkId { get; set; }
+        /// <summary>
+        /// Raised after a sample is added, so the host can show the list again.
+        /// </summary>
+        public event ImageClickEventHandler Save;
         #endregion
         
         #region Event Handlers
@@ -41,7 +49,10 @@ namespace DORNETRA.web.work.sampleintake
            wrkSAMPLE ds = new wrkSAMPLE();
             // Copies the entered field values from the controls in the table into the new entity.
             re.AssignTableToDataItem(ds, tblWrkSample);
+            ds.BIND_ID = LinkId;
+            ds.BIND_TYPE_ID = (int)WimType.BindType.CustomerLocation;
             container.WorkSampleList.Add(ds);
+            if (Save != null) Save(sender, e);
         }
         
         #endregion

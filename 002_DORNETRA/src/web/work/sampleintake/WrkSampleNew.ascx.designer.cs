@@ -16,9 +16,9 @@ namespace DORNETRA.web.work.sampleintake
         protected global::System.Web.UI.WebControls.Label LabelSAMPLE_SIZE_UNIT;
         protected global::DORNETRA.web.ascx.WimAjaxTextBox SAMPLE_SIZE_UNIT;
         protected global::System.Web.UI.WebControls.Label Label7;
-        protected global::DORNETRA.web.ascx.WimAjaxTextBox DATE_INTAKE;
+        protected global::DORNETRA.web.ascx.WimAjaxTextBox IntakeDate;
         protected global::System.Web.UI.WebControls.Label Label8;
-        protected global::DORNETRA.web.ascx.WimAjaxTextBox DATE_EXPIRED;
+        protected global::DORNETRA.web.ascx.WimAjaxTextBox ExpireDate;
         protected global::System.Web.UI.WebControls.ImageButton ibAddSample;
         protected global::System.Web.UI.WebControls.ImageButton ibAddSampleAndNew;
         protected global::System.Web.UI.WebControls.ImageButton ibClear;

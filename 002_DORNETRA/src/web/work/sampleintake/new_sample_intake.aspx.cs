@@ -61,7 +61,10 @@ namespace DORNETRA.web.work.sampleintake
             objNewSample1.bm = bm;
 
             if (linkId.HasValue)
+            {
                 SampleSelect.LinkId = linkId.Value;
+                objNewSample1.LinkId = linkId.Value;
+            }
             if (SampleType.HasValue)
                 SampleSelect.SampleType = (WimType.SampleType)SampleType.Value;
             SampleSelect.container = container;
@@ -96,9 +99,12 @@ namespace DORNETRA.web.work.sampleintake
                 gvSampleLink.DataClassName = dataClassName;
                 gvSampleLink.TypeName = typeName;
                 gvSampleLink.SelectMethod = selectMethod;
+                gvSampleLink.DataKeyNames = new string[] { "ID" };
 
                 mvSampleIntake.SetActiveView(vwSampleLink);
-                gvSampleLink.DataBind();
+                // A type with no link list leaves the grid unbound and empty.
+                if (selectMethod != "")
+                    gvSampleLink.DataBind();
             }
 
         }

@@ -89,6 +89,7 @@ namespace DORNETRA.web.work.sampleintake
                     // Each copy takes the current LinkId and sample type before it is stored and
                     // added to the container.
                     s.BIND_ID=LinkId;
+                    s.BIND_TYPE_ID = (int)WimType.BindType.CustomerLocation;
                     s.SAMPLE_TYPE_ID = (int)SampleType;
                     bm.StoreWorkSampleFromMaster(s);
                     container.WorkSampleList.Add(s);
