@@ -18,6 +18,16 @@ namespace DORNETRA.web.work.ascx
         {
         }
 
+        /// <summary>
+        /// Mono's ObjectDataSource sets posted text on a Nullable property as it is, and that
+        /// fails: the sample date and size go on as values, empty text as null.
+        /// </summary>
+        protected void fvWorkSample_ItemUpdating(object sender, FormViewUpdateEventArgs e)
+        {
+            string date = (string)e.NewValues["SAMPLE_DATE"], size = (string)e.NewValues["SAMPLE_SIZE"];
+            e.NewValues["SAMPLE_DATE"] = String.IsNullOrEmpty(date) ? (DateTime?)null : DateTime.Parse(date);
+            e.NewValues["SAMPLE_SIZE"] = String.IsNullOrEmpty(size) ? (double?)null : Double.Parse(size);
+        }
         #endregion
 
 
