@@ -28,7 +28,7 @@
             <tr><td>Size</td><td><asp:TextBox ID="tbSAMPLE_SIZE" runat="server" Text='<%# Bind("SAMPLE_SIZE") %>' /></td></tr>
             <tr><td>Unit</td><td><asp:TextBox ID="tbSAMPLE_SIZE_UNIT" runat="server" Text='<%# Bind("SAMPLE_SIZE_UNIT") %>' /></td></tr>
             <tr><td>Info</td><td><asp:TextBox ID="tbINFO_STRING" runat="server" Text='<%# Bind("INFO_STRING") %>' /></td></tr>
-            <tr><td>Remarks</td><td><asp:TextBox ID="tbINFO_TEXT" runat="server" TextMode="MultiLine" Text='<%# Bind("INFO_TEXT") %>' /></td></tr>
+            <tr><td>Remarks</td><td><asp:TextBox ID="tbINFO_TEXT" runat="server" Text='<%# Bind("INFO_TEXT") %>' /></td></tr>
             <tr><td>Deleted</td><td><asp:CheckBox ID="cbDeleted" runat="server" Checked='<%# Bind("Deleted") %>' /></td></tr>
         </table>
         <asp:LinkButton ID="lbUpdate" runat="server" CommandName="Update" Text="Update" />

@@ -54,5 +54,22 @@ namespace DORNETRA.web.work.ascx
 
         #endregion
 
+        /// <summary>
+        /// Mono's ListView keeps no InsertItemPosition between requests (.NET keeps it in view
+        /// state): the control keeps it, so the insert row is there when it posts back.
+        /// </summary>
+        protected override void LoadViewState(object savedState)
+        {
+            base.LoadViewState(savedState);
+            if (ViewState["InsertItemPosition"] != null)
+                lvImages.InsertItemPosition = (InsertItemPosition)ViewState["InsertItemPosition"];
+        }
+
+        protected override object SaveViewState()
+        {
+            ViewState["InsertItemPosition"] = lvImages.InsertItemPosition;
+            return base.SaveViewState();
+        }
+
     }
 }
