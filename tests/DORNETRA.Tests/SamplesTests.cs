@@ -45,6 +45,28 @@ namespace DORNETRA.Tests
 		}
 
 		[Fact]
+		public void Analyses_ticked_for_a_master_sample_are_listed_and_an_unticked_one_goes()
+		{
+			string t = MakeLocation();
+			string sample = Id("mstSAMPLE", t + "-2"), a1 = Id("mstANALYSE", t + "A1"), a2 = Id("mstANALYSE", t + "A2");
+			Browser b = host.SignIn();
+			b.Get("/web/masterdata/samples/sample_dv.aspx?ID=" + sample);
+			b.Click(Main + "ibMstSampleRequest");
+			b.Click(Main + "gvSampleAnalyses$ibAddNew");
+			Assert.EndsWith("/web/masterdata/samples/sample_analyse_select.aspx?ID=" + sample, b.Url);
+			SaveAnalyses(b, new Dictionary<string, bool> { { a1, true }, { a2, true } });
+			Assert.EndsWith("/web/masterdata/samples/sample_dv.aspx?ID=" + sample, b.Url);
+			b.Click(Main + "ibMstSampleRequest");
+			Assert.Contains("<td>" + t + "A1</td>", b.Html);
+			Assert.Contains("<td>" + t + "A2</td>", b.Html);
+			b.Get("/web/masterdata/samples/sample_analyse_select.aspx?ID=" + sample);
+			SaveAnalyses(b, new Dictionary<string, bool> { { a2, false } });
+			b.Click(Main + "ibMstSampleRequest");
+			Assert.Contains("<td>" + t + "A1</td>", b.Html);
+			Assert.DoesNotContain("<td>" + t + "A2</td>", b.Html);
+		}
+
+		[Fact]
 		public void Intake_stores_the_ticked_master_samples_as_work_samples_with_their_analyses()
 		{
 			string t = MakeLocation();
@@ -211,6 +233,38 @@ namespace DORNETRA.Tests
 			Select(b, "gvDao", t + "L");
 			b.Click(Main + "ibSampleSource" + source);
 			return b;
+		}
+
+		/// <summary>
+		/// Ticks or unticks analyses (by ID) in objAnalyseSelect, as a user does on the page that
+		/// shows each, paging on with Next, then saves.
+		/// </summary>
+		static void SaveAnalyses(Browser b, Dictionary<string, bool> ticks)
+		{
+			List<string> left = ticks.Keys.ToList();
+			while (true)
+			{
+				left.RemoveAll(id => Tick(b, id, ticks[id]));
+				Match next = Regex.Match(WebUtility.HtmlDecode(b.Html), @"__doPostBack\('([^']*dPager[^']*)',''\)"">Next<");
+				if (left.Count == 0 || !next.Success)
+					break;
+				Event(b, next.Groups[1].Value);
+			}
+			b.Click(Main + "objAnalyseSelect1$ibSave");
+		}
+
+		/// <summary>
+		/// Sets the checkbox of an analysis' row in the page as shown; false when the row is not on
+		/// this page.
+		/// </summary>
+		static bool Tick(Browser b, string id, bool on)
+		{
+			Match row = Regex.Match(b.Html, "<input [^>]*name=\"([^\"]*\\$)Selected\"[^>]*>\\s*<input [^>]*name=\"\\1ID\" value=\"" + id + "\"");
+			if (!row.Success)
+				return false;
+			string box = row.Value.Substring(0, row.Value.IndexOf('>') + 1);
+			b.Html = b.Html.Replace(box, box.Replace(" checked=\"checked\"", "").Replace(" />", on ? " checked=\"checked\" />" : " />"));
+			return true;
 		}
 
 		static string Id(string table, string tag)
