@@ -12,6 +12,7 @@
     <wim:ucSettingsHeader ID="ucSettingsHeader1" runat="server" />
     <asp:ImageButton ID="ibList" runat="server" ImageUrl="~/images/icons16x16/accept.png" AlternateText="List" PostBackUrl="~/web/work/sampleintake/work_samples_lv.aspx" />
     <asp:ImageButton ID="idEditList" runat="server" ImageUrl="~/images/icons16x16/image_edit.png" AlternateText="Edit" PostBackUrl="~/web/work/sampleintake/work_samples_lv_edit.aspx" />
+    <asp:ImageButton ID="ibNewIntake" runat="server" ImageUrl="~/images/icons16x16/image_add.png" AlternateText="New intake" OnClick="AddNewSample_Click" />
     <asp:MultiView ID="mvSampleIntake" runat="server" ActiveViewIndex="0">
         <asp:View ID="vwSampleType" runat="server">
             <wim:SampleType ID="SampleTypes" runat="server" OnSelectedIndexChanged="SampleTypes_SelectedIndexChanged" />
