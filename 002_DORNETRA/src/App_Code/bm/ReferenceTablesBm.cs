@@ -93,8 +93,9 @@ namespace DORNETRA.App_Code.bm
         public IList<refLOCATION_TYPE> locationType()
         {
             IList<refLOCATION_TYPE> IL = dao.locationType().ToList<refLOCATION_TYPE>();
-            // Blank first entry for the location type drop-down.
-            IL.Insert(0, new refLOCATION_TYPE());
+            // Blank first entry for the location type drop-down; its TAG is "" because Mono's
+            // drop-down fails on a null value.
+            IL.Insert(0, new refLOCATION_TYPE { TAG = "" });
             return IL;
         }
     }

@@ -36,8 +36,8 @@ namespace DORNETRA.web.masterdata.customers
         private Table CreateRequestGrid()
         {
             RequestBm requestBm = new RequestBm();
-            // Throws when ID is missing from the query string.
-            long locationId = Convert.ToInt64(Request.QueryString["ID"].ToString());
+            // A new location (insert mode) has no ID yet; Convert.ToInt64 reads that as 0, an empty grid.
+            long locationId = Convert.ToInt64(Request.QueryString["ID"]);
             RequestContainer container = requestBm.GetSampleRequest(WimType.BindType.CustomerLocation, locationId);
 
             int num_columns = container.SampleSet.Count() + 2;

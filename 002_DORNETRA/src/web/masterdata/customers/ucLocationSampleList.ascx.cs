@@ -22,6 +22,16 @@ namespace DORNETRA.web.masterdata.customers
 
         }
 
+        /// <summary>
+        /// Mono's ListView drops its layout, with the insert item in it, when the list is empty;
+        /// putting it back lets the first sample of a location be added.
+        /// </summary>
+        protected void lvLocationSamples_DataBound(object sender, EventArgs e)
+        {
+            if (lvLocationSamples.Items.Count == 0 && lvLocationSamples.InsertItem != null)
+                lvLocationSamples.Controls.Add(lvLocationSamples.InsertItem.Parent);
+        }
+
         protected void lvLocationSamples_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Throws when no item is selected or the ID key is missing.
