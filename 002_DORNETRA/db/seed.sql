@@ -236,3 +236,35 @@ INSERT INTO sysFIELD_DESCRIPTION_LANGU (FIELD_DESCRIPTION_ID, LANGU, TAG, HEADER
  (221, 'NL', 'Code', 'Code', '2024-01-01 00:00:00.000'), (222, 'NL', 'Monster', 'Monster', '2024-01-01 00:00:00.000'),
  (223, 'NL', 'Info', 'Informatie', '2024-01-01 00:00:00.000'), (224, 'NL', 'Ontvangst', 'Ontvangstdatum', '2024-01-01 00:00:00.000'),
  (225, 'NL', 'Status', 'Status', '2024-01-01 00:00:00.000');
+
+-- customers (issue 9): the labels of the customer details form (obj_Customer_Dv reads them as field descriptions)
+INSERT INTO sysFIELD_DESCRIPTION (ID, CLASS, FIELD, FIELD_TYPE, TAG, HEADER, Display, DisplayOrder, Search, SearchOrder, ChangeDate) VALUES
+ (301, 'obj_Customer_Dv', 'TAG', 'text', 'Code', 'Code', 1, 1, 0, 0, '2024-01-01 00:00:00.000'),
+ (302, 'obj_Customer_Dv', 'CUST_NAME', 'text', 'Name', 'Customer name', 1, 2, 0, 0, '2024-01-01 00:00:00.000'),
+ (303, 'obj_Customer_Dv', 'ADDR1', 'text', 'Address', 'Address', 1, 3, 0, 0, '2024-01-01 00:00:00.000'),
+ (304, 'obj_Customer_Dv', 'ADDR2', 'text', 'Address 2', 'Address 2', 1, 4, 0, 0, '2024-01-01 00:00:00.000'),
+ (305, 'obj_Customer_Dv', 'ADDR3', 'text', 'Address 3', 'Address 3', 1, 5, 0, 0, '2024-01-01 00:00:00.000'),
+ (306, 'obj_Customer_Dv', 'ZIP_CODE', 'text', 'Zip', 'Zip code', 1, 6, 0, 0, '2024-01-01 00:00:00.000'),
+ (307, 'obj_Customer_Dv', 'CITY', 'text', 'City', 'City', 1, 7, 0, 0, '2024-01-01 00:00:00.000'),
+ (308, 'obj_Customer_Dv', 'COUNTRY_CODE', 'text', 'Country', 'Country code', 1, 8, 0, 0, '2024-01-01 00:00:00.000'),
+ (309, 'obj_Customer_Dv', 'PHONE', 'text', 'Phone', 'Phone', 1, 9, 0, 0, '2024-01-01 00:00:00.000'),
+ (310, 'obj_Customer_Dv', 'FAX', 'text', 'Fax', 'Fax', 1, 10, 0, 0, '2024-01-01 00:00:00.000'),
+ (311, 'obj_Customer_Dv', 'EMAIL', 'text', 'E-mail', 'E-mail', 1, 11, 0, 0, '2024-01-01 00:00:00.000'),
+ (312, 'obj_Customer_Dv', 'WEBSITE', 'text', 'Website', 'Website', 1, 12, 0, 0, '2024-01-01 00:00:00.000'),
+ (313, 'obj_Customer_Dv', 'CUST_TYPE', 'text', 'Type', 'Customer type', 1, 13, 0, 0, '2024-01-01 00:00:00.000'),
+ (314, 'obj_Customer_Dv', 'STATUS_ID', 'text', 'Status', 'Status', 1, 14, 0, 0, '2024-01-01 00:00:00.000');
+INSERT INTO sysFIELD_DESCRIPTION_LANGU (FIELD_DESCRIPTION_ID, LANGU, TAG, HEADER, ChangeDate) VALUES
+ (301, 'EN', 'Code', 'Code', '2024-01-01 00:00:00.000'), (301, 'NL', 'Code', 'Code', '2024-01-01 00:00:00.000'),
+ (302, 'EN', 'Name', 'Customer name', '2024-01-01 00:00:00.000'), (302, 'NL', 'Naam', 'Klantnaam', '2024-01-01 00:00:00.000'),
+ (303, 'EN', 'Address', 'Address', '2024-01-01 00:00:00.000'), (303, 'NL', 'Adres', 'Adres', '2024-01-01 00:00:00.000'),
+ (304, 'EN', 'Address 2', 'Address 2', '2024-01-01 00:00:00.000'), (304, 'NL', 'Adres 2', 'Adres 2', '2024-01-01 00:00:00.000'),
+ (305, 'EN', 'Address 3', 'Address 3', '2024-01-01 00:00:00.000'), (305, 'NL', 'Adres 3', 'Adres 3', '2024-01-01 00:00:00.000'),
+ (306, 'EN', 'Zip', 'Zip code', '2024-01-01 00:00:00.000'), (306, 'NL', 'Postcode', 'Postcode', '2024-01-01 00:00:00.000'),
+ (307, 'EN', 'City', 'City', '2024-01-01 00:00:00.000'), (307, 'NL', 'Plaats', 'Plaats', '2024-01-01 00:00:00.000'),
+ (308, 'EN', 'Country', 'Country code', '2024-01-01 00:00:00.000'), (308, 'NL', 'Land', 'Landcode', '2024-01-01 00:00:00.000'),
+ (309, 'EN', 'Phone', 'Phone', '2024-01-01 00:00:00.000'), (309, 'NL', 'Telefoon', 'Telefoon', '2024-01-01 00:00:00.000'),
+ (310, 'EN', 'Fax', 'Fax', '2024-01-01 00:00:00.000'), (310, 'NL', 'Fax', 'Fax', '2024-01-01 00:00:00.000'),
+ (311, 'EN', 'E-mail', 'E-mail', '2024-01-01 00:00:00.000'), (311, 'NL', 'E-mail', 'E-mail', '2024-01-01 00:00:00.000'),
+ (312, 'EN', 'Website', 'Website', '2024-01-01 00:00:00.000'), (312, 'NL', 'Website', 'Website', '2024-01-01 00:00:00.000'),
+ (313, 'EN', 'Type', 'Customer type', '2024-01-01 00:00:00.000'), (313, 'NL', 'Soort', 'Soort klant', '2024-01-01 00:00:00.000'),
+ (314, 'EN', 'Status', 'Status', '2024-01-01 00:00:00.000'), (314, 'NL', 'Status', 'Status', '2024-01-01 00:00:00.000');

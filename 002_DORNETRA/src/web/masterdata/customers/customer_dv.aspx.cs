@@ -69,6 +69,13 @@ namespace DORNETRA.web.masterdata.customers
                 if (Request.QueryString["View"] != null)
                     this.SetActiveView(this.mvCustomers, Request.QueryString["View"].ToString());
             }
+            else
+            {
+                // The grids' select parameter is not kept across postbacks, so a search or a page
+                // change would list customer 0: it is set again from the id the details keep.
+                gvContacts.SelectParameter.DefaultValue = obj_customer_dv.CustomerId.ToString();
+                gvLocations.SelectParameter.DefaultValue = obj_customer_dv.CustomerId.ToString();
+            }
         }
 
         /// <summary>
