@@ -132,11 +132,13 @@ namespace DORNETRA.Tests
 				insert into lnkCOMMENTS_CUSTOMER (COMMENT_ID, CUSTOMER_ID, ChangeDate) values (last_insert_rowid(), 3, datetime('now'));
 				insert into mstCUSTOMER (TAG, COMPANY_ID, CUST_NAME, MAN_UPD, STATUS_ID, AllowManUpd, ChangeDate, Deleted) values ('CI14', 1, 'Customer i14', 0, 1, 1, datetime('now'), 0);
 				insert into mstCUSTOMER_LOCATIONS (CUSTOMER_ID, TAG, DESCR, ChangeDate) values (last_insert_rowid(), 'LI14', 'Location i14', datetime('now'));
+				insert into mstCUSTOMER_LOCATIONS (CUSTOMER_ID, TAG, DESCR, ChangeDate) select CUSTOMER_ID, 'LI14B', 'Location i14 b', datetime('now') from mstCUSTOMER_LOCATIONS where TAG = 'LI14';
 				insert into mstSAMPLE (SAMPLE_TYPE_ID, TAG, DESCR, Recurring, ChangeDate, Deleted) values (1, 'SI14', 'Sample i14', 0, datetime('now'), 0);
 				insert into mstANALYSE (TAG, DESCRIPTION, ANALYSE_TYPE_ID, DATA_TYPE_ID, ALLOWMANUPD, OwnerId, ChangeDate) values ('AI14', 'Analysis i14', 1, 1, 1, 1, datetime('now'));
 				create temp view i14 as select (select ID from mstCUSTOMER_LOCATIONS where TAG = 'LI14') as loc,
 					(select ID from mstSAMPLE where TAG = 'SI14') as sample, (select ID from mstANALYSE where TAG = 'AI14') as analyse;
-				insert into lnkSAMPLES_CUSTOMER_LOCATION (LOCATION_ID, SAMPLE_ID, ChangeDate) select loc, 1, datetime('now') from i14
+				-- master sample 1 (TestViewHeader's) at a location of its own, so that the request matrix holds only sample i14
+				insert into lnkSAMPLES_CUSTOMER_LOCATION (LOCATION_ID, SAMPLE_ID, ChangeDate) select ID, 1, datetime('now') from mstCUSTOMER_LOCATIONS where TAG = 'LI14B'
 					union all select loc, sample, datetime('now') from i14;
 				insert into mstSAMPLE_REQUEST (mstSAMPLE_ID, ANALYSE_ID, CreateDate, ChangeDate, Deleted, GUID)
 					select sample, analyse, datetime('now'), datetime('now'), 0, '0a1b2c3d-0000-4000-8000-00000000a014' from i14;
