@@ -46,17 +46,22 @@ namespace DORNETRA.Tests
 		}
 
 		[Fact]
-		public void A_contact_added_from_a_customer_is_stored_shown_and_linked_to_it()
+		public void A_contact_added_from_a_customer_is_stored_shown_and_listed_on_its_Contacts_tab()
 		{
-			string customer = WebHost.Sql("INSERT INTO mstCUSTOMER (TAG, COMPANY_ID, CUST_NAME, MAN_UPD, STATUS_ID, AllowManUpd, ChangeDate, Deleted) " +
-				"VALUES ('CT10', 1, 'Contacts customer', 0, 1, 1, '2024-01-01', 0); select last_insert_rowid();");
+			string customer = NewCustomer("CT10");
 			Browser b = host.SignIn();
-			b.Get("/web/masterdata/contacts/contact_dv.aspx?BindType=Customer&BindRefID=" + customer + "&ViewMode=Insert");
+			b.Get("/web/masterdata/customers/customer_dv.aspx?ID=" + customer);
+			b.Click("ctl00$phMainContent$ibContacts");
+			b.Click("ctl00$phMainContent$gvContacts$ibAddNew");
+			Assert.EndsWith("/contact_dv.aspx?BindType=Customer&BindRefID=" + customer + "&ViewMode=Insert", b.Url);
 			b.Post(new Dictionary<string, string> { { Form + "FNAME", "Carla" }, { Form + "LNAME", "Linkmann" }, { "__EVENTTARGET", Form + "lbInsert" } });
 			string id = Regex.Match(b.Url, @"contact_dv\.aspx\?ID=(\d+)$").Groups[1].Value;
 			Assert.Contains("Linkmann", b.Html);
 			Assert.Equal("Carla|Linkmann", WebHost.Sql("select FNAME, LNAME from mstCONTACT where ID = " + id + ";"));
 			Assert.Equal(customer, WebHost.Sql("select CUSTOMER_ID from lnkCONTACTS_CUSTOMER where CONTACT_ID = " + id + ";"));
+			b.Get("/web/masterdata/customers/customer_dv.aspx?ID=" + customer);
+			b.Click("ctl00$phMainContent$ibContacts");
+			Assert.Contains("Linkmann", b.Html);
 		}
 
 		[Fact]
@@ -107,19 +112,24 @@ namespace DORNETRA.Tests
 		}
 
 		[Fact]
-		public void A_contacts_comment_is_listed_opened_answered_and_marked_done()
+		public void Comments_of_a_customer_and_of_a_contact_are_listed_opened_answered_and_marked_done()
 		{
-			string id = NewContact("Commentwood");
+			string customer = NewCustomer("CM10");
 			Browser b = host.SignIn();
+			b.Get("/web/masterdata/customers/customer_dv.aspx?ID=" + customer);
+			b.Click("ctl00$phMainContent$ibComments");
+			AddComment(b, "ctl00$phMainContent$CustomerComment$", "imgAddComment", "Visit planned", "Next week");
+			Assert.Contains("Visit planned", b.Html);
+			Assert.Equal("Visit planned", WebHost.Sql("select c.TITLE from lnkCOMMENTS_CUSTOMER l join wrkCOMMENTS c on c.ID = l.COMMENT_ID where l.CUSTOMER_ID = " + customer + ";"));
+
+			string id = NewContact("Commentwood");
 			b.Get("/web/masterdata/contacts/contact_dv.aspx?ID=" + id);
 			b.Click("ctl00$phMainContent$ibComments");
-			b.Click(Comment + "imgAddComment");
-			b.Post(new Dictionary<string, string> { { Comment + "fvComment$TITLE", "Call back" }, { Comment + "fvComment$COMMENT", "Asked for a quote" }, { Comment + "fvComment$btnInsert", "Save" } });
+			AddComment(b, Comment, "imgAddComment", "Call back", "Asked for a quote");
 			Assert.Contains("Call back", b.Html);
 			b.Post(new Dictionary<string, string> { { "__EVENTTARGET", Comment + "gvComments" }, { "__EVENTARGUMENT", "Select$0" } });
 			Assert.Contains("Asked for a quote", b.Html);
-			b.Click(Comment + "ibAddReply");
-			b.Post(new Dictionary<string, string> { { Comment + "fvComment$TITLE", "Re: call" }, { Comment + "fvComment$COMMENT", "Quote sent" }, { Comment + "fvComment$btnInsert", "Save" } });
+			AddComment(b, Comment, "ibAddReply", "Re: call", "Quote sent");
 			Assert.Contains("Quote sent", b.Html);
 			b.Post(new Dictionary<string, string> { { "__EVENTTARGET", Comment + "gvCommentReplies" }, { "__EVENTARGUMENT", "MarkAsComplete$0" } });
 			Assert.Contains("checked=\"checked\"", b.Html);
@@ -138,6 +148,22 @@ namespace DORNETRA.Tests
 		static string NewContact(string lname)
 		{
 			return WebHost.Sql("INSERT INTO mstCONTACT (LNAME, CreateDate, ChangeDate) VALUES ('" + lname + "', '2024-01-01', '2024-01-01'); select last_insert_rowid();");
+		}
+
+		static string NewCustomer(string tag)
+		{
+			return WebHost.Sql("INSERT INTO mstCUSTOMER (TAG, COMPANY_ID, CUST_NAME, MAN_UPD, STATUS_ID, AllowManUpd, ChangeDate, Deleted) " +
+				"VALUES ('" + tag + "', 1, 'Customer " + tag + "', 0, 1, 1, '2024-01-01', 0); select last_insert_rowid();");
+		}
+
+		/// <summary>
+		/// Opens a comment control's form with one of its buttons (a new comment or a reply) and
+		/// saves a comment.
+		/// </summary>
+		static void AddComment(Browser b, string control, string button, string title, string text)
+		{
+			b.Click(control + button);
+			b.Post(new Dictionary<string, string> { { control + "fvComment$TITLE", title }, { control + "fvComment$COMMENT", text }, { control + "fvComment$btnInsert", "Save" } });
 		}
 
 		static string Countries(Browser b, string prefix)
