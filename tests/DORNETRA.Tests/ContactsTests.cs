@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Net.Http;
-using System.Reflection;
 using System.Text;
 using System.Text.RegularExpressions;
 using Xunit;
@@ -169,7 +168,7 @@ namespace DORNETRA.Tests
 		static string Countries(Browser b, string prefix)
 		{
 			StringContent json = new StringContent("{\"prefixText\":\"" + prefix + "\",\"count\":5}", Encoding.UTF8, "application/json");
-			return Http(b).PostAsync("/web/asmx/AutoComplete.asmx/Countries", json).Result.Content.ReadAsStringAsync().Result;
+			return b.Client.PostAsync("/web/asmx/AutoComplete.asmx/Countries", json).Result.Content.ReadAsStringAsync().Result;
 		}
 
 		/// <summary>
@@ -177,12 +176,7 @@ namespace DORNETRA.Tests
 		/// </summary>
 		static byte[] Bytes(Browser b, string path)
 		{
-			return Http(b).GetByteArrayAsync(path).Result;
-		}
-
-		static HttpClient Http(Browser b)
-		{
-			return (HttpClient)typeof(Browser).GetField("http", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(b);
+			return b.Client.GetByteArrayAsync(path).Result;
 		}
 
 		static string Hex(byte[] bytes)

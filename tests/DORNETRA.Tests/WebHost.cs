@@ -103,6 +103,10 @@ namespace DORNETRA.Tests
 	public class Browser
 	{
 		readonly HttpClient http;
+		/// <summary>
+		/// The browser's own HTTP client, with its cookies, for what is not a page (bytes, JSON).
+		/// </summary>
+		public HttpClient Client { get { return http; } }
 		public string Url;
 		public string Html;
 
