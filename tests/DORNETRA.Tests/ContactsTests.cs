@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using System.Drawing.Imaging;
 using System.IO;
 using System.Net.Http;
 using System.Text;
@@ -82,7 +81,7 @@ namespace DORNETRA.Tests
 			string id = NewContact("Photowood");
 			Browser b = host.SignIn();
 			b.Get("/web/masterdata/contacts/contact_dv.aspx?ID=" + id);
-			b.Upload(Form + "fUpload", "face.png", Png(), new Dictionary<string, string> { { Form + "ibStartUpload.x", "1" }, { Form + "ibStartUpload.y", "1" } });
+			b.Upload(Form + "fUpload", "face.png", WebHost.Png(), new Dictionary<string, string> { { Form + "ibStartUpload.x", "1" }, { Form + "ibStartUpload.y", "1" } });
 			string image = WebHost.Sql("select IMAGE_ID from mstCONTACT where ID = " + id + ";");
 			Assert.NotEqual("", image);
 			string url = "image.aspx?ImageType=Thumb&amp;ImageID=" + image + "\"";
@@ -102,7 +101,7 @@ namespace DORNETRA.Tests
 			b.Get("/web/image/image.aspx?ImageType=Thumb&ImageID=999999");
 			Assert.EndsWith("/images/defaults/default_user_headshot_50_50.jpg", b.Url);
 			b.Get("/web/image/imageLoader.aspx");
-			b.Upload("fUpload", "face.png", Png(), new Dictionary<string, string> { { "btnUpload", "Upload" } });
+			b.Upload("fUpload", "face.png", WebHost.Png(), new Dictionary<string, string> { { "btnUpload", "Upload" } });
 			string image = WebHost.Sql("select IMAGE_ID from mstCONTACT where ID = 1;");
 			Assert.Contains("image.aspx?ImageType=Image&amp;ImageID=" + image + "\"", b.Html);
 			byte[] bytes = Bytes(b, "/web/image/image.aspx?ImageType=Image&ImageID=" + image);
@@ -182,20 +181,6 @@ namespace DORNETRA.Tests
 		static string Hex(byte[] bytes)
 		{
 			return BitConverter.ToString(bytes).Replace("-", "");
-		}
-
-		/// <summary>
-		/// A small red picture, as a person would choose from disk.
-		/// </summary>
-		static byte[] Png()
-		{
-			using (Bitmap picture = new Bitmap(40, 30))
-			using (MemoryStream png = new MemoryStream())
-			{
-				Graphics.FromImage(picture).Clear(Color.Red);
-				picture.Save(png, ImageFormat.Png);
-				return png.ToArray();
-			}
 		}
 	}
 }

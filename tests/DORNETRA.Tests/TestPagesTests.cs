@@ -1,7 +1,4 @@
 using System.Collections.Generic;
-using System.Drawing;
-using System.Drawing.Imaging;
-using System.IO;
 using System.Text.RegularExpressions;
 using Xunit;
 
@@ -21,21 +18,6 @@ namespace DORNETRA.Tests
 		}
 
 		/// <summary>
-		/// A small PNG picture (20 x 10 pixels, red).
-		/// </summary>
-		static byte[] Png()
-		{
-			using (Bitmap bitmap = new Bitmap(20, 10))
-			using (MemoryStream ms = new MemoryStream())
-			{
-				using (Graphics g = Graphics.FromImage(bitmap))
-					g.Clear(Color.Red);
-				bitmap.Save(ms, ImageFormat.Png);
-				return ms.ToArray();
-			}
-		}
-
-		/// <summary>
 		/// Opens a page, sends the picture in its file field with the given fields, and checks that the
 		/// page shows the stored picture and its thumbnail with the loader's message, and that both are
 		/// in wrk_Images.
@@ -44,7 +26,7 @@ namespace DORNETRA.Tests
 		{
 			Browser b = host.SignIn();
 			b.Get(page);
-			b.Upload(fileField, "red.png", Png(), fields);
+			b.Upload(fileField, "red.png", WebHost.Png(), fields);
 			Assert.Contains("Image loaded!", b.Html);
 			string id = Regex.Match(b.Html, "image.aspx\\?ImageType=Thumb&amp;ImageID=(\\d+)").Groups[1].Value;
 			Assert.Contains("image.aspx?ImageType=Image&amp;ImageID=" + id + "\"", b.Html);

@@ -84,6 +84,21 @@ namespace DORNETRA.Tests
 		}
 
 		/// <summary>
+		/// A small picture the tests upload: a red PNG of 40 x 30 pixels.
+		/// </summary>
+		public static byte[] Png()
+		{
+			using (System.Drawing.Bitmap picture = new System.Drawing.Bitmap(40, 30))
+			using (MemoryStream png = new MemoryStream())
+			{
+				using (System.Drawing.Graphics g = System.Drawing.Graphics.FromImage(picture))
+					g.Clear(System.Drawing.Color.Red);
+				picture.Save(png, System.Drawing.Imaging.ImageFormat.Png);
+				return png.ToArray();
+			}
+		}
+
+		/// <summary>
 		/// Runs SQL on the program's database file with sqlite3 and returns what it prints, trimmed
 		/// (rows on lines, columns split by |).
 		/// </summary>

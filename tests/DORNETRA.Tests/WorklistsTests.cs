@@ -1,7 +1,4 @@
 using System.Collections.Generic;
-using System.Drawing;
-using System.Drawing.Imaging;
-using System.IO;
 using System.Net;
 using System.Text.RegularExpressions;
 using Xunit;
@@ -159,7 +156,7 @@ select ID from wrkWORKLIST where TAG = 'p';".Replace("'p", "'" + p));
 			// the image cell of sample column 0, analysis row 4: imageList_<2 + 0>_<3 + 4>
 			string list = WL + "imageList_2_7$";
 			b.Click(Regex.Match(b.Html, "name=\"(" + Regex.Escape(list) + "ibImageAdd_[^\"]*)\"").Groups[1].Value);
-			b.Upload(list + "SelectedImageUpload", "stain.png", Picture(), new Dictionary<string, string> {
+			b.Upload(list + "SelectedImageUpload", "stain.png", WebHost.Png(), new Dictionary<string, string> {
 				{ list + "txtSelectedImage", "red stain" }, { list + "ibImgUpload.x", "1" }, { list + "ibImgUpload.y", "1" } });
 			string image = Regex.Match(b.Html, "image.aspx\\?ImageType=Thumb&amp;ImageID=(\\d+)").Groups[1].Value;
 			string thumb = "image.aspx?ImageType=Thumb&amp;ImageID=" + image;
@@ -173,18 +170,6 @@ select ID from wrkWORKLIST where TAG = 'p';".Replace("'p", "'" + p));
 			Browser again = host.SignIn();
 			again.Get("/web/work/worklist/worklist_dv.aspx?ID=" + id);
 			Assert.Contains(thumb, again.Html);
-		}
-
-		static byte[] Picture()
-		{
-			using (Bitmap picture = new Bitmap(40, 30))
-			using (MemoryStream png = new MemoryStream())
-			{
-				using (Graphics g = Graphics.FromImage(picture))
-					g.Clear(Color.Red);
-				picture.Save(png, ImageFormat.Png);
-				return png.ToArray();
-			}
 		}
 
 		[Fact]
