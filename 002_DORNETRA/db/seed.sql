@@ -182,7 +182,7 @@ INSERT INTO sysFIELD_DESCRIPTION (ID, CLASS, FIELD, FIELD_TYPE, TAG, HEADER, Dis
  (181, 'qlSampleAnalyseRequests', 'TAG', 'text', 'Code', 'Code', 1, 1, 0, 0, '2024-01-01 00:00:00.000'),
  (182, 'qlSampleAnalyseRequests', 'DESCRIPTION', 'text', 'Analysis', 'Analysis', 1, 2, 0, 0, '2024-01-01 00:00:00.000'),
  (183, 'qlSampleAnalyseRequests', 'B_UOM', 'text', 'Unit', 'Unit', 1, 3, 0, 0, '2024-01-01 00:00:00.000'),
- (191, 'qlMethod', 'DESCR', 'text', 'Method', 'Method', 1, 1, 0, 0, '2024-01-01 00:00:00.000'),
+ (191, 'qlMethod', 'DESCR', 'text', 'Method', 'Method', 1, 1, 1, 1, '2024-01-01 00:00:00.000'),
  (192, 'qlMethod', 'METHOD_REF', 'text', 'Reference', 'Reference', 1, 2, 0, 0, '2024-01-01 00:00:00.000'),
  (201, 'q_l_Sample', 'TAG', 'text', 'Code', 'Code', 1, 1, 1, 1, '2024-01-01 00:00:00.000'),
  (202, 'q_l_Sample', 'DESCR', 'text', 'Sample', 'Sample', 1, 2, 1, 2, '2024-01-01 00:00:00.000'),
@@ -303,4 +303,3 @@ INSERT INTO sysFIELD_DESCRIPTION_LANGU (FIELD_DESCRIPTION_ID, LANGU, TAG, HEADER
  (525, 'NL', 'Soort analyse', 'Soort analyse', '2024-01-01 00:00:00.000'), (526, 'NL', 'Gegevenstype', 'Gegevenstype', '2024-01-01 00:00:00.000'),
  (527, 'NL', 'Masker', 'Masker', '2024-01-01 00:00:00.000'), (528, 'NL', 'Minimum', 'Minimum', '2024-01-01 00:00:00.000'),
  (529, 'NL', 'Maximum', 'Maximum', '2024-01-01 00:00:00.000'), (530, 'NL', 'Handmatig', 'Handmatig wijzigen toegestaan', '2024-01-01 00:00:00.000');
-UPDATE sysFIELD_DESCRIPTION SET Search = 1, SearchOrder = 1 WHERE ID = 191;
