@@ -52,7 +52,7 @@ namespace DORNETRA.Tests
 		}
 
 		[Fact]
-		public void LaboratoriesAreSearchedAndOneShowsItsCustomerRecord()
+		public void Laboratories_are_searched_and_one_shows_its_customer_record()
 		{
 			string lab = NewLaboratory("LA1 Water Lab");
 			Browser b = host.SignIn();
@@ -69,7 +69,7 @@ namespace DORNETRA.Tests
 		}
 
 		[Fact]
-		public void DepartmentsOfALaboratoryAreEditedAndAdded()
+		public void Departments_of_a_laboratory_are_edited_and_added()
 		{
 			string lab = NewLaboratory("LA2 Soil Lab");
 			string dep = Insert("insert into mstLABORATORY_DEPARTMENT (LABORATORY_ID, DEP_TAG, DEP_DESCR, VIRTUAL, CreateDate, ChangeDate) values (" + lab + ", 'LA2C', 'LA2 Chemistry', 0, '2024-01-01', '2024-01-01');");
@@ -117,7 +117,7 @@ namespace DORNETRA.Tests
 		}
 
 		[Fact]
-		public void AnalysesALaboratoryOffersAreTickedAndUnticked()
+		public void Analyses_a_laboratory_offers_are_ticked_and_unticked()
 		{
 			string lab = NewLaboratory("LA3 Air Lab");
 			NewAnalyse("AA LA3 one");
@@ -142,7 +142,7 @@ namespace DORNETRA.Tests
 		}
 
 		[Fact]
-		public void AnAnalysisIsCreatedFromTheListAndShownInReadMode()
+		public void An_analysis_is_created_from_the_list_and_shown_in_read_mode()
 		{
 			Browser b = host.SignIn();
 			b.Get("/web/masterdata/analyses/analyse_lv.aspx");
@@ -160,7 +160,7 @@ namespace DORNETRA.Tests
 		}
 
 		[Fact]
-		public void AnAnalysisIsUpdatedWithItsDataTypeAndAStaleVersionIsRefused()
+		public void An_analysis_is_updated_with_its_data_type_and_a_stale_version_is_refused()
 		{
 			string id = NewAnalyse("LA5");
 			Browser b = host.SignIn();
@@ -180,7 +180,7 @@ namespace DORNETRA.Tests
 		}
 
 		[Fact]
-		public void TranslationsAreAddedChangedAndDeleted()
+		public void Translations_are_added_changed_and_deleted()
 		{
 			string id = NewAnalyse("LA6");
 			Browser b = host.SignIn();
@@ -216,7 +216,7 @@ namespace DORNETRA.Tests
 		}
 
 		[Fact]
-		public void ResultItemsAreAddedMovedChangedAndDeleted()
+		public void Result_items_are_added_moved_changed_and_deleted()
 		{
 			string id = NewAnalyse("LA7");
 			Browser b = host.SignIn();
@@ -241,7 +241,7 @@ namespace DORNETRA.Tests
 		}
 
 		[Fact]
-		public void TheInstructionDocumentIsWrittenAndGetsASection()
+		public void The_instruction_document_is_written_and_gets_a_section()
 		{
 			string id = NewAnalyse("LA8");
 			Browser b = host.SignIn();
@@ -262,7 +262,7 @@ namespace DORNETRA.Tests
 		}
 
 		[Fact]
-		public void MethodsAreLinkedOpenedAndUnlinked()
+		public void Methods_are_linked_opened_and_unlinked()
 		{
 			string id = NewAnalyse("LA9");
 			string m1 = Insert("insert into mstMETHOD (DESCR, METHOD_REF, Deleted) values ('AA Conductometry LA9', 'EN 27888', 0);");
@@ -313,7 +313,7 @@ namespace DORNETRA.Tests
 		}
 
 		[Fact]
-		public void MethodsAreListedSearchedAndOpened()
+		public void Methods_are_listed_searched_and_opened()
 		{
 			string id = Insert("insert into mstMETHOD (DESCR, METHOD_REF, DOCUMENT_URL, TEXT, Deleted) values ('Iodometry LA10', 'ISO 7393', 'http://example.org/iso7393', 'Titrate with thiosulfate', 0);");
 			Browser b = host.SignIn();
