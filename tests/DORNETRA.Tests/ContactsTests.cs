@@ -33,9 +33,8 @@ namespace DORNETRA.Tests
 			NewContact("Otherwood");
 			Browser b = host.SignIn();
 			b.Get("/web/masterdata/contacts/contact_lv.aspx");
-			b.Click(Grid + "ibSearch");
 			// the first search field is the last name
-			b.Click(Grid + "ibStartSearch", new Dictionary<string, string> { { Grid + "rptSearchTable$ctl00$txtFIELDValue", "Listw" } });
+			b.Search(Grid, "Listw");
 			Assert.Contains("Listwood", b.Html);
 			Assert.DoesNotContain("Otherwood", b.Html);
 			b.Post(new Dictionary<string, string> { { "__EVENTTARGET", Grid + "gvDao" }, { "__EVENTARGUMENT", "Select$0" } });
@@ -88,8 +87,7 @@ namespace DORNETRA.Tests
 			Assert.Contains(url, b.Html);
 			Assert.Equal(WebHost.Sql("select hex(Image_Thumb) from wrk_Images where ID = " + image + ";"), Hex(Bytes(b, "/web/image/image.aspx?ImageType=Thumb&ImageID=" + image)));
 			b.Get("/web/masterdata/contacts/contact_lv.aspx");
-			b.Click(Grid + "ibSearch");
-			b.Click(Grid + "ibStartSearch", new Dictionary<string, string> { { Grid + "rptSearchTable$ctl00$txtFIELDValue", "Photowood" } });
+			b.Search(Grid, "Photowood");
 			Assert.Contains(url, b.Html);
 		}
 

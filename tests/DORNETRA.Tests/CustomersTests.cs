@@ -33,7 +33,7 @@ namespace DORNETRA.Tests
 			Browser b = host.SignIn();
 			b.Get(CustomerList);
 
-			Search(b, "gvDao", prefix);
+			b.Search("ctl00$phMainContent$gvDao$", prefix);
 			Assert.Equal(10, Count(b.Html, prefix));
 			Assert.Contains("Page$2", WebUtility.HtmlDecode(b.Html));
 			b.Post(new Dictionary<string, string> { { "__EVENTTARGET", "ctl00$phMainContent$gvDao$gvDao" }, { "__EVENTARGUMENT", "Page$2" } });
@@ -45,7 +45,7 @@ namespace DORNETRA.Tests
 			Assert.Contains(prefix + " 11", b.Html);
 
 			b.Get(CustomerList);
-			Search(b, "gvDao", Unique("Nobody"));
+			b.Search("ctl00$phMainContent$gvDao$", Unique("Nobody"));
 			Assert.DoesNotContain("Select$0", WebUtility.HtmlDecode(b.Html));
 		}
 
@@ -69,7 +69,7 @@ namespace DORNETRA.Tests
 			Assert.Equal("1", Sql("select GROUP_ID from lnkGROUPS_CUSTOMER where CUSTOMER_ID = " + id + ";"));
 
 			b.Get(CustomerList);
-			Search(b, "gvDao", name);
+			b.Search("ctl00$phMainContent$gvDao$", name);
 			Assert.Contains(name, b.Html);
 		}
 
@@ -106,7 +106,7 @@ namespace DORNETRA.Tests
 				b.Click("ctl00$phMainContent$" + tab[0]);
 				Assert.Contains(tab[2], b.Html);
 				Assert.DoesNotContain(tab[3], b.Html);
-				Search(b, tab[1], tab[4]);
+				b.Search("ctl00$phMainContent$" + tab[1] + "$", tab[4]);
 				Assert.Contains(tab[2], b.Html);
 				Assert.DoesNotContain(tab[3], b.Html);
 			}
@@ -222,16 +222,6 @@ namespace DORNETRA.Tests
 		static string Sample(string descr, string location)
 		{
 			return "insert into mstSAMPLE (SAMPLE_TYPE_ID, TAG, DESCR, Recurring, ChangeDate, Deleted) values (2, 'S', '" + descr + "', 0, '2024-01-01', 0); insert into lnkSAMPLES_CUSTOMER_LOCATION (LOCATION_ID, SAMPLE_ID, ChangeDate) values (" + location + ", last_insert_rowid(), '2024-01-01'); select SAMPLE_ID from lnkSAMPLES_CUSTOMER_LOCATION where ID = last_insert_rowid();";
-		}
-
-		/// <summary>
-		/// Opens a grid's search panel and searches its first field for the value.
-		/// </summary>
-		static void Search(Browser b, string grid, string value)
-		{
-			string prefix = "ctl00$phMainContent$" + grid + "$";
-			b.Click(prefix + "ibSearch");
-			b.Click(prefix + "ibStartSearch", new Dictionary<string, string> { { prefix + "rptSearchTable$ctl00$txtFIELDValue", value } });
 		}
 
 		static int Count(string html, string text)

@@ -59,8 +59,7 @@ namespace DORNETRA.Tests
 			string g = M + "gvDao$";
 			b.Get("/web/masterdata/laboratory/laboratory_lv.aspx");
 			Assert.Contains("LA1 Water Lab", b.Html);
-			b.Click(g + "ibSearch");
-			b.Click(g + "ibStartSearch", F(g + "rptSearchTable$ctl00$txtFIELDValue", "LA1 Water"));
+			b.Search(g, "LA1 Water");
 			Assert.Single(Regex.Matches(b.Html, "Select\\$"));
 			b.Post(F("__EVENTTARGET", g + "gvDao", "__EVENTARGUMENT", "Select$0"));
 			Assert.EndsWith("laboratory_dv.aspx?ID=" + lab, b.Url);
@@ -279,8 +278,7 @@ namespace DORNETRA.Tests
 			Assert.Contains("Potentiometry LA9", b.Html);
 
 			// the tab's search posts back and still lists the methods
-			b.Click(g + "ibSearch");
-			b.Click(g + "ibStartSearch");
+			b.Search(g, "");
 			Assert.Contains("Potentiometry LA9", b.Html);
 
 			b.Post(F("__EVENTTARGET", g + "gvDao", "__EVENTARGUMENT", "Select$0"));
@@ -320,8 +318,7 @@ namespace DORNETRA.Tests
 			string g = M + "gvDao$";
 			b.Get("/web/masterdata/analyses/method_lv.aspx");
 			Assert.Contains("Iodometry LA10", b.Html);
-			b.Click(g + "ibSearch");
-			b.Click(g + "ibStartSearch", F(g + "rptSearchTable$ctl00$txtFIELDValue", "Iodometry LA"));
+			b.Search(g, "Iodometry LA");
 			Assert.Single(Regex.Matches(b.Html, "Select\\$"));
 			b.Post(F("__EVENTTARGET", g + "gvDao", "__EVENTARGUMENT", "Select$0"));
 			Assert.EndsWith("method_dv.aspx?ID=" + id, b.Url);

@@ -28,8 +28,8 @@ namespace DORNETRA.Tests
 			string t = MakeLocation();
 			Browser b = host.SignIn();
 			b.Get("/web/masterdata/samples/sample_lv.aspx");
-			b.Click(Main + "gvDao$ibSearch");
-			b.Click(Main + "gvDao$ibStartSearch", new Dictionary<string, string> { { SearchBox(b, "TAG"), t + "-2" } });
+			// the first search field is the code (TAG)
+			b.Search(Main + "gvDao$", t + "-2");
 			Assert.DoesNotContain(t + "-1<", b.Html);
 			Select(b, "gvDao", t + "-2");
 			Assert.EndsWith("/web/masterdata/samples/sample_dv.aspx?ID=" + Id("mstSAMPLE", t + "-2"), b.Url);
@@ -278,12 +278,6 @@ namespace DORNETRA.Tests
 		static string Work(string t)
 		{
 			return "with w as (select * from wrkSAMPLE where mstSAMPLE_ID in (select ID from mstSAMPLE where TAG like '" + t + "-_')) ";
-		}
-
-		static string SearchBox(Browser b, string field)
-		{
-			string name = b.Fields().Single(f => f.Key.EndsWith("$hfFIELD") && f.Value == field).Key;
-			return name.Replace("$hfFIELD", "$txtFIELDValue");
 		}
 
 		/// <summary>

@@ -60,11 +60,10 @@ namespace DORNETRA.Tests
 		{
 			Browser b = host.SignIn();
 			b.Get("/test/WimSearchTest.aspx");
-			b.Click("WimSearch1$ibSearch");
+			b.Search("WimSearch1$", "Utrecht");
 			// the first search field of q_l_Customers
-			Match field = Regex.Match(b.Html, "name=\"(WimSearch1\\$rptSearchTable\\$ctl\\d+)\\$hfFIELD\"[^>]*value=\"([^\"]*)\"");
-			b.Click("WimSearch1$ibStartSearch", new Dictionary<string, string> { { field.Groups[1].Value + "$txtFIELDValue", "Utrecht" } });
-			Assert.Equal("[" + field.Groups[2].Value + "];Utrecht|", b.Fields()["TextBox1"]);
+			Match field = Regex.Match(b.Html, "name=\"WimSearch1\\$rptSearchTable\\$ctl00\\$hfFIELD\"[^>]*value=\"([^\"]*)\"");
+			Assert.Equal("[" + field.Groups[1].Value + "];Utrecht|", b.Fields()["TextBox1"]);
 		}
 
 		[Fact]

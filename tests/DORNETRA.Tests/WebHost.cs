@@ -162,6 +162,16 @@ namespace DORNETRA.Tests
 		}
 
 		/// <summary>
+		/// Opens a list's search panel (WimGridView or WimSearch, named by its prefix, e.g.
+		/// "ctl00$phMainContent$gvDao$") and searches its first field for the value.
+		/// </summary>
+		public string Search(string list, string value)
+		{
+			Click(list + "ibSearch");
+			return Click(list + "ibStartSearch", new Dictionary<string, string> { { list + "rptSearchTable$ctl00$txtFIELDValue", value } });
+		}
+
+		/// <summary>
 		/// Posts a form with a file, multipart as a browser does, to the current page.
 		/// </summary>
 		public string Upload(string fileField, string fileName, byte[] bytes, Dictionary<string, string> fields)
