@@ -117,6 +117,17 @@ namespace DORNETRA.Tests
 			AddComment(b, "ctl00$phMainContent$CustomerComment$", "imgAddComment", "Visit planned", "Next week");
 			Assert.Contains("Visit planned", b.Html);
 			Assert.Equal("Visit planned", WebHost.Sql("select c.TITLE from lnkCOMMENTS_CUSTOMER l join wrkCOMMENTS c on c.ID = l.COMMENT_ID where l.CUSTOMER_ID = " + customer + ";"));
+			// ten older comments: a page holds ten, so the oldest is on page 2, and the list stays after a postback
+			WebHost.Sql("with recursive n(i) as (select 1 union all select i + 1 from n where i < 10) insert into wrkCOMMENTS (TITLE, COMMENT, LANGU, Owner_ID, EndStatus, ChangeDate) " +
+				"select 'Older CM10 ' || i, 'Text', 'EN', 1, 0, '2024-01-' || (10 + i) from n; insert into lnkCOMMENTS_CUSTOMER (COMMENT_ID, CUSTOMER_ID, ChangeDate) " +
+				"select ID, " + customer + ", '2024-01-01' from wrkCOMMENTS where TITLE like 'Older CM10 %';");
+			b.Get("/web/masterdata/customers/customer_dv.aspx?ID=" + customer);
+			b.Click("ctl00$phMainContent$ibComments");
+			Assert.Contains("Visit planned", b.Html);
+			b.Post(new Dictionary<string, string> { { "__EVENTTARGET", "ctl00$phMainContent$CustomerComment$gvComments" }, { "__EVENTARGUMENT", "Page$2" } });
+			Assert.Contains("<td>Older CM10 1</td>", b.Html);
+			b.Click("ctl00$phMainContent$CustomerComment$imgComments");
+			Assert.Contains("<td>Older CM10 1</td>", b.Html);
 
 			string id = NewContact("Commentwood");
 			b.Get("/web/masterdata/contacts/contact_dv.aspx?ID=" + id);

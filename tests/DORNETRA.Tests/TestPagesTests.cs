@@ -104,7 +104,7 @@ namespace DORNETRA.Tests
 		/// <summary>
 		/// The data the hosting pages read: a comment of customer 3; a customer location linked to master
 		/// sample 1 and to a sample of its own that requests an analysis; document 800 with a section;
-		/// worklist 800 with an analysis and a sample. Returns the location, sample and analysis IDs.
+		/// worklist 800 with an analysis and a sample; eleven more laboratories. Returns the location, sample and analysis IDs.
 		/// </summary>
 		static string[] HostedData()
 		{
@@ -137,6 +137,8 @@ namespace DORNETRA.Tests
 				insert into wrkWORKLIST_ANALYSE (WORKLIST_ID, ANALYSE_LAB_ID, [Order], ChangeDate)
 					select 800, l.ID, 0, datetime('now') from lnkANALYSES_LAB l join mstANALYSE a on a.ID = l.ANALYSE_ID where a.TAG = 'WI14';
 				insert into wrkWORKLIST_SAMPLE (WORKLIST_ID, wrkSAMPLE_ID, [Order], ChangeDate) select 800, ID, 0, datetime('now') from wrkSAMPLE where SAMPLE_TAG = 'WSI14';
+				with recursive n(i) as (select 901 union all select i + 1 from n where i < 911)
+					insert into mstLABORATORY (ID, CUSTOMER_ID, TAG, DESCRIPTION, ChangeDate) select i, 1, 'L' || i, 'Laboratory ' || i, datetime('now') from n;
 				select * from i14;").Split('|');
 		}
 
@@ -154,7 +156,7 @@ namespace DORNETRA.Tests
 				new[] { "/test/AnalyseSelectTest.aspx?ID=1", "id=\"objAnalyseSelect1_lvAnalyses\"" },
 				new[] { "/test/WorklistTest.aspx", "Worklist i14[\\s\\S]*WSI14[\\s\\S]*Worklist analysis i14" },
 				new[] { "/test/EntityTest.aspx", "<table[^>]*id=\"GridView1\"[\\s\\S]*<td>NL</td><td>Dutch</td>" },
-				new[] { "/test/labtest.aspx", "<table[^>]*id=\"GridView1\"[\\s\\S]*<td>DORNETRA Laboratory</td>" },
+				new[] { "/test/labtest.aspx", "<table[^>]*id=\"GridView1\"[\\s\\S]*<td>DORNETRA Laboratory</td>[\\s\\S]*Page\\$2" },
 				new[] { "/test/xmlDataTest.aspx", "<select name=\"DropDownList1\"[^>]*>\\s*<option value=\"0\">None</option>\\s*<option value=\"1\">Active</option>\\s*<option value=\"2\">Inactive</option>" } })
 			{
 				b.Get(page[0]);
