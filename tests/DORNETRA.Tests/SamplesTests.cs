@@ -83,18 +83,26 @@ namespace DORNETRA.Tests
 		}
 
 		[Fact]
-		public void A_new_blank_sample_shows_at_once_and_is_stored_with_its_dates()
+		public void New_blank_samples_show_at_once_and_are_stored_each_with_its_own_values_and_dates()
 		{
 			string t = MakeLocation();
 			Browser b = Intake(t, "2");
 			string form = Main + "objNewSample1$";
-			b.Click(form + "ibAddSample", new Dictionary<string, string> { { form + "SAMPLE_TYPE_ID", "1" },
-				{ form + "SAMPLE_NAME$oWimText", "Blank " + t }, { form + "BATCH_NO$oWimText", "B-" + t },
-				{ form + "IntakeDate$oWimText", "2026-03-01" }, { form + "ExpireDate$oWimText", "2026-04-01" } });
-			Assert.Contains("value=\"Blank " + t + "\"", b.Html);
-			b.Click(Main + "objWorkSamplesSelected2$ibSubmitSamples");
-			Assert.Equal("B-" + t + "|2026-03-01|2026-04-01|0|3|" + Id("mstCUSTOMER_LOCATIONS", t + "L"),
-				WebHost.Sql("select BATCH_NO, date(IntakeDate), date(ExpireDate), STATUS, BIND_TYPE_ID, BIND_ID from wrkSAMPLE where SAMPLE_NAME = 'Blank " + t + "';"));
+			foreach (string name in new[] { "Alpha", "Beta" })
+				b.Click(form + "ibAddSample", new Dictionary<string, string> { { form + "SAMPLE_TYPE_ID", "1" },
+					{ form + "SAMPLE_NAME$oWimText", name + " " + t }, { form + "BATCH_NO$oWimText", "B-" + name },
+					{ form + "IntakeDate$oWimText", "2026-03-01" }, { form + "ExpireDate$oWimText", "2026-04-01" } });
+			// the rows of the department's other unsaved samples may come first
+			Func<string, string> row = name => Regex.Match(b.Html, "value=\"" + name + " " + t + "\" name=\"([^\"]*)SAMPLE_NAME\"").Groups[1].Value;
+			string alpha = row("Alpha"), beta = row("Beta");
+			// Delete on the second unsaved row marks that row only
+			b.Post(new Dictionary<string, string> { { "__EVENTTARGET", beta + "lbDelete" } });
+			Assert.Matches("value=\"Alpha " + t + "\"(?:(?!<td>deleted)[\\s\\S])*value=\"Beta " + t + "\"[\\s\\S]*<td>deleted", b.Html);
+			b.Click(Main + "objWorkSamplesSelected2$ibSubmitSamples", new Dictionary<string, string> { { alpha + "SAMPLE_TAG", "TA" + t },
+				{ alpha + "INFO_TEXT", "Info A" }, { beta + "SAMPLE_TAG", "TB" + t }, { beta + "INFO_TEXT", "Info B" } });
+			string location = Id("mstCUSTOMER_LOCATIONS", t + "L");
+			Assert.Equal("Alpha " + t + "|B-Alpha|TA" + t + "|Info A|2026-03-01|2026-04-01|0|3|" + location + "|0\n" + "Beta " + t + "|B-Beta|TB" + t + "|Info B|2026-03-01|2026-04-01|0|3|" + location + "|1",
+				WebHost.Sql("select SAMPLE_NAME, BATCH_NO, SAMPLE_TAG, INFO_TEXT, date(IntakeDate), date(ExpireDate), STATUS, BIND_TYPE_ID, BIND_ID, Deleted from wrkSAMPLE where SAMPLE_NAME like '% " + t + "' order by SAMPLE_NAME;"));
 		}
 
 		[Fact]

@@ -4,8 +4,7 @@
     <asp:Repeater ID="rpSelectedSamples" runat="server">
         <ItemTemplate>
             <tr>
-                <td><asp:HiddenField ID="GUID" runat="server" Value='<%# Eval("GUID") %>' />
-                    <asp:TextBox ID="SAMPLE_TAG" runat="server" Text='<%# Eval("SAMPLE_TAG") %>' /></td>
+                <td><asp:TextBox ID="SAMPLE_TAG" runat="server" Text='<%# Eval("SAMPLE_TAG") %>' /></td>
                 <td><asp:TextBox ID="SAMPLE_NAME" runat="server" Text='<%# Eval("SAMPLE_NAME") %>' /></td>
                 <td><asp:TextBox ID="BATCH_NO" runat="server" Text='<%# Eval("BATCH_NO") %>' /></td>
                 <td><asp:TextBox ID="SAMPLE_DATE" runat="server" Text='<%# Eval("SAMPLE_DATE") %>' /></td>
@@ -14,7 +13,7 @@
                 <td><asp:TextBox ID="INFO_TEXT" runat="server" Text='<%# Eval("INFO_TEXT") %>' /></td>
                 <td><%# (bool)Eval("Deleted") ? "deleted" : "" %>
                     <asp:LinkButton ID="lbDelete" runat="server" Text="Delete" CommandName="Delete"
-                        CommandArgument='<%# Eval("GUID") %>' OnCommand="rpSelectedSamples_Command" /></td>
+                        CommandArgument='<%# Container.ItemIndex %>' OnCommand="rpSelectedSamples_Command" /></td>
             </tr>
         </ItemTemplate>
     </asp:Repeater>

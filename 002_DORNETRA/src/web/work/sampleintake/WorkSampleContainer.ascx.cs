@@ -34,18 +34,15 @@ namespace DORNETRA.web.work.sampleintake
         }
 
         /// <summary>
-        /// Copies the values edited in each repeater row back onto the matching sample, using the
-        /// hidden GUID, and then saves the whole container.
+        /// Copies the values edited in each repeater row back onto the sample at the row's index (the
+        /// repeater is bound to the list in its order), and then saves the whole container.
         /// </summary>
         protected void ibSubmitSamples_Click(object sender, ImageClickEventArgs e)
         {
            
             foreach (RepeaterItem ri in rpSelectedSamples.Items)
             {
-                string sGUID = ((HiddenField)ri.FindControl("GUID")).Value;
-                // Find returns null when no sample has that GUID, so the row's values would then
-                // be copied onto null.
-                wrkSAMPLE ds = container.WorkSampleList.Find(s=>s.GUID.ToString() == sGUID);
+                wrkSAMPLE ds = container.WorkSampleList[ri.ItemIndex];
                 rpSelectedSamplesExtender.AssignToDataItem(ds, ri);
             }
             // Saving runs only after every row has been copied, so the edited values are the ones
@@ -59,15 +56,14 @@ namespace DORNETRA.web.work.sampleintake
         }
 
         /// <summary>
-        /// Only the "Delete" command is handled, and its argument is the sample GUID as a string.
+        /// Only the "Delete" command is handled, and its argument is the row's index in the list.
         /// </summary>
         protected void rpSelectedSamples_Command(object sender, CommandEventArgs e)
         {
             switch (e.CommandName)
             { 
                 case "Delete":
-                    string sGUID = e.CommandArgument.ToString();
-                    DeleteWorkSample(sGUID);
+                    DeleteWorkSample(Convert.ToInt32(e.CommandArgument));
                     break;
             }
         }
@@ -83,13 +79,10 @@ namespace DORNETRA.web.work.sampleintake
         #endregion
 
         /// <summary>
-        /// Only marks the sample as Deleted and leaves it in the list, so the save step can see it;
-        /// an unknown GUID changes nothing but still rebinds.
+        /// Only marks the sample as Deleted and leaves it in the list, so the save step can see it.
         /// </summary>
-        private void DeleteWorkSample(string sGUID)
+        private void DeleteWorkSample(int index)
         {
-            int index = container.WorkSampleList.FindIndex(s => s.GUID.ToString() == sGUID);
-
             if (index > -1)
             {
                 wrkSAMPLE ds = container.WorkSampleList[index];
