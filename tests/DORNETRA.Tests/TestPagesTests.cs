@@ -162,6 +162,11 @@ namespace DORNETRA.Tests
 				b.Get(page[0]);
 				Assert.Matches(page[1], b.Html);
 			}
+			// a new document keeps the section typed in it
+			b.Get("/test/DocumentTest.aspx");
+			b.Click("WimDocument1$ibInsertDocument_1", new Dictionary<string, string> { { "WimDocument1$editor_1", "Section typed i19" } });
+			Assert.Equal("New document|Section typed i19", WebHost.Sql("select d.TITLE, c.SECTION_CONTENT from mstDOCUMENT d join mstDOCUMENT_LANGU l on l.DOCUMENT_ID = d.ID " +
+				"join mstDOCUMENT_CONTENT c on c.DOCUMENT_LANGU_ID = l.ID where d.ID = (select max(ID) from mstDOCUMENT);"));
 		}
 
 		[Fact]

@@ -158,7 +158,7 @@ namespace DORNETRA.web.ascx
             mstDOCUMENT_LANGU langu = new mstDOCUMENT_LANGU();
             langu.LANGU = "en";
             documentHeader.TITLE = "New document";
-            for (int i = 1; i < sn; i++)
+            for (int i = 1; i < sn + 1; i++)
             {
                 if (this.FindControl("editor_" + i.ToString()) != null)
                 {
