@@ -117,9 +117,10 @@ namespace DORNETRA
             }
             public void q_u_customer(dbml.mstCUSTOMER newCustomer)
             {
-                // Single throws when no customer has this ID. Only the fields assigned below are
-                // copied over.
+                // Single throws when no customer has this ID. The fields the edit form offers, the
+                // code (TAG) among them, are copied over.
                 var customer = dc.mstCUSTOMERs.Single(m => m.ID == newCustomer.ID);
+                customer.TAG = newCustomer.TAG;
                 customer.CUST_NAME = newCustomer.CUST_NAME;
                 customer.ADDR1 = newCustomer.ADDR1;
                 customer.ADDR2 = newCustomer.ADDR2;

@@ -81,10 +81,11 @@ namespace DORNETRA.Tests
 			Browser b = host.SignIn();
 			b.Get("/web/masterdata/customers/customer_dv.aspx?ID=" + id);
 			b.Post(new Dictionary<string, string> { { Form + "bEdit", "Edit" } });
-			b.Post(new Dictionary<string, string> { { Form + "CUST_NAME", name }, { Form + "bUpdate", "Save" } });
+			b.Post(new Dictionary<string, string> { { Form + "TAG", "ED" + id }, { Form + "CUST_NAME", name }, { Form + "bUpdate", "Save" } });
 			Assert.Contains(name, b.Html);
+			Assert.Contains("<td>ED" + id + "</td>", b.Html);
 			Assert.DoesNotContain(Form + "bUpdate", b.Html);
-			Assert.Equal(name, Sql("select CUST_NAME from mstCUSTOMER where ID = " + id + ";"));
+			Assert.Equal("ED" + id + "|" + name, Sql("select TAG, CUST_NAME from mstCUSTOMER where ID = " + id + ";"));
 		}
 
 		[Fact]
