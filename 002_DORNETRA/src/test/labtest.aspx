@@ -9,8 +9,7 @@
     <form id="form1" runat="server">
         <asp:GridView ID="GridView1" runat="server" DataSourceID="ObjectDataSource1" AllowPaging="true" />
         <asp:ObjectDataSource ID="ObjectDataSource1" runat="server" TypeName="DORNETRA.App_Code.bm.masterdata.LaboratoryBm"
-            SelectMethod="q_l_Laboratory" SelectCountMethod="listCount" EnablePaging="true"
-            OnObjectCreating="ObjectDataSource1_ObjectCreating" OnObjectDisposing="ObjectDataSource1_ObjectDisposing">
+            SelectMethod="q_l_Laboratory" SelectCountMethod="listCount" EnablePaging="true">
             <SelectParameters>
                 <asp:Parameter Name="searchString" Type="String" />
             </SelectParameters>

@@ -19,8 +19,7 @@
                     </Columns>
                 </asp:GridView>
                 <asp:ObjectDataSource ID="objComments" runat="server" TypeName="DORNETRA.App_Code.bm.work.CommentsBm"
-                    SelectMethod="q_l_Comments" EnablePaging="true" SelectCountMethod="listCount"
-                    OnObjectCreating="objComments_ObjectCreating" OnObjectDisposing="objComments_ObjectDisposing">
+                    SelectMethod="q_l_Comments" EnablePaging="true" SelectCountMethod="listCount">
                     <SelectParameters>
                         <asp:Parameter Name="bindType" />
                         <asp:Parameter Name="bindTypeRefID" Type="Int32" />
@@ -56,8 +55,7 @@
                     </Columns>
                 </asp:GridView>
                 <asp:ObjectDataSource ID="objCommentReplies" runat="server" TypeName="DORNETRA.App_Code.bm.work.CommentsBm"
-                    SelectMethod="q_l_CommentReplies" EnablePaging="true" SelectCountMethod="listRepliesCount"
-                    OnObjectCreating="objComments_ObjectCreating" OnObjectDisposing="objComments_ObjectDisposing">
+                    SelectMethod="q_l_CommentReplies" EnablePaging="true" SelectCountMethod="listRepliesCount">
                     <SelectParameters>
                         <asp:ControlParameter Name="ID" ControlID="gvComments" PropertyName="SelectedValue" Type="Int32" />
                         <asp:Parameter Name="searchString" Type="String" DefaultValue="" ConvertEmptyStringToNull="false" />

@@ -10,9 +10,6 @@ namespace DORNETRA.web.ascx
 {
     public partial class WimComment : System.Web.UI.UserControl
     {
-        // the select's business object, handed on to the count (listCount reads the count the select left on it)
-        private object _commentsBm;
-
         public BindType CommentType
         {
             // Throws on read if the value was never set, because a null cannot be unboxed to the
@@ -47,22 +44,8 @@ namespace DORNETRA.web.ascx
             // settings.
             objComments.SelectParameters["bindType"].DefaultValue = ((int)CommentType).ToString();
             objComments.SelectParameters["bindTypeRefID"].DefaultValue = CommentTypeRefID.ToString();
-        }
-
-        /// <summary>
-        /// The data source makes a new business object for every call (under Mono the count too);
-        /// the select's object is kept and handed on, so the count reads the count of that select.
-        /// </summary>
-        protected void objComments_ObjectCreating(object sender, ObjectDataSourceEventArgs e)
-        {
-            if (_commentsBm != null)
-                e.ObjectInstance = _commentsBm;
-        }
-
-        protected void objComments_ObjectDisposing(object sender, ObjectDataSourceDisposingEventArgs e)
-        {
-            _commentsBm = e.ObjectInstance;
-            e.Cancel = true;
+            WimGridView.HandSelectObjectToCount(objComments);
+            WimGridView.HandSelectObjectToCount(objCommentReplies);
         }
 
         protected void gvComments_SelectedIndexChanged(object sender, EventArgs e)

@@ -27,8 +27,11 @@ namespace DORNETRA.web.ascx
         /// </summary>
         ObjectDataSource objDao = new ObjectDataSource();
         private bool _allowsearch = true;
-        // the select's business object, handed on to the count (listCount reads the count the select left on it)
-        private object _daoInstance;
+
+        public WimGridView()
+        {
+            HandSelectObjectToCount(objDao);
+        }
 
         #region Event Declarations
         public event ImageClickEventHandler AddNew;
@@ -343,10 +346,6 @@ namespace DORNETRA.web.ascx
             objDao.StartRowIndexParameterName = "startRowIndex";
             objDao.MaximumRowsParameterName = "maximumRows";
             objDao.SelectCountMethod = "listCount";
-            objDao.ObjectCreating -= objDao_ObjectCreating;
-            objDao.ObjectCreating += objDao_ObjectCreating;
-            objDao.ObjectDisposing -= objDao_ObjectDisposing;
-            objDao.ObjectDisposing += objDao_ObjectDisposing;
 
             if (SelectParameter!=null)
             {
@@ -377,19 +376,14 @@ namespace DORNETRA.web.ascx
         }
 
         /// <summary>
-        /// The data source makes a new business object for every call (under Mono the count too);
+        /// A data source makes a new business object for every call (under Mono the count too);
         /// the select's object is kept and handed on, so listCount reads the count of that select.
         /// </summary>
-        private void objDao_ObjectCreating(object sender, ObjectDataSourceEventArgs e)
+        public static void HandSelectObjectToCount(ObjectDataSource source)
         {
-            if (_daoInstance != null)
-                e.ObjectInstance = _daoInstance;
-        }
-
-        private void objDao_ObjectDisposing(object sender, ObjectDataSourceDisposingEventArgs e)
-        {
-            _daoInstance = e.ObjectInstance;
-            e.Cancel = true;
+            object selectObject = null;
+            source.ObjectCreating += (sender, e) => { if (selectObject != null) e.ObjectInstance = selectObject; };
+            source.ObjectDisposing += (sender, e) => { selectObject = e.ObjectInstance; e.Cancel = true; };
         }
         #endregion
 
