@@ -45,7 +45,7 @@ namespace DORNETRA.Tests
 		[Fact]
 		public void A_contact_added_from_a_customer_is_stored_shown_and_listed_on_its_Contacts_tab()
 		{
-			string customer = NewCustomer("CT10");
+			string customer = CustomersTests.NewCustomer("Customer CT10");
 			Browser b = host.SignIn();
 			b.Get("/web/masterdata/customers/customer_dv.aspx?ID=" + customer);
 			b.Click("ctl00$phMainContent$ibContacts");
@@ -110,7 +110,7 @@ namespace DORNETRA.Tests
 		[Fact]
 		public void Comments_of_a_customer_and_of_a_contact_are_listed_opened_answered_and_marked_done()
 		{
-			string customer = NewCustomer("CM10");
+			string customer = CustomersTests.NewCustomer("Customer CM10");
 			Browser b = host.SignIn();
 			b.Get("/web/masterdata/customers/customer_dv.aspx?ID=" + customer);
 			b.Click("ctl00$phMainContent$ibComments");
@@ -155,12 +155,6 @@ namespace DORNETRA.Tests
 		static string NewContact(string lname)
 		{
 			return WebHost.Sql("INSERT INTO mstCONTACT (LNAME, CreateDate, ChangeDate) VALUES ('" + lname + "', '2024-01-01', '2024-01-01'); select last_insert_rowid();");
-		}
-
-		static string NewCustomer(string tag)
-		{
-			return WebHost.Sql("INSERT INTO mstCUSTOMER (TAG, COMPANY_ID, CUST_NAME, MAN_UPD, STATUS_ID, AllowManUpd, ChangeDate, Deleted) " +
-				"VALUES ('" + tag + "', 1, 'Customer " + tag + "', 0, 1, 1, '2024-01-01', 0); select last_insert_rowid();");
 		}
 
 		/// <summary>

@@ -202,7 +202,7 @@ namespace DORNETRA.Tests
 			return WebHost.Sql(sql).Replace("\r", "");
 		}
 
-		static string NewCustomer(string name)
+		internal static string NewCustomer(string name)
 		{
 			return Sql("insert into mstCUSTOMER (TAG, COMPANY_ID, CUST_NAME, CUST_TYPE, MAN_UPD, STATUS_ID, AllowManUpd, USER_ID, ChangeDate, Deleted) values ('T', 1, '" + name + "', 'CUST', 0, 1, 1, 1, '2024-01-01', 0); select last_insert_rowid();");
 		}
