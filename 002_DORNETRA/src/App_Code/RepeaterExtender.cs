@@ -70,10 +70,15 @@ namespace DORNETRA.App_Code
         {
             Type propertyType = pi.PropertyType;
             // Nullable properties are handled as their underlying type, so int? takes the Int32
-            // branch.
+            // branch; an empty box (null or empty text) sets them to null.
             if (propertyType.IsGenericType && propertyType.GetGenericTypeDefinition() == typeof(Nullable<>))
             {
                 propertyType = propertyType.GetGenericArguments()[0];
+                if (string.IsNullOrEmpty(stringValue))
+                {
+                    pi.SetValue(dataObject, null, null);
+                    return;
+                }
             }
 
             // Property types not listed here, such as Decimal, are left unchanged.
