@@ -19,7 +19,7 @@ namespace DORNETRA.App_Code.bm.masterdata
         /// <summary>
         /// get langu
         /// </summary>
-        string langu = System.Web.HttpContext.Current.Request.UserLanguages[0].Substring(0, 2).ToUpper();
+        string langu = (System.Web.HttpContext.Current.Request.UserLanguages ?? new string[] { System.Threading.Thread.CurrentThread.CurrentUICulture.TwoLetterISOLanguageName })[0].Substring(0, 2).ToUpper();
         
         AnalysesDao dao = new AnalysesDao();
 
