@@ -51,7 +51,7 @@ namespace DORNETRA.App_Code.bm.work
         [DataObjectMethod(DataObjectMethodType.Select)]
         public List<wrkSAMPLE> getWrkSampleByStatus(long DepartmentId, Int32 Status)
         {
-            return this.dao.qlWrkSamplesByStatus(DepartmentId,0).ToList<wrkSAMPLE>();
+            return this.dao.qlWrkSamplesByStatus(DepartmentId,Status).ToList<wrkSAMPLE>();
         }
 
         [DataObjectMethod(DataObjectMethodType.Select)]
