@@ -38,6 +38,8 @@ namespace DORNETRA.App_Code.dao.masterdata {
         }
 
         public IQueryable q_l_Sample(long LocationID, int userId, int startRowIndex, int maximumRows, string searchString) {
+            readSearchString(searchString);
+
             var result = from s in dc.mstSAMPLEs
                          join l in dc.lnkSAMPLES_CUSTOMER_LOCATIONs on s.ID equals l.SAMPLE_ID
                          where s.Deleted.Equals(false) && l.LOCATION_ID.Equals(LocationID)
@@ -49,8 +51,7 @@ namespace DORNETRA.App_Code.dao.masterdata {
                                  , SAMPLE_TYPE_DESCR = r.s.refSAMPLE_TYPE.DESCR
                                  , r.s.Recurring
                                  , r.s.CreateDate };
-            // TAG, DESCR and SAMPLE_TYPE are whatever readSearchString last stored on this
-            // instance; an empty value means no filter.
+            // TAG, DESCR and SAMPLE_TYPE come from searchString; an empty value means no filter.
             if (TAG != "") result = result.Where(s => s.TAG.Contains(TAG));
             if (DESCR != "") result = result.Where(s => s.DESCR.Contains(DESCR));
             if (SAMPLE_TYPE != "") result = result.Where(s => s.SAMPLE_TYPE_DESCR.Contains(SAMPLE_TYPE));
