@@ -170,9 +170,15 @@ namespace DORNETRA.App_Code.dao.work
             catch (Exception ex)
             {
                 string message = ex.Message;
-                // The exception is swallowed, so the caller still gets comment.ID even after a
-                // rollback.
+                // The exception is rethrown after the rollback, so the caller gets no ID for an
+                // unsaved comment.
                 transaction.Rollback();
+                throw;
+            }
+            finally
+            {
+                dc.Transaction = null;
+                dc.Connection.Close();
             }
             return comment.ID;
 
@@ -208,6 +214,12 @@ namespace DORNETRA.App_Code.dao.work
             {
                 string message = ex.Message;
                 transaction.Rollback();
+                throw;
+            }
+            finally
+            {
+                dc.Transaction = null;
+                dc.Connection.Close();
             }
             return comment.ID;
 
