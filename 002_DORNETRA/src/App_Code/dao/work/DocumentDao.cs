@@ -108,6 +108,8 @@ namespace DORNETRA.App_Code.dao.work
             dc.Connection.Open();
             _transaction = dc.Connection.BeginTransaction();
             dc.Transaction = _transaction;
+            try
+            {
 
             bool _modified = new bool();
 
@@ -165,6 +167,17 @@ namespace DORNETRA.App_Code.dao.work
 
             // Every insert and update above is committed together here.
             _transaction.Commit();
+            }
+            catch
+            {
+                _transaction.Rollback();
+                throw;
+            }
+            finally
+            {
+                dc.Transaction = null;
+                dc.Connection.Close();
+            }
         }
 
         public long q_i_Document( mstDOCUMENTContainer Document )
@@ -173,6 +186,8 @@ namespace DORNETRA.App_Code.dao.work
             dc.Connection.Open();
             _transaction = dc.Connection.BeginTransaction();
             dc.Transaction = _transaction;
+            try
+            {
 
             mstDOCUMENT document = new mstDOCUMENT();
             document = Document.DocumentHeader;
@@ -214,9 +229,18 @@ namespace DORNETRA.App_Code.dao.work
 
             _transaction.Commit();
 
-            dc.Connection.Close();
-
             return document.ID;
+            }
+            catch
+            {
+                _transaction.Rollback();
+                throw;
+            }
+            finally
+            {
+                dc.Transaction = null;
+                dc.Connection.Close();
+            }
         }
 
         public void q_i_DocumentAddSection(mstDOCUMENTContainer Document, string type)
