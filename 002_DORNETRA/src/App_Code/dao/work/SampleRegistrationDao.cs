@@ -193,10 +193,13 @@ namespace DORNETRA.App_Code.dao.work
                 catch (Exception)
                 {
                     trans.Rollback();
+                    return false;
                 }
                 finally
                 {
                     trans = null;
+                    dc.Transaction = null;
+                    dc.Connection.Close();
                 }
             }
             return true;
