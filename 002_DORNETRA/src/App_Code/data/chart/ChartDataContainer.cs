@@ -8,6 +8,10 @@ namespace DORNETRA.App_Code.data.chart {
 
         List<ChartSerie> chartSeries { get; set; }
         List<ChartProperty> chartProperties { set; get; }
+
+        public ChartDataContainer() {
+            chartProperties = new List<ChartProperty>();
+        }
     
 
         /// <summary>
