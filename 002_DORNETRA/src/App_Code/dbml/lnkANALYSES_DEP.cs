@@ -225,10 +225,9 @@ namespace DORNETRA.App_Code.dbml
 		}
 		
 		/// <summary>
-		/// Also generated and refreshed on every submit, so setting it in code is overwritten by
-		/// the stored value.
+		/// Set in code and written to the table on insert and update.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Deleted", AutoSync=AutoSync.Always, DbType="Bit NOT NULL", IsDbGenerated=true, UpdateCheck=UpdateCheck.Never)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Deleted", DbType="Bit NOT NULL", UpdateCheck=UpdateCheck.Never)]
 		public bool Deleted
 		{
 			get
