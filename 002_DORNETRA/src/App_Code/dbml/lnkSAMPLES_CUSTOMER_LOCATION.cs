@@ -179,9 +179,9 @@ namespace DORNETRA.App_Code.dbml
 		}
 		
 		/// <summary>
-		/// Database default supplies the value on insert and it is refreshed on each save.
+		/// Written on insert and update like any other column; a new row starts as false.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Deleted", AutoSync=AutoSync.Always, DbType="Bit NOT NULL", IsDbGenerated=true, UpdateCheck=UpdateCheck.Never)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Deleted", DbType="Bit NOT NULL", UpdateCheck=UpdateCheck.Never)]
 		public bool Deleted
 		{
 			get
