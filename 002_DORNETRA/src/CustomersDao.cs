@@ -141,6 +141,8 @@ namespace DORNETRA
             {
                 System.Data.Common.DbTransaction transaction = null;
                 dc.Connection.Open();
+                try
+                {
                 transaction = dc.Connection.BeginTransaction();
                 dc.Transaction = transaction;            
                 dc.mstCUSTOMERs.InsertOnSubmit(customer);
@@ -166,6 +168,13 @@ namespace DORNETRA
                 // its group links are committed together.
                 transaction.Commit();
                 return customer.ID;  
+                }
+                finally
+                {
+                    dc.Transaction = null;
+                    if (transaction != null) transaction.Dispose();
+                    dc.Connection.Close();
+                }
             }
             public DataTable CustomerHeader(int ID)
             {
@@ -201,6 +210,7 @@ namespace DORNETRA
                  CountryName = RSS.getSearchValue("Country", "");
                  // The key names the description column of the related type table.
                  CustomerType = RSS.getSearchValue("refCUSTOMER_TYPE.DESCR", "");
+                 REF1 = RSS.getSearchValue("REF1", "");
             }
         }
     }   
