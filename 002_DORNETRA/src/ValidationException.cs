@@ -28,8 +28,8 @@ public class ValidationException : Exception
             StringBuilder sb = new StringBuilder();
             sb.AppendLine(base.Message);
             // Only the constructor taking an entity sets it; after any other constructor the
-            // entity is null and reading Message throws.
-            if (_Entity.ValidationErrors != null)
+            // entity is null and only the base text is returned.
+            if (_Entity != null && _Entity.ValidationErrors != null)
             {
                 foreach (ValidationError error in _Entity.ValidationErrors.Values)
                     sb.AppendLine("  " + error.ErrorMessage);
