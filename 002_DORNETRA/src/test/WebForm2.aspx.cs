@@ -12,8 +12,9 @@ namespace DORNETRA.test
     {
         protected void Page_Load(object sender, EventArgs e)
         {
-            // A WebForm1 instance must already be stored in Session, or this line throws.
+            // A WebForm1 instance may not yet be stored in Session; nothing is written then.
             WebForm1 wf = (WebForm1)Session["WebForm1"];
+            if (wf == null) return;
             TextBox tb = (TextBox)wf.FindControl("TextBox1");
 
             // The text is HTML-encoded before it is written to the response.
