@@ -159,9 +159,8 @@ namespace DORNETRA.web.ascx
                 string idTag = sample.ID.ToString() + "_" + result.ResultElements[row - 1].Order.ToString();
                 table.Rows[row].Cells[0].Controls.Add(EditButton(idTag, row));
                 table.Rows[row].Cells[0].Controls.Add(DeleteButton(idTag, row));
-                // This cast throws when imgValue has no value, unlike the read mode which falls
-                // back to 0.
-                table.Rows[row].Cells[1].Controls.Add(ImageElement((long)result.ResultElements[row - 1].imgValue));
+                // An element without an image id is shown with id 0, as in the read mode.
+                table.Rows[row].Cells[1].Controls.Add(ImageElement(result.ResultElements[row - 1].imgValue.GetValueOrDefault()));
                 table.Rows[row].Cells[2].Controls.Add(TextElement(result.ResultElements[row - 1].txtValue, idTag, row));
                 if (selectedRowParameter != null)
                     if (row.Equals(selectedRowParameter.Row)
@@ -340,7 +339,16 @@ namespace DORNETRA.web.ascx
             if (fu.FileName != "")
             {
 
-                System.Drawing.Image i = System.Drawing.Image.FromStream(fu.PostedFile.InputStream);
+                // A file that is not an image is not stored either.
+                System.Drawing.Image i;
+                try
+                {
+                    i = System.Drawing.Image.FromStream(fu.PostedFile.InputStream);
+                }
+                catch (ArgumentException)
+                {
+                    return;
+                }
                 MemoryStream imgAsMemoryStream = new MemoryStream();
                 // The upload is converted to JPEG first, so the large picture and the thumbnail
                 // come from the same JPEG stream.
@@ -395,12 +403,14 @@ namespace DORNETRA.web.ascx
                 // The description is only copied when the box exists.
                 if(tb != null)
                     newResultElement.txtValue = tb.Text;
+                if (result.ResultElements == null)
+                    result.ResultElements = new System.Collections.Generic.List<wrkWORKLIST_RESULT_ELEM>();
                 result.ResultElements.Add(newResultElement);
                 isNewElement = true;
             } else
             {
                 //--------Update existing result element---------
-                long imgValue = ibm.storeImage((long)resultElement.imgValue, new Binary(imgBin), new Binary(imgThumb));
+                long imgValue = ibm.storeImage(resultElement.imgValue.GetValueOrDefault(), new Binary(imgBin), new Binary(imgThumb));
                 resultElement.imgValue = imgValue;
                 // Here tb is used without a null check, so the selected row must have its
                 // description box.
