@@ -71,7 +71,7 @@ namespace DORNETRA.web.ascx
 
             lbl.ID = "cell_" + sample.DisplayOrder + "_" + analyse.DisplayOrder;
             if (result != null)
-                lbl.Text = result.result.txtValue;
+                lbl.Text = HttpUtility.HtmlEncode(result.result.txtValue);
 
             ctrl.Controls.Add(lbl);
 
