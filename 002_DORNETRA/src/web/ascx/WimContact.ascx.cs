@@ -91,8 +91,23 @@ namespace DORNETRA.web.ascx
             {
                 string fileName = fUploader.FileName;
 
-                // Throws if the posted file is empty or not an image, before anything is stored.
-                System.Drawing.Image fNormal = System.Drawing.Image.FromStream(fUploader.PostedFile.InputStream);
+                if (!fUploader.HasFile)
+                {
+                    Page.ClientScript.RegisterStartupScript(GetType(), "noFile", "alert('Please choose a file to upload.');", true);
+                    return;
+                }
+
+                // A file that is not an image is reported, before anything is stored.
+                System.Drawing.Image fNormal;
+                try
+                {
+                    fNormal = System.Drawing.Image.FromStream(fUploader.PostedFile.InputStream);
+                }
+                catch (ArgumentException)
+                {
+                    Page.ClientScript.RegisterStartupScript(GetType(), "noImage", "alert('The selected file is not a valid image.');", true);
+                    return;
+                }
 
                 MemoryStream msNormal = new MemoryStream();
 
