@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.Serialization;
 using System.Web;
 using System.Web.Security;
 using System.Web.UI;
@@ -16,7 +17,11 @@ namespace DORNETRA.web.ascx
     public class WimGridViewHelper
     {
 
+        [NonSerialized]
         private Parameter _SelectDataKey;
+        private string _SelectDataKeyName;
+        private TypeCode _SelectDataKeyType;
+        private string _SelectDataKeyValue;
         private FormViewMode _FormViewMode;
         private int _PageIndex;
         private string _SearchString;
@@ -28,6 +33,21 @@ namespace DORNETRA.web.ascx
         public WimGridViewHelper(Parameter dataKey)
         {
             this.SelectDataKey = dataKey;
+        }
+
+        [OnSerializing]
+        private void OnSerializing(StreamingContext context)
+        {
+            _SelectDataKeyName = _SelectDataKey == null ? null : _SelectDataKey.Name;
+            _SelectDataKeyType = _SelectDataKey == null ? TypeCode.Empty : _SelectDataKey.Type;
+            _SelectDataKeyValue = _SelectDataKey == null ? null : _SelectDataKey.DefaultValue;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            if (_SelectDataKeyName != null)
+                _SelectDataKey = new Parameter(_SelectDataKeyName, _SelectDataKeyType, _SelectDataKeyValue);
         }
 
 
