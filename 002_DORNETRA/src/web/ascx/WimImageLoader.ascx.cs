@@ -79,9 +79,22 @@ namespace DORNETRA.web.ascx
             if (this.Page.IsPostBack)
             {
                 string filename = fUpload.FileName;
-                // Throws if the uploaded file is not an image the drawing library can read, or if
-                // nothing was uploaded.
-                System.Drawing.Image image = System.Drawing.Image.FromStream(fUpload.PostedFile.InputStream);
+                if (!fUpload.HasFile)
+                {
+                    labelUploadStatus.Text = "No file selected.";
+                    return;
+                }
+                // A file that the drawing library can't read as an image is reported, not stored.
+                System.Drawing.Image image;
+                try
+                {
+                    image = System.Drawing.Image.FromStream(fUpload.PostedFile.InputStream);
+                }
+                catch (ArgumentException)
+                {
+                    labelUploadStatus.Text = "The selected file is not a valid image.";
+                    return;
+                }
                 MemoryStream thumbMemStream = new MemoryStream();
                 // Re-encodes the upload as JPEG, so both stored copies are JPEG whatever the
                 // original format.
