@@ -139,8 +139,8 @@ namespace DORNETRA.web.ascx
             int maxResultRow = 0;
             int maxResultCol = 0;
 
-            if (container.Analyses != null) maxResultRow = container.Analyses.Last<WorkList_Analyse>().DisplayOrder;
-            if (container.Samples != null) maxResultCol = container.Samples.Last<Worklist_Sample>().DisplayOrder;
+            if (container.Analyses != null && container.Analyses.Any()) maxResultRow = container.Analyses.Last<WorkList_Analyse>().DisplayOrder;
+            if (container.Samples != null && container.Samples.Any()) maxResultCol = container.Samples.Last<Worklist_Sample>().DisplayOrder;
 
             // One column per DisplayOrder value from 0 to the last, after the fixed columns.
             // Example: the last sample has DisplayOrder 4 and FixedCols is 2, so colCount = 2 + 4
