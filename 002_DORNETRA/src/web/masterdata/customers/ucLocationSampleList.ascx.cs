@@ -41,7 +41,7 @@ namespace DORNETRA.web.masterdata.customers
 
         /// <summary>
         /// Replaces the posted values with one mstSAMPLE under the key "sample". A field that fails
-        /// conversion is only logged, so the sample may still go on partly filled.
+        /// conversion is logged and the update is cancelled.
         /// </summary>
         protected void lvLocationSamples_ItemUpdating(object sender, ListViewUpdateEventArgs e)
         {
@@ -57,7 +57,7 @@ namespace DORNETRA.web.masterdata.customers
                 sample.Deleted = Convert.ToBoolean(e.NewValues["Deleted"]);
                 sample.SAMPLE_TYPE_ID = Convert.ToInt32(e.NewValues["SAMPLE_TYPE_ID"]);
             }
-            catch (Exception ex) { Debug.WriteLine("DORNETRA.web.masterdata.customers.lvLocationSamples_ItemInserting :" + ex.Message); }
+            catch (Exception ex) { Debug.WriteLine("DORNETRA.web.masterdata.customers.lvLocationSamples_ItemInserting :" + ex.Message); e.Cancel = true; return; }
             long locationId = Convert.ToInt64(Request.QueryString["ID"]);
             e.NewValues.Clear();
             e.NewValues.Add("sample", (object)sample);
@@ -81,7 +81,7 @@ namespace DORNETRA.web.masterdata.customers
                 sample.Deleted = Convert.ToBoolean(e.Values["Deleted"]);
                 sample.SAMPLE_TYPE_ID = sample_type_id;
             }
-            catch (Exception ex) { Debug.WriteLine("DORNETRA.web.masterdata.customers.lvLocationSamples_ItemInserting :" + ex.Message); }
+            catch (Exception ex) { Debug.WriteLine("DORNETRA.web.masterdata.customers.lvLocationSamples_ItemInserting :" + ex.Message); e.Cancel = true; return; }
             // The location comes from the page's ID query value. Convert.ToInt64 gives 0 when it
             // is missing.
             long locationId = Convert.ToInt64(Request.QueryString["ID"]);
