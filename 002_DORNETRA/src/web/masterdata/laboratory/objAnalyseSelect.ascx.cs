@@ -28,11 +28,12 @@ namespace DORNETRA.web.masterdata.laboratory
 
             // The empty list is stored in the session on the first load, and the session copy is
             // read back on every request. Checkbox state therefore lives across postbacks in the
-            // session entry "AnalyseList".
+            // session entry "AnalyseList" suffixed with the laboratory ID.
+            string sessionKey = "AnalyseList" + laboratoryId;
             if (!IsPostBack)
-                Session["AnalyseList"] = AnalyseList;
+                Session[sessionKey] = AnalyseList;
 
-            AnalyseList = (List<mstANALYSE_Select>)Session["AnalyseList"];
+            AnalyseList = (List<mstANALYSE_Select>)Session[sessionKey];
 
             lvAnalyses.DataSource = AnalyseList;
             lvAnalyses.DataKeyNames = new String[] { "ID" };
