@@ -21,14 +21,17 @@ namespace DORNETRA.web.work.sampleintake
         public SampleRegistrationBm bm { get { return _bm; } set { _bm = value; } }
 
         /// <summary>
-        /// Rebinds on every request, so the container must be set before Page_Load runs, or
-        /// container throws a null reference.
+        /// Reads the container on every request and binds on the first load, so the container must
+        /// be set before Page_Load runs, or container throws a null reference.
         /// </summary>
         protected void Page_Load(object sender, EventArgs e)
         {
            
             dvNewWorkSample.DataSource = container.WorkSampleList;
-            dvNewWorkSample.DataBind();
+            if (!IsPostBack)
+            {
+                dvNewWorkSample.DataBind();
+            }
         }
 
 
