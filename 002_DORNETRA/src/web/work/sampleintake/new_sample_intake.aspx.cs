@@ -39,9 +39,9 @@ namespace DORNETRA.web.work.sampleintake
             getUser();
             bm.user = user;
             // On postback the session copy is reused, so selections made in earlier steps are
-            // kept. Only a first visit with no session copy builds a new container for the user's
+            // kept. Only a request with no session copy builds a new container for the user's
             // department and stores it.
-            if (Session["RegisterSampleContainer"] != null || IsPostBack)
+            if (Session["RegisterSampleContainer"] != null)
             {
                 container = (RegisterSampleContainer)Session["RegisterSampleContainer"];
             }
