@@ -676,9 +676,9 @@ namespace DrameTec.SlideMenu
 		/// </summary>
 		public void Clear() {
 			// The serialized entry is removed together with the items, so a later postback does
-			// not restore them. This assumes the collection has already been created.
+			// not restore them. The collection is created first if it does not exist yet.
 			ViewState["MenuItems"] = null;
-			_items.Clear();
+			MenuItems.Clear();
 		}
 		
 		/// <summary>
