@@ -171,6 +171,8 @@ namespace DORNETRA.App_Code.dao.masterdata
             dc.Connection.Open();
             oDbTransaction = dc.Connection.BeginTransaction();
             dc.Transaction = oDbTransaction;
+            try
+            {
 
             dc.mstCONTACTs.InsertOnSubmit(contact);
             dc.SubmitChanges();
@@ -194,7 +196,17 @@ namespace DORNETRA.App_Code.dao.masterdata
             }
 
             oDbTransaction.Commit();
-            dc.Connection.Close();
+            }
+            catch
+            {
+                oDbTransaction.Rollback();
+                throw;
+            }
+            finally
+            {
+                dc.Transaction = null;
+                dc.Connection.Close();
+            }
 
 
             return contact.ID;
