@@ -20,7 +20,16 @@ namespace DORNETRA.web.image
 
             string fileName = fUpload.FileName;
 
-            System.Drawing.Image imageTest = System.Drawing.Image.FromStream(fUpload.PostedFile.InputStream);
+            // A file that is not an image is not stored either.
+            System.Drawing.Image imageTest;
+            try
+            {
+                imageTest = System.Drawing.Image.FromStream(fUpload.PostedFile.InputStream);
+            }
+            catch (ArgumentException)
+            {
+                return;
+            }
             
             //resize file
             System.IO.MemoryStream ms = new System.IO.MemoryStream();
