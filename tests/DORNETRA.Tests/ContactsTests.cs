@@ -80,7 +80,12 @@ namespace DORNETRA.Tests
 			string id = NewContact("Photowood");
 			Browser b = host.SignIn();
 			b.Get("/web/masterdata/contacts/contact_dv.aspx?ID=" + id);
-			b.Upload(Form + "fUpload", "face.png", WebHost.Png(), new Dictionary<string, string> { { Form + "ibStartUpload.x", "1" }, { Form + "ibStartUpload.y", "1" } });
+			Dictionary<string, string> upload = new Dictionary<string, string> { { Form + "ibStartUpload.x", "1" }, { Form + "ibStartUpload.y", "1" } };
+			// a file that is not a picture is refused with a message and nothing is stored
+			b.Upload(Form + "fUpload", "notes.txt", Encoding.ASCII.GetBytes("notes"), upload);
+			Assert.Contains("not a valid image", b.Html);
+			Assert.Equal("", WebHost.Sql("select IMAGE_ID from mstCONTACT where ID = " + id + ";"));
+			b.Upload(Form + "fUpload", "face.png", WebHost.Png(), upload);
 			string image = WebHost.Sql("select IMAGE_ID from mstCONTACT where ID = " + id + ";");
 			Assert.NotEqual("", image);
 			string url = "image.aspx?ImageType=Thumb&amp;ImageID=" + image + "\"";

@@ -156,6 +156,9 @@ namespace DORNETRA.Tests
 			Assert.DoesNotContain("name=\"" + fv + "DESCRIPTION\"", b.Html);
 			Assert.Equal("Sodium LA4|mg/l|2|3|1", WebHost.Sql("select DESCRIPTION, B_UOM, ANALYSE_TYPE_ID, DATA_TYPE_ID, COMPANY_ID from mstANALYSE where ID = " + id + ";"));
 			Assert.Contains("Sodium LA4", b.Get("/web/masterdata/analyses/analyse_lv.aspx"));
+			// a client that names no languages gets the list too
+			b.Client.DefaultRequestHeaders.AcceptLanguage.Clear();
+			Assert.Contains("Sodium LA4", b.Get("/web/masterdata/analyses/analyse_lv.aspx"));
 		}
 
 		[Fact]

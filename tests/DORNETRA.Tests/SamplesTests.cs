@@ -99,10 +99,10 @@ namespace DORNETRA.Tests
 			b.Post(new Dictionary<string, string> { { "__EVENTTARGET", beta + "lbDelete" } });
 			Assert.Matches("value=\"Alpha " + t + "\"(?:(?!<td>deleted)[\\s\\S])*value=\"Beta " + t + "\"[\\s\\S]*<td>deleted", b.Html);
 			b.Click(Main + "objWorkSamplesSelected2$ibSubmitSamples", new Dictionary<string, string> { { alpha + "SAMPLE_TAG", "TA" + t },
-				{ alpha + "INFO_TEXT", "Info A" }, { beta + "SAMPLE_TAG", "TB" + t }, { beta + "INFO_TEXT", "Info B" } });
+				{ alpha + "INFO_TEXT", "Info A" }, { alpha + "SAMPLE_SIZE", "2.5" }, { beta + "SAMPLE_TAG", "TB" + t }, { beta + "INFO_TEXT", "Info B" } });
 			string location = Id("mstCUSTOMER_LOCATIONS", t + "L");
-			Assert.Equal("Alpha " + t + "|B-Alpha|TA" + t + "|Info A|2026-03-01|2026-04-01|0|3|" + location + "|0\n" + "Beta " + t + "|B-Beta|TB" + t + "|Info B|2026-03-01|2026-04-01|0|3|" + location + "|1",
-				WebHost.Sql("select SAMPLE_NAME, BATCH_NO, SAMPLE_TAG, INFO_TEXT, date(IntakeDate), date(ExpireDate), STATUS, BIND_TYPE_ID, BIND_ID, Deleted from wrkSAMPLE where SAMPLE_NAME like '% " + t + "' order by SAMPLE_NAME;"));
+			Assert.Equal("Alpha " + t + "|B-Alpha|TA" + t + "|Info A|2026-03-01|2026-04-01|0|3|" + location + "|0|2.5\n" + "Beta " + t + "|B-Beta|TB" + t + "|Info B|2026-03-01|2026-04-01|0|3|" + location + "|1|",
+				WebHost.Sql("select SAMPLE_NAME, BATCH_NO, SAMPLE_TAG, INFO_TEXT, date(IntakeDate), date(ExpireDate), STATUS, BIND_TYPE_ID, BIND_ID, Deleted, SAMPLE_SIZE from wrkSAMPLE where SAMPLE_NAME like '% " + t + "' order by SAMPLE_NAME;"));
 		}
 
 		[Fact]

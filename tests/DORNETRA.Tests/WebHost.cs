@@ -128,7 +128,7 @@ namespace DORNETRA.Tests
 		public Browser(string baseUrl)
 		{
 			http = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() }) { BaseAddress = new Uri(baseUrl) };
-			// as a browser does: AnalysesBm reads the user's languages from the request
+			// as a browser does
 			http.DefaultRequestHeaders.AcceptLanguage.ParseAdd("en-GB,en;q=0.9");
 		}
 

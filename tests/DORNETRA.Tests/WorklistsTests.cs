@@ -103,6 +103,10 @@ select ID from wrkWORKLIST where TAG = 'p';".Replace("'p", "'" + p));
 			Assert.Equal("amber", Cell(b, 1, 1));
 			Assert.DoesNotContain("type=\"text\" name=\"" + WL + "cell_", b.Html);
 			Assert.DoesNotContain("<select name=\"" + WL + "cell_", b.Html);
+			// a worklist without samples yet shows its analyses
+			string empty = Worklist("W13N");
+			WebHost.Sql("delete from wrkWORKLIST_FLAG where WORKLIST_ID = " + empty + "; delete from wrkWORKLIST_SAMPLE where WORKLIST_ID = " + empty + ";");
+			Assert.Contains("W13N acidity", b.Get("/web/work/worklist/worklist_dv.aspx?ID=" + empty));
 		}
 
 		[Fact]
