@@ -16,7 +16,7 @@ namespace DORNETRA
     {
         public class CustomersDao
         {            
-            private int rr;
+            private int _q_l_customerCount;
             /// <summary>
             /// One data context per instance, so the lookup and the SubmitChanges in q_u_customer
             /// work on the same tracked entity.
@@ -47,11 +47,11 @@ namespace DORNETRA
             {
                 get
                 {
-                    return this.rr;
+                    return this._q_l_customerCount;
                 }
                 set
                 {
-                    this.rr = value;
+                    this._q_l_customerCount = value;
                 }
             }
             public IQueryable q_l_Customers(int userId, int startRowIndex, int maximumRows, string searchString)
@@ -154,14 +154,14 @@ namespace DORNETRA
                 dc.SubmitChanges();
                 // Each group of the creating user gets one link row. A user with no groups yields
                 // a customer with no links.
-                foreach (dbml.lnkGROUPS_USER assetU in linkedGroups.ToList())
+                foreach (dbml.lnkGROUPS_USER userGroup in linkedGroups.ToList())
                 {
-                    dbml.lnkGROUPS_CUSTOMER assetA = new dbml.lnkGROUPS_CUSTOMER();
-                    assetA.CUSTOMER_ID = customer.ID;
-                    assetA.GROUP_ID = assetU.Group_ID;
-                    assetA.ChangeDate = System.DateTime.Now;
-                    assetA.Deleted = false;
-                    dc.lnkGROUPS_CUSTOMERs.InsertOnSubmit(assetA);
+                    dbml.lnkGROUPS_CUSTOMER groupLink = new dbml.lnkGROUPS_CUSTOMER();
+                    groupLink.CUSTOMER_ID = customer.ID;
+                    groupLink.GROUP_ID = userGroup.Group_ID;
+                    groupLink.ChangeDate = System.DateTime.Now;
+                    groupLink.Deleted = false;
+                    dc.lnkGROUPS_CUSTOMERs.InsertOnSubmit(groupLink);
                 }            
                 dc.SubmitChanges();              
                 // Both SubmitChanges calls run inside this one transaction, so the customer and

@@ -44,22 +44,22 @@ namespace DORNETRA.App_Code.bm
             Bitmap resizedImage = new Bitmap(originalImage, calcSize.Width, calcSize.Height);
 
             // Create an instance of the MemoryStream 
-           MemoryStream ms2 = new MemoryStream();
+           MemoryStream resizedStream = new MemoryStream();
 
             // Save resized image into the memory stream 
-            ImageFormat iframt = originalImage.RawFormat;
+            ImageFormat format = originalImage.RawFormat;
 
             // Saving with RawFormat gives the thumbnail the same encoding as the upload.
-            resizedImage.Save(ms2,iframt);
+            resizedImage.Save(resizedStream,format);
  
             //Create a byte array and copy in the memory-stream. 
             // Convert resized image to binary 
-            byte[] imgByte = ms2.ToArray();
-            int bytesRead = (int) ms2.Length;
-            int streamPosition = ms2.Read(imgByte, 0, bytesRead);
+            byte[] imgByte = resizedStream.ToArray();
+            int bytesRead = (int) resizedStream.Length;
+            int streamPosition = resizedStream.Read(imgByte, 0, bytesRead);
 
             //Close the memory-stream. 
-            ms2.Close();
+            resizedStream.Close();
 
             // Dispose the original image 
             originalImage.Dispose();

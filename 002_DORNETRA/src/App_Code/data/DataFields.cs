@@ -15,7 +15,7 @@ namespace DORNETRA.App_Code.data
     [Serializable()]
     public class DataFields
     {
-        private string psubmission_number;
+        private string pfield;
         private string ptag;
         private string ptaglangu;
         private string pdescription;
@@ -25,11 +25,7 @@ namespace DORNETRA.App_Code.data
         private string pvalue;
 
 
-        /// <summary>
-        /// Field reads and writes psubmission_number; the name of the property and the field
-        /// differ.
-        /// </summary>
-        public string Field { get { return psubmission_number; } set { psubmission_number = value; } }
+        public string Field { get { return pfield; } set { pfield = value; } }
         public string Tag { get { return ptag; } set { ptag = value; } }
         /// <summary>
         /// TagLangu and DescriptionLangu hold the translated text for the language in Langu.

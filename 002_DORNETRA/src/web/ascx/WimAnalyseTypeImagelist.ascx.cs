@@ -91,7 +91,7 @@ namespace DORNETRA.web.ascx
         /// Must be called before Page_Load, since ImageList reads ViewMode, and edit mode reads
         /// sample and analyse as well.
         /// </summary>
-        public void Asign(Worklist_Sample sample, WorkList_Analyse analyse, Worklist_Result result, Worklist_Flag flag, string ViewMode) 
+        public void Assign(Worklist_Sample sample, WorkList_Analyse analyse, Worklist_Result result, Worklist_Flag flag, string ViewMode) 
         {
             this.result = result;
             this.sample = sample;

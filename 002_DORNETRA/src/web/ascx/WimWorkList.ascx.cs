@@ -277,7 +277,7 @@ namespace DORNETRA.web.ascx
                             imageList.EnableViewState = true;
                             imageList.container = container;
                             imageList.ID = "imageList_" + cRows + "_" + rRows;
-                            imageList.Asign(sample, analyse, currentResult, currentFlag, ColumnMode);
+                            imageList.Assign(sample, analyse, currentResult, currentFlag, ColumnMode);
                             imageList.selectedRowParameter = selectedRow;
 
                             imageList.SelectedRowChanged += imageList_SelectedRowChanged;

@@ -45,7 +45,7 @@ namespace DORNETRA.App_Code.dao.masterdata
             };
 
             //bulk the Analyse
-            var n_uryses = from a in dc.mstANALYSEs
+            var analyses = from a in dc.mstANALYSEs
                      where (a.DESCRIPTION.Contains(filterAnalyse.DESCRIPTION) || a.DESCRIPTION == null)
                      && (a.TAG.Contains(filterAnalyse.TAG) || a.TAG == null)
                      && (a.refANALYSE_TYPE.DESCR.Contains(filterAnalyse.ANALYSE_TYPE_DESCR) || a.refANALYSE_TYPE.DESCR == null)
@@ -60,9 +60,9 @@ namespace DORNETRA.App_Code.dao.masterdata
                      };
             
             // der Ordnung halber, die länge der Tabelle
-            q_l_AnalyseCount = n_uryses.Count();
+            q_l_AnalyseCount = analyses.Count();
             //wird skip und take für den Datensprung verwendet
-            return n_uryses.Skip(startRowIndex).Take(maximumRows);
+            return analyses.Skip(startRowIndex).Take(maximumRows);
         }
         
         /// <summary>
@@ -74,7 +74,7 @@ namespace DORNETRA.App_Code.dao.masterdata
 
             // Only lab links not flagged Deleted count. An analysis linked more than once to the
             // same laboratory appears once per link.
-            var n_uryses = from a in dc.mstANALYSEs
+            var analyses = from a in dc.mstANALYSEs
                            join l in dc.lnkANALYSES_LABs on a.ID equals l.ANALYSE_ID
                            where l.LABORATORY_ID == filterLab 
                            && l.Deleted == false
@@ -88,9 +88,9 @@ namespace DORNETRA.App_Code.dao.masterdata
                            };
 
             // der Ordnung halber, die länge der Tabelle
-            q_l_AnalyseCount = n_uryses.Count();
+            q_l_AnalyseCount = analyses.Count();
             //wird skip und take für den Datensprung verwendet
-            return n_uryses.Skip(startRowIndex).Take(maximumRows);
+            return analyses.Skip(startRowIndex).Take(maximumRows);
         }
 
         //abfrage einer bestimmten Analyse für den View

@@ -9,11 +9,11 @@ namespace DORNETRA.App_Code.dao.masterdata
     public class LocationsDao
     {
         SystemDataContext dc = new SystemDataContext();
-        int sp;
+        int _q_l_LocationsCount;
         public int q_l_LocationsCount 
         {
-            get { return sp; }
-            set { sp = value; }
+            get { return _q_l_LocationsCount; }
+            set { _q_l_LocationsCount = value; }
         }
         /// <summary>
         /// Returns one page of the customer's locations, filtered on the DESCR and TAG values taken
@@ -32,16 +32,16 @@ namespace DORNETRA.App_Code.dao.masterdata
 
             // Rows whose DESCR or TAG is null always pass their filter, so an empty search returns
             // every location of the customer.
-            var sp = from l in dc.mstCUSTOMER_LOCATIONs
+            var locations = from l in dc.mstCUSTOMER_LOCATIONs
                      where l.CUSTOMER_ID == customerId && (l.DESCR.Contains(DESCR) || l.DESCR == null) && (l.TAG.Contains(TAG) || l.TAG == null)
                      orderby l.DESCR
                      select l;
             // The total is counted before paging so the pager can show all pages; it lives on the
             // instance, so the same DAO object must serve the count call after this one.
-            q_l_LocationsCount = sp.Count();
+            q_l_LocationsCount = locations.Count();
             // Example: startRowIndex 20 and maximumRows 10 return rows 21 to 30 of the DESCR
             // ordering.
-            return sp.Skip(startRowIndex).Take(maximumRows);
+            return locations.Skip(startRowIndex).Take(maximumRows);
         }
         private Nullable<int> ID = 0;
         private string CUST_NAME;
@@ -59,8 +59,8 @@ namespace DORNETRA.App_Code.dao.masterdata
         public mstCUSTOMER_LOCATION qvCustomerLocation(long locationId)
         {
             // Returns null when no location has this ID.
-            var sp = dc.mstCUSTOMER_LOCATIONs.SingleOrDefault(x => x.ID.Equals(locationId));
-            return sp;
+            var location = dc.mstCUSTOMER_LOCATIONs.SingleOrDefault(x => x.ID.Equals(locationId));
+            return location;
         }
 
         public void quCustomerLocation(mstCUSTOMER_LOCATION location)

@@ -10,15 +10,15 @@ namespace DORNETRA.App_Code.dao.masterdata
 
         SystemDataContext dc = new SystemDataContext();
 
-        private int rq;
+        private int _qlMethodCount;
 
         /// <summary>
         /// Holds the total from whichever list method ran last on this instance.
         /// </summary>
         public int qlMethodCount
         {
-            get { return rq; }
-            set { rq = value; }
+            get { return _qlMethodCount; }
+            set { _qlMethodCount = value; }
         }
 
         public IQueryable<mstMETHOD> qlMethodsByAnalyse(long analyseId, int startRowIndex, int maximumRows, string searchString)

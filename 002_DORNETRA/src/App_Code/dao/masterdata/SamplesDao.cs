@@ -185,18 +185,18 @@ namespace DORNETRA.App_Code.dao.masterdata {
         }
 
         private void readSearchString(String searchString) {
-            ReadSearchString dMan = new ReadSearchString();
+            ReadSearchString search = new ReadSearchString();
             if (searchString != null)
-                dMan.searchString = searchString;
+                search.searchString = searchString;
             else
-                dMan.searchString = "";
+                search.searchString = "";
 
-            ID = dMan.getInt32SearchValue("ID", "");
-            TAG = dMan.getSearchValue("TAG", "");
-            DESCR = dMan.getSearchValue("DESCR", "");
+            ID = search.getInt32SearchValue("ID", "");
+            TAG = search.getSearchValue("TAG", "");
+            DESCR = search.getSearchValue("DESCR", "");
             // The search key "refSAMPLE_TYPES.DESCR" differs from the projected name
             // SAMPLE_TYPE_DESCR. It is matched as the key the search string uses.
-            SAMPLE_TYPE = dMan.getSearchValue("refSAMPLE_TYPES.DESCR", "");
+            SAMPLE_TYPE = search.getSearchValue("refSAMPLE_TYPES.DESCR", "");
         }
 
         public IQueryable<mstSAMPLE> qlLocationSampleList(long locationId) {

@@ -13,15 +13,15 @@ namespace DORNETRA.App_Code.dao.masterdata
     {
         private SystemDataContext dc = new SystemDataContext();
         private obnoriaIMGDataContext dcimg = new obnoriaIMGDataContext();
-        private int xq;
+        private int _q_l_ContactsCount;
         /// <summary>
         /// Holds the total from the most recent q_l_Contacts call on this instance, not a per-query
         /// value.
         /// </summary>
         public int q_l_ContactsCount
         {
-            get { return xq; }
-            set { xq = value; }
+            get { return _q_l_ContactsCount; }
+            set { _q_l_ContactsCount = value; }
         }
 
 
@@ -183,13 +183,13 @@ namespace DORNETRA.App_Code.dao.masterdata
             {
                 case WimType.BindType.Customer:
                     { 
-                        lnkCONTACTS_CUSTOMER lnkCUSTENT = new lnkCONTACTS_CUSTOMER();
-                        lnkCUSTENT.CUSTOMER_ID = contact.BindTypeReference;
+                        lnkCONTACTS_CUSTOMER customerLink = new lnkCONTACTS_CUSTOMER();
+                        customerLink.CUSTOMER_ID = contact.BindTypeReference;
                         // contact.ID is set by the first SubmitChanges, which is why the contact
                         // is saved before the link is built.
-                        lnkCUSTENT.CONTACT_ID = contact.ID;
+                        customerLink.CONTACT_ID = contact.ID;
 
-                        dc.lnkCONTACTS_CUSTOMERs.InsertOnSubmit(lnkCUSTENT);
+                        dc.lnkCONTACTS_CUSTOMERs.InsertOnSubmit(customerLink);
                         dc.SubmitChanges();
                         break;
                     }

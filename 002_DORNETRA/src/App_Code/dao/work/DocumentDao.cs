@@ -28,7 +28,7 @@ namespace DORNETRA.App_Code.dao.work
 
             var TITLE = _searchString.getSearchValue("TITLE", "");
 
-            var doweb = from d in dc.mstDOCUMENTs
+            var documents = from d in dc.mstDOCUMENTs
                         join u in dc.sysUSERs
                         on d.OwnerId equals u.ID
                         select new
@@ -38,7 +38,7 @@ namespace DORNETRA.App_Code.dao.work
 
             // Titles that are null are kept. With an empty search value, Contains("") matches
             // every non-null title, so nothing is filtered out.
-            var dowebquery = doweb
+            var filtered = documents
                 .Where
                         ( d => 
                                 d.d.TITLE.Contains( TITLE )
@@ -57,9 +57,9 @@ namespace DORNETRA.App_Code.dao.work
 
             // The count is taken before Skip/Take, so it reports every matching row, not just the
             // current page.
-            q_l_DocumentsCount = dowebquery.Count();
+            q_l_DocumentsCount = filtered.Count();
 
-            return dowebquery
+            return filtered
                     .Skip(startRowIndex)
                     .Take(maximumRows);
 

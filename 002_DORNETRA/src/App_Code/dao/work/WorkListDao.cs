@@ -9,7 +9,7 @@ namespace DORNETRA.App_Code.dao.work
 {
     public class WorkListDao : BaseDao
     {
-        private int sh;
+        private int _q_l_worklistCount;
 
         private SystemDataContext dc = new SystemDataContext();
 
@@ -17,8 +17,8 @@ namespace DORNETRA.App_Code.dao.work
 
         public int q_l_worklistCount
         {
-            get { return sh; }
-            set { sh = value; }
+            get { return _q_l_worklistCount; }
+            set { _q_l_worklistCount = value; }
         }
 
         #endregion

@@ -61,11 +61,11 @@ namespace DORNETRA.web.masterdata.laboratory
                     Int64 itemId = Convert.ToInt64(hf.Value);
                     // Find returns null if no list item has this ID, and the next line would then
                     // throw.
-                    mstANALYSE_Select cshItem = AnalyseList.Find(delegate(mstANALYSE_Select ai)
+                    mstANALYSE_Select listItem = AnalyseList.Find(delegate(mstANALYSE_Select ai)
                     {
                         return ai.ID.Equals(itemId);
                     });
-                    cshItem.Selected = cb.Checked;
+                    listItem.Selected = cb.Checked;
                 }
             }
         }
