@@ -57,7 +57,7 @@ namespace DrameTec.SlideMenu
 		public string CSSParent {
 			get {
 				string val = (string)ViewState["CSSParent"];
-				return (val == null ? String.Empty : (string)val);
+				return (val == null ? String.Empty : val);
 			}
 			set {
 				ViewState["CSSParent"] = value;
@@ -71,7 +71,7 @@ namespace DrameTec.SlideMenu
 		public string CSSParentOver {
 			get {
 				string val = (string)ViewState["CSSParentOver"];
-				return (val == null ? String.Empty : (string)val);
+				return (val == null ? String.Empty : val);
 			}
 			set {
 				ViewState["CSSParentOver"] = value;
@@ -85,7 +85,7 @@ namespace DrameTec.SlideMenu
 		public string CSSParentSelected {
 			get {
 				string val = (string)ViewState["CSSParentSelected"];
-				return (val == null ? String.Empty : (string)val);
+				return (val == null ? String.Empty : val);
 			}
 			set {
 				ViewState["CSSParentSelected"] = value;
@@ -99,7 +99,7 @@ namespace DrameTec.SlideMenu
 		public string CSSChild {
 			get {
 				string val = (string)ViewState["CSSChild"];
-				return (val == null ? String.Empty : (string)val);
+				return (val == null ? String.Empty : val);
 			}
 			set {
 				ViewState["CSSChild"] = value;
@@ -113,7 +113,7 @@ namespace DrameTec.SlideMenu
 		public string CSSChildOver {
 			get {
 				string val = (string)ViewState["CSSChildOver"];
-				return (val == null ? String.Empty : (string)val);
+				return (val == null ? String.Empty : val);
 			}
 			set {
 				ViewState["CSSChildOver"] = value;
@@ -127,7 +127,7 @@ namespace DrameTec.SlideMenu
 		public string CSSChildSelected {
 			get {
 				string val = (string)ViewState["CSSChildSelected"];
-				return (val == null ? String.Empty : (string)val);
+				return (val == null ? String.Empty : val);
 			}
 			set {
 				ViewState["CSSChildSelected"] = value;
@@ -141,7 +141,7 @@ namespace DrameTec.SlideMenu
 		public string CSSMenu {
 			get {
 				string val = (string)ViewState["CSSMenu"];
-				return (val == null ? String.Empty : (string)val);
+				return (val == null ? String.Empty : val);
 			}
 			set {
 				ViewState["CSSMenu"] = value;
@@ -155,7 +155,7 @@ namespace DrameTec.SlideMenu
 		public string CSSChildrenBox {
 			get {
 				string val = (string)ViewState["CSSChildrenBox"];
-				return (val == null ? String.Empty : (string)val);
+				return (val == null ? String.Empty : val);
 			}
 			set {
 				ViewState["CSSChildrenBox"] = value;
@@ -171,7 +171,7 @@ namespace DrameTec.SlideMenu
 		public string ImageParent {
 			get {
 				string val = (string)ViewState["ImageParent"];
-				return (val == null ? String.Empty : (string)val);
+				return (val == null ? String.Empty : val);
 			}
 			set{
 				ViewState["ImageParent"] = value;
@@ -185,7 +185,7 @@ namespace DrameTec.SlideMenu
 		public string ImageParentOver {
 			get {
 				string val = (string)ViewState["ImageParentOver"];
-				return (val == null ? String.Empty : (string)val);
+				return (val == null ? String.Empty : val);
 			}
 			set{
 				ViewState["ImageParentOver"] = value;
@@ -199,7 +199,7 @@ namespace DrameTec.SlideMenu
 		public string ImageParentSelected {
 			get {
 				string val = (string)ViewState["ImageParentSelected"];
-				return (val == null ? String.Empty : (string)val);
+				return (val == null ? String.Empty : val);
 			}
 			set{
 				ViewState["ImageParentSelected"] = value;
@@ -213,7 +213,7 @@ namespace DrameTec.SlideMenu
 		public string ImageChild {
 			get {
 				string val = (string)ViewState["ImageChild"];
-				return (val == null ? String.Empty : (string)val);
+				return (val == null ? String.Empty : val);
 			}
 			set{
 				ViewState["ImageChild"] = value;
@@ -226,7 +226,7 @@ namespace DrameTec.SlideMenu
 		public string ImageChildOver {
 			get {
 				string val = (string)ViewState["ImageChildOver"];
-				return (val == null ? String.Empty : (string)val);
+				return (val == null ? String.Empty : val);
 			}
 			set{
 				ViewState["ImageChildOver"] = value;
@@ -240,7 +240,7 @@ namespace DrameTec.SlideMenu
 		public string ImageChildSelected {
 			get {
 				string val = (string)ViewState["ImageChildSelected"];
-				return (val == null ? String.Empty : (string)val);
+				return (val == null ? String.Empty : val);
 			}
 			set{
 				ViewState["ImageChildSelected"] = value;
@@ -254,7 +254,7 @@ namespace DrameTec.SlideMenu
 		public string CSSImageParent {
 			get {
 				string val = (string)ViewState["CSSImageParent"];
-				return (val == null ? String.Empty : (string)val);
+				return (val == null ? String.Empty : val);
 			}
 			set {
 				ViewState["CSSImageParent"] = value;
@@ -268,7 +268,7 @@ namespace DrameTec.SlideMenu
 		public string CSSImageChild {
 			get {
 				string val = (string)ViewState["CSSImageChild"];
-				return (val == null ? String.Empty : (string)val);
+				return (val == null ? String.Empty : val);
 			}
 			set {
 				ViewState["CSSImageChild"] = value;
@@ -282,7 +282,7 @@ namespace DrameTec.SlideMenu
 		public string CSSPath {
 			get {
 				string val = (string)ViewState["CSSPath"];
-				return (val == null ? String.Empty : (string)val);
+				return (val == null ? String.Empty : val);
 			}
 			set {
 				ViewState["CSSPath"] = value;
@@ -296,7 +296,7 @@ namespace DrameTec.SlideMenu
 		public string StyleFolder {
 			get {
 				string val = (string)ViewState["StyleFolder"];
-				return (val == null ? String.Empty : (string)val);
+				return (val == null ? String.Empty : val);
 			}
 			set {
 				ViewState["StyleFolder"] = value;
@@ -331,7 +331,7 @@ namespace DrameTec.SlideMenu
 		public string SelectedId {
 			get {
 				string val = (string)ViewState["SelectedId"];
-				return (val == null ? String.Empty : (string)val);
+				return (val == null ? String.Empty : val);
 			}
 			set{
 				ViewState["SelectedId"] = value;
@@ -360,7 +360,7 @@ namespace DrameTec.SlideMenu
 		public string XmlPath {
 			get {
 				string val = (string)ViewState["XmlPath"];
-				return (val == null ? String.Empty : (string)val);
+				return (val == null ? String.Empty : val);
 			}
 			set{
 				ViewState["XmlPath"] = value;
@@ -402,7 +402,7 @@ namespace DrameTec.SlideMenu
 		public string UrlTarget {
 			get {
 				string val = (string)ViewState["UrlTarget"];
-				return (val == null ? String.Empty : (string)val);
+				return (val == null ? String.Empty : val);
 			}
 			set{
 				ViewState["UrlTarget"] = value;
@@ -416,7 +416,7 @@ namespace DrameTec.SlideMenu
 		public string ImageLongDescription {
 			get {
 				string val = (string)ViewState["ImageLongDescription"];
-				return (val == null ? String.Empty : (string)val);
+				return (val == null ? String.Empty : val);
 			}
 			set{
 				ViewState["ImageLongDescription"] = value;

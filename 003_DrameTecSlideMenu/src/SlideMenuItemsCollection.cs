@@ -189,7 +189,7 @@ namespace DrameTec.SlideMenu
         public Parent()
             : base()
         {
-            _itemType = 0;
+            _itemType = ItemType.Parent;
         }
     }
 
@@ -201,7 +201,7 @@ namespace DrameTec.SlideMenu
         public Child()
             : base()
         {
-            _itemType = 1;
+            _itemType = ItemType.Child;
         }
     }
 }

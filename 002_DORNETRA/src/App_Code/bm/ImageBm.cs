@@ -36,9 +36,7 @@ namespace DORNETRA.App_Code.bm
         {
             // parameter is a MemoryStream 
             Image originalImage = Image.FromStream(ms);
-            Size calcSize = new Size();
-
-            calcSize = imgSize(originalImage.Width, originalImage.Height, width, height); 
+            Size calcSize = imgSize(originalImage.Width, originalImage.Height, width, height); 
 
             // Create an instance of the Bitmap. 
             Bitmap resizedImage = new Bitmap(originalImage, calcSize.Width, calcSize.Height);
@@ -55,8 +53,6 @@ namespace DORNETRA.App_Code.bm
             //Create a byte array and copy in the memory-stream. 
             // Convert resized image to binary 
             byte[] imgByte = resizedStream.ToArray();
-            int bytesRead = (int) resizedStream.Length;
-            int streamPosition = resizedStream.Read(imgByte, 0, bytesRead);
 
             //Close the memory-stream. 
             resizedStream.Close();

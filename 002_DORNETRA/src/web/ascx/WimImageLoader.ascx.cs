@@ -105,7 +105,7 @@ namespace DORNETRA.web.ascx
                 byte[] ximageTht = imageBm.CreateThumbNailImageByte(thumbMemStream, 128, 128);
                 // With no earlier image, 0 is passed so a new row is created; the returned ID is
                 // kept in view state so a later upload replaces that same row.
-                ImageID = imageBm.storeImage((long)ImageID.GetValueOrDefault(0), thumbImage, ximageTht);
+                ImageID = imageBm.storeImage(ImageID.GetValueOrDefault(0), thumbImage, ximageTht);
                 // The URLs point at the image page with the type and the new ID, so the browser
                 // fetches the stored copies, not the upload.
                 imgUploaded.ImageUrl = "~/web/image/image.aspx?ImageType=" + ImageType.Image + "&ImageID=" + ImageID;

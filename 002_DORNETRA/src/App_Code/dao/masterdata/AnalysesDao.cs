@@ -255,9 +255,7 @@ namespace DORNETRA.App_Code.dao.masterdata
             DocumentDao dao = new DocumentDao();
             // When no link exists, docId 0 is passed on to the document lookup.
             long docId = (from lnk in dc.lnkDOCUMENT_ANALYSEs where lnk.ANALYSE_ID == ID select lnk.DOCUMENT_ID).SingleOrDefault();
-            mstDOCUMENTContainer m_document = new mstDOCUMENTContainer();
-            m_document = dao.q_v_Document(docId, LANGU);
-            return m_document;
+            return dao.q_v_Document(docId, LANGU);
         }
 
         public void updateAnalyseDocument(long ID, mstDOCUMENTContainer document, String langu)

@@ -159,8 +159,8 @@ namespace DORNETRA.App_Code.dao.work
 
                 lnk.CreateDate = System.DateTime.Now;
                 lnk.ChangeDate = System.DateTime.Now;
-                lnk.CUSTOMER_ID = (int)comment.BindTypeReference;
-                lnk.COMMENT_ID = (long)comment.ID;
+                lnk.CUSTOMER_ID = comment.BindTypeReference;
+                lnk.COMMENT_ID = comment.ID;
 
                 dc.lnkCOMMENTS_CUSTOMERs.InsertOnSubmit(lnk);
                 dc.SubmitChanges();
@@ -202,8 +202,8 @@ namespace DORNETRA.App_Code.dao.work
 
                 lnk.CreateDate = System.DateTime.Now;
                 lnk.ChangeDate = System.DateTime.Now;
-                lnk.CONTACT_ID = (int)comment.BindTypeReference;
-                lnk.COMMENT_ID = (long)comment.ID;
+                lnk.CONTACT_ID = comment.BindTypeReference;
+                lnk.COMMENT_ID = comment.ID;
 
                 dc.lnkCOMMENTS_CONTACTs.InsertOnSubmit(lnk);
                 dc.SubmitChanges();

@@ -189,8 +189,7 @@ namespace DORNETRA.App_Code.dao.work
             try
             {
 
-            mstDOCUMENT document = new mstDOCUMENT();
-            document = Document.DocumentHeader;
+            mstDOCUMENT document = Document.DocumentHeader;
             document.CreateDate = DateTime.Now;
             document.ChangeDate = DateTime.Now;
             // The header's LANGU is taken from the language version being created alongside it.
@@ -200,8 +199,7 @@ namespace DORNETRA.App_Code.dao.work
             // Submitted immediately so document.ID is available for the language row.
             dc.SubmitChanges();
 
-            mstDOCUMENT_LANGU language = new mstDOCUMENT_LANGU();
-            language = Document.DocumentLangu;
+            mstDOCUMENT_LANGU language = Document.DocumentLangu;
             language.DOCUMENT_ID = document.ID;
             language.CreateDate = DateTime.Now;
             language.ChangeDate = DateTime.Now;
@@ -214,7 +212,6 @@ namespace DORNETRA.App_Code.dao.work
 
             foreach (var item in Document.DocumentContent)
             {
-                docContent = new mstDOCUMENT_CONTENT();
                 docContent = item;
                 docContent.DOCUMENT_LANGU_ID = language.ID;
                 docContent.CreateDate = DateTime.Now;
