@@ -237,7 +237,7 @@ INSERT INTO sysFIELD_DESCRIPTION_LANGU (FIELD_DESCRIPTION_ID, LANGU, TAG, HEADER
  (223, 'NL', 'Info', 'Informatie', '2024-01-01 00:00:00.000'), (224, 'NL', 'Ontvangst', 'Ontvangstdatum', '2024-01-01 00:00:00.000'),
  (225, 'NL', 'Status', 'Status', '2024-01-01 00:00:00.000');
 
--- customers (issue 9): the labels of the customer details form (obj_Customer_Dv reads them as field descriptions)
+-- customers: the labels of the customer details form (obj_Customer_Dv reads them as field descriptions)
 INSERT INTO sysFIELD_DESCRIPTION (ID, CLASS, FIELD, FIELD_TYPE, TAG, HEADER, Display, DisplayOrder, Search, SearchOrder, ChangeDate) VALUES
  (301, 'obj_Customer_Dv', 'TAG', 'text', 'Code', 'Code', 1, 1, 0, 0, '2024-01-01 00:00:00.000'),
  (302, 'obj_Customer_Dv', 'CUST_NAME', 'text', 'Name', 'Customer name', 1, 2, 0, 0, '2024-01-01 00:00:00.000'),
@@ -268,12 +268,12 @@ INSERT INTO sysFIELD_DESCRIPTION_LANGU (FIELD_DESCRIPTION_ID, LANGU, TAG, HEADER
  (312, 'EN', 'Website', 'Website', '2024-01-01 00:00:00.000'), (312, 'NL', 'Website', 'Website', '2024-01-01 00:00:00.000'),
  (313, 'EN', 'Type', 'Customer type', '2024-01-01 00:00:00.000'), (313, 'NL', 'Soort', 'Soort klant', '2024-01-01 00:00:00.000'),
  (314, 'EN', 'Status', 'Status', '2024-01-01 00:00:00.000'), (314, 'NL', 'Status', 'Status', '2024-01-01 00:00:00.000');
--- contacts (issue 10): the photo column of the contacts list
+-- contacts: the photo column of the contacts list
 INSERT INTO sysFIELD_DESCRIPTION (ID, CLASS, FIELD, FIELD_TYPE, TAG, HEADER, Display, DisplayOrder, Search, SearchOrder, ChangeDate) VALUES
  (400, 'q_l_Contacts', 'IMAGE_ID', 'image', 'Photo', 'Photo', 1, 0, 0, 0, '2024-01-01 00:00:00.000');
 INSERT INTO sysFIELD_DESCRIPTION_LANGU (FIELD_DESCRIPTION_ID, LANGU, TAG, HEADER, ChangeDate) VALUES
  (400, 'EN', 'Photo', 'Photo', '2024-01-01 00:00:00.000'), (400, 'NL', 'Foto', 'Foto', '2024-01-01 00:00:00.000');
--- laboratories, departments, analyses and methods (issue 11): the laboratory's analyses tab and the analysis's
+-- laboratories, departments, analyses and methods: the laboratory's analyses tab and the analysis's
 -- methods tab (CLASS = their list methods), the analysis details form (mstANALYSE), and methods searched by name
 INSERT INTO sysFIELD_DESCRIPTION (ID, CLASS, FIELD, FIELD_TYPE, TAG, HEADER, Display, DisplayOrder, Search, SearchOrder, ChangeDate) VALUES
  (500, 'q_l_AnalysesByLab', 'TAG', 'text', 'Code', 'Code', 1, 1, 0, 0, '2024-01-01 00:00:00.000'),

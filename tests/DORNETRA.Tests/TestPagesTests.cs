@@ -39,9 +39,9 @@ namespace DORNETRA.Tests
 			Browser b = host.SignIn();
 			b.Get("/test/ChartTest.aspx");
 			b.Click("WimChartSetup1$ibSaveProperties", new Dictionary<string, string> {
-				{ "WimChartSetup1$chart_title", "Turnover i14" }, { "WimChartSetup1$chart_width", "520" }, { "WimChartSetup1$chart_height", "260" },
+				{ "WimChartSetup1$chart_title", "Turnover dev" }, { "WimChartSetup1$chart_width", "520" }, { "WimChartSetup1$chart_height", "260" },
 				{ "WimChartSetup1$chart_display_3D", "on" }, { "WimChartSetup1$chart_display_legend", "on" } });
-			Assert.Matches("<div id=\"WimChartSetup1_Chart1\" style=\"height:260px;width:520px;\">\\s*<div><b>Turnover i14</b></div>", b.Html);
+			Assert.Matches("<div id=\"WimChartSetup1_Chart1\" style=\"height:260px;width:520px;\">\\s*<div><b>Turnover dev</b></div>", b.Html);
 			Assert.Contains("checked=\"checked\"", Regex.Match(b.Html, "<input[^>]*chart_display_legend[^>]*>").Value);
 		}
 
@@ -86,9 +86,9 @@ namespace DORNETRA.Tests
 		{
 			Browser b = host.SignIn();
 			b.Get("/test/WebForm1.aspx");
-			b.Post(new Dictionary<string, string> { { "TextBox1", "Kept & shown i14" }, { "Button1", "Keep" } });
+			b.Post(new Dictionary<string, string> { { "TextBox1", "Kept & shown dev" }, { "Button1", "Keep" } });
 			b.Get("/test/WebForm2.aspx");
-			Assert.Contains("Kept &amp; shown i14", b.Html);
+			Assert.Contains("Kept &amp; shown dev", b.Html);
 		}
 
 		[Fact]
@@ -109,37 +109,37 @@ namespace DORNETRA.Tests
 		static string[] HostedData()
 		{
 			return WebHost.Sql(@"
-				insert into wrkCOMMENTS (TITLE, COMMENT, LANGU, Owner_ID, EndStatus) values ('Comment of three i14', 'Text', 'EN', 1, 0);
+				insert into wrkCOMMENTS (TITLE, COMMENT, LANGU, Owner_ID, EndStatus) values ('Comment of three dev', 'Text', 'EN', 1, 0);
 				insert into lnkCOMMENTS_CUSTOMER (COMMENT_ID, CUSTOMER_ID, ChangeDate) values (last_insert_rowid(), 3, datetime('now'));
-				insert into mstCUSTOMER (TAG, COMPANY_ID, CUST_NAME, MAN_UPD, STATUS_ID, AllowManUpd, ChangeDate, Deleted) values ('CI14', 1, 'Customer i14', 0, 1, 1, datetime('now'), 0);
-				insert into mstCUSTOMER_LOCATIONS (CUSTOMER_ID, TAG, DESCR, ChangeDate) values (last_insert_rowid(), 'LI14', 'Location i14', datetime('now'));
-				insert into mstCUSTOMER_LOCATIONS (CUSTOMER_ID, TAG, DESCR, ChangeDate) select CUSTOMER_ID, 'LI14B', 'Location i14 b', datetime('now') from mstCUSTOMER_LOCATIONS where TAG = 'LI14';
-				insert into mstSAMPLE (SAMPLE_TYPE_ID, TAG, DESCR, Recurring, ChangeDate, Deleted) values (1, 'SI14', 'Sample i14', 0, datetime('now'), 0);
-				insert into mstANALYSE (TAG, DESCRIPTION, ANALYSE_TYPE_ID, DATA_TYPE_ID, ALLOWMANUPD, OwnerId, ChangeDate) values ('AI14', 'Analysis i14', 1, 1, 1, 1, datetime('now'));
-				create temp view i14 as select (select ID from mstCUSTOMER_LOCATIONS where TAG = 'LI14') as loc,
-					(select ID from mstSAMPLE where TAG = 'SI14') as sample, (select ID from mstANALYSE where TAG = 'AI14') as analyse;
-				-- master sample 1 (TestViewHeader's) at a location of its own, so that the request matrix holds only sample i14
-				insert into lnkSAMPLES_CUSTOMER_LOCATION (LOCATION_ID, SAMPLE_ID, ChangeDate) select ID, 1, datetime('now') from mstCUSTOMER_LOCATIONS where TAG = 'LI14B'
-					union all select loc, sample, datetime('now') from i14;
+				insert into mstCUSTOMER (TAG, COMPANY_ID, CUST_NAME, MAN_UPD, STATUS_ID, AllowManUpd, ChangeDate, Deleted) values ('CDEV', 1, 'Customer dev', 0, 1, 1, datetime('now'), 0);
+				insert into mstCUSTOMER_LOCATIONS (CUSTOMER_ID, TAG, DESCR, ChangeDate) values (last_insert_rowid(), 'LDEV', 'Location dev', datetime('now'));
+				insert into mstCUSTOMER_LOCATIONS (CUSTOMER_ID, TAG, DESCR, ChangeDate) select CUSTOMER_ID, 'LDEVB', 'Location dev b', datetime('now') from mstCUSTOMER_LOCATIONS where TAG = 'LDEV';
+				insert into mstSAMPLE (SAMPLE_TYPE_ID, TAG, DESCR, Recurring, ChangeDate, Deleted) values (1, 'SDEV', 'Sample dev', 0, datetime('now'), 0);
+				insert into mstANALYSE (TAG, DESCRIPTION, ANALYSE_TYPE_ID, DATA_TYPE_ID, ALLOWMANUPD, OwnerId, ChangeDate) values ('ADEV', 'Analysis dev', 1, 1, 1, 1, datetime('now'));
+				create temp view dev as select (select ID from mstCUSTOMER_LOCATIONS where TAG = 'LDEV') as loc,
+					(select ID from mstSAMPLE where TAG = 'SDEV') as sample, (select ID from mstANALYSE where TAG = 'ADEV') as analyse;
+				-- master sample 1 (TestViewHeader's) at a location of its own, so that the request matrix holds only sample dev
+				insert into lnkSAMPLES_CUSTOMER_LOCATION (LOCATION_ID, SAMPLE_ID, ChangeDate) select ID, 1, datetime('now') from mstCUSTOMER_LOCATIONS where TAG = 'LDEVB'
+					union all select loc, sample, datetime('now') from dev;
 				insert into mstSAMPLE_REQUEST (mstSAMPLE_ID, ANALYSE_ID, CreateDate, ChangeDate, Deleted, GUID)
-					select sample, analyse, datetime('now'), datetime('now'), 0, '0a1b2c3d-0000-4000-8000-00000000a014' from i14;
-				insert into mstDOCUMENT (ID, TITLE, LANGU, OwnerId, ChangeDate) values (800, 'Document i14', 'en', 1, datetime('now'));
+					select sample, analyse, datetime('now'), datetime('now'), 0, '0a1b2c3d-0000-4000-8000-00000000a014' from dev;
+				insert into mstDOCUMENT (ID, TITLE, LANGU, OwnerId, ChangeDate) values (800, 'Document dev', 'en', 1, datetime('now'));
 				insert into mstDOCUMENT_LANGU (DOCUMENT_ID, LANGU, ChangeDate) values (800, 'en', datetime('now'));
 				insert into mstDOCUMENT_CONTENT (DOCUMENT_LANGU_ID, SECTION, SECTION_TYPE, SECTION_CONTENT, ChangeDate)
-					values (last_insert_rowid(), 1, 'content', 'Section of document i14', datetime('now'));
+					values (last_insert_rowid(), 1, 'content', 'Section of document dev', datetime('now'));
 				insert into mstANALYSE (COMPANY_ID, TAG, DESCRIPTION, ANALYSE_TYPE_ID, DATA_TYPE_ID, ALLOWMANUPD, OwnerId, ChangeDate)
-					values (1, 'WI14', 'Worklist analysis i14', 1, 1, 1, 1, datetime('now'));
-				insert into lnkANALYSES_LAB (ANALYSE_ID, LABORATORY_ID, ChangeDate, Deleted) select ID, 1, datetime('now'), 0 from mstANALYSE where TAG = 'WI14';
+					values (1, 'WDEV', 'Worklist analysis dev', 1, 1, 1, 1, datetime('now'));
+				insert into lnkANALYSES_LAB (ANALYSE_ID, LABORATORY_ID, ChangeDate, Deleted) select ID, 1, datetime('now'), 0 from mstANALYSE where TAG = 'WDEV';
 				insert into wrkSAMPLE (BIND_TYPE_ID, SAMPLE_TYPE_ID, SAMPLE_TAG, SAMPLE_NAME, SAMPLE_DATE, STATUS, Owner_ID, IntakeDate, ChangeDate, Deleted)
-					values (0, 4, 'WSI14', 'Worklist sample i14', datetime('now'), 1, 1, datetime('now'), datetime('now'), 0);
+					values (0, 4, 'WSDEV', 'Worklist sample dev', datetime('now'), 1, 1, datetime('now'), datetime('now'), 0);
 				insert into wrkWORKLIST (ID, COMPANY_ID, DEPARTMENT_ID, WORKLIST_DESCR, REQ_TYPE_ID, TAG, AllowOptionalAnalyses, Closed, ChangeDate)
-					values (800, 1, 1, 'Worklist i14', 1, 'WLI14', 0, 0, datetime('now'));
+					values (800, 1, 1, 'Worklist dev', 1, 'WLDEV', 0, 0, datetime('now'));
 				insert into wrkWORKLIST_ANALYSE (WORKLIST_ID, ANALYSE_LAB_ID, [Order], ChangeDate)
-					select 800, l.ID, 0, datetime('now') from lnkANALYSES_LAB l join mstANALYSE a on a.ID = l.ANALYSE_ID where a.TAG = 'WI14';
-				insert into wrkWORKLIST_SAMPLE (WORKLIST_ID, wrkSAMPLE_ID, [Order], ChangeDate) select 800, ID, 0, datetime('now') from wrkSAMPLE where SAMPLE_TAG = 'WSI14';
+					select 800, l.ID, 0, datetime('now') from lnkANALYSES_LAB l join mstANALYSE a on a.ID = l.ANALYSE_ID where a.TAG = 'WDEV';
+				insert into wrkWORKLIST_SAMPLE (WORKLIST_ID, wrkSAMPLE_ID, [Order], ChangeDate) select 800, ID, 0, datetime('now') from wrkSAMPLE where SAMPLE_TAG = 'WSDEV';
 				with recursive n(i) as (select 901 union all select i + 1 from n where i < 911)
 					insert into mstLABORATORY (ID, CUSTOMER_ID, TAG, DESCRIPTION, ChangeDate) select i, 1, 'L' || i, 'Laboratory ' || i, datetime('now') from n;
-				select * from i14;").Split('|');
+				select * from dev;").Split('|');
 		}
 
 		[Fact]
@@ -148,13 +148,13 @@ namespace DORNETRA.Tests
 			string[] ids = HostedData();
 			Browser b = host.SignIn();
 			foreach (string[] page in new[] {
-				new[] { "/test/CommentsTest.aspx", "id=\"WimComment1_gvComments\"[\\s\\S]*<td>Comment of three i14</td><td>Administrator</td>" },
-				new[] { "/test/TestViewHeader.aspx", "<div class=\"viewheader\">\\s*<table class=\"viewHeader\">[\\s\\S]*Customer i14[\\s\\S]*Location i14" },
-				new[] { "/test/SampleRequestTest.aspx?ID=" + ids[0], "<th id=\"S" + ids[1] + "\" class=\"sampleheader\">Sample i14</th>[\\s\\S]*<td id=\"A" + ids[2] + "\" class=\"fixedcols\">AI14</td><td class=\"fixedcols\">Analysis i14</td>(<td></td>)*<td><input[^>]*checked=\"checked\"" },
+				new[] { "/test/CommentsTest.aspx", "id=\"WimComment1_gvComments\"[\\s\\S]*<td>Comment of three dev</td><td>Administrator</td>" },
+				new[] { "/test/TestViewHeader.aspx", "<div class=\"viewheader\">\\s*<table class=\"viewHeader\">[\\s\\S]*Customer dev[\\s\\S]*Location dev" },
+				new[] { "/test/SampleRequestTest.aspx?ID=" + ids[0], "<th id=\"S" + ids[1] + "\" class=\"sampleheader\">Sample dev</th>[\\s\\S]*<td id=\"A" + ids[2] + "\" class=\"fixedcols\">ADEV</td><td class=\"fixedcols\">Analysis dev</td>(<td></td>)*<td><input[^>]*checked=\"checked\"" },
 				new[] { "/test/DocumentTest.aspx", "<span id=\"WimDocument1_labelDocumentHeader\">New document</span>[\\s\\S]*name=\"WimDocument1\\$editor_1\"" },
-				new[] { "/test/objDocumentTest.aspx", "<span id=\"WimDocument1_labelDocumentHeader\">Document i14</span>[\\s\\S]*<div class='document_content'>Section of document i14</div>" },
+				new[] { "/test/objDocumentTest.aspx", "<span id=\"WimDocument1_labelDocumentHeader\">Document dev</span>[\\s\\S]*<div class='document_content'>Section of document dev</div>" },
 				new[] { "/test/AnalyseSelectTest.aspx?ID=1", "id=\"objAnalyseSelect1_lvAnalyses\"" },
-				new[] { "/test/WorklistTest.aspx", "Worklist i14[\\s\\S]*WSI14[\\s\\S]*Worklist analysis i14" },
+				new[] { "/test/WorklistTest.aspx", "Worklist dev[\\s\\S]*WSDEV[\\s\\S]*Worklist analysis dev" },
 				new[] { "/test/EntityTest.aspx", "<table[^>]*id=\"GridView1\"[\\s\\S]*<td>NL</td><td>Dutch</td>" },
 				new[] { "/test/labtest.aspx", "<table[^>]*id=\"GridView1\"[\\s\\S]*<td>DORNETRA Laboratory</td>[\\s\\S]*Page\\$2" },
 				new[] { "/test/xmlDataTest.aspx", "<select name=\"DropDownList1\"[^>]*>\\s*<option value=\"0\">None</option>\\s*<option value=\"1\">Active</option>\\s*<option value=\"2\">Inactive</option>" } })
@@ -164,8 +164,8 @@ namespace DORNETRA.Tests
 			}
 			// a new document keeps the section typed in it
 			b.Get("/test/DocumentTest.aspx");
-			b.Click("WimDocument1$ibInsertDocument_1", new Dictionary<string, string> { { "WimDocument1$editor_1", "Section typed i19" } });
-			Assert.Equal("New document|Section typed i19", WebHost.Sql("select d.TITLE, c.SECTION_CONTENT from mstDOCUMENT d join mstDOCUMENT_LANGU l on l.DOCUMENT_ID = d.ID " +
+			b.Click("WimDocument1$ibInsertDocument_1", new Dictionary<string, string> { { "WimDocument1$editor_1", "Section typed dev" } });
+			Assert.Equal("New document|Section typed dev", WebHost.Sql("select d.TITLE, c.SECTION_CONTENT from mstDOCUMENT d join mstDOCUMENT_LANGU l on l.DOCUMENT_ID = d.ID " +
 				"join mstDOCUMENT_CONTENT c on c.DOCUMENT_LANGU_ID = l.ID where d.ID = (select max(ID) from mstDOCUMENT);"));
 		}
 

@@ -73,50 +73,50 @@ select ID from wrkWORKLIST where TAG = 'p';".Replace("'p", "'" + p));
 		[Fact]
 		public void Worklists_are_listed_searched_and_one_opens()
 		{
-			string id = Worklist("W13L");
-			Worklist("W13M");
+			string id = Worklist("WKLL");
+			Worklist("WKLM");
 			Browser b = host.SignIn();
 			Assert.Contains("work/worklist/worklist_lv.aspx", b.Html);
 			b.Get("/web/work/worklist/worklist_lv.aspx");
-			Assert.Contains("W13M worklist", b.Html);
-			b.Search("ctl00$phMainContent$gvDao$", "W13L");
-			Assert.Contains("W13L worklist", b.Html);
-			Assert.DoesNotContain("W13M worklist", b.Html);
+			Assert.Contains("WKLM worklist", b.Html);
+			b.Search("ctl00$phMainContent$gvDao$", "WKLL");
+			Assert.Contains("WKLL worklist", b.Html);
+			Assert.DoesNotContain("WKLM worklist", b.Html);
 			Match select = Regex.Match(WebUtility.HtmlDecode(b.Html), @"__doPostBack\('([^']*gvDao)','(Select\$\d+)'\)");
 			b.Post(new Dictionary<string, string> { { "__EVENTTARGET", select.Groups[1].Value }, { "__EVENTARGUMENT", select.Groups[2].Value } });
 			Assert.EndsWith("/web/work/worklist/worklist_dv.aspx?ID=" + id, b.Url);
-			Assert.Contains("W13L worklist", b.Html);
+			Assert.Contains("WKLL worklist", b.Html);
 		}
 
 		[Fact]
 		public void A_worklist_shows_its_samples_and_analyses_with_the_stored_results_read_only()
 		{
-			string id = Worklist("W13R");
+			string id = Worklist("WKLR");
 			WebHost.Sql("insert into wrkWORKLIST_RESULT (WORKLIST_ID, WORKLIST_SAMPLE_ID, WORKLIST_ANALYSE_ID, txtValue, numValue, DATA_TYPE_ID, ChangeDate)"
 				+ " select w.ID, s.ID, a.ID, 'amber', 7.25, 2, '2026-01-04' from wrkWORKLIST w join wrkWORKLIST_SAMPLE s on s.WORKLIST_ID = w.ID"
 				+ " join wrkWORKLIST_ANALYSE a on a.WORKLIST_ID = w.ID where w.ID = " + id + " and s.[Order] = 1 and a.[Order] in (0, 1);");
 			Browser b = host.SignIn();
 			b.Get("/web/work/worklist/worklist_dv.aspx?ID=" + id);
-			foreach (string text in new[] { "W13R worklist", "W13R-1", "W13R second", "W13R acidity", "mg/l", "W13R picture" })
+			foreach (string text in new[] { "WKLR worklist", "WKLR-1", "WKLR second", "WKLR acidity", "mg/l", "WKLR picture" })
 				Assert.Contains(text, b.Html);
 			Assert.Equal("7.25", Cell(b, 1, 0));
 			Assert.Equal("amber", Cell(b, 1, 1));
 			Assert.DoesNotContain("type=\"text\" name=\"" + WL + "cell_", b.Html);
 			Assert.DoesNotContain("<select name=\"" + WL + "cell_", b.Html);
 			// a worklist without samples yet shows its analyses
-			string empty = Worklist("W13N");
+			string empty = Worklist("WKLN");
 			WebHost.Sql("delete from wrkWORKLIST_FLAG where WORKLIST_ID = " + empty + "; delete from wrkWORKLIST_SAMPLE where WORKLIST_ID = " + empty + ";");
-			Assert.Contains("W13N acidity", b.Get("/web/work/worklist/worklist_dv.aspx?ID=" + empty));
+			Assert.Contains("WKLN acidity", b.Get("/web/work/worklist/worklist_dv.aspx?ID=" + empty));
 		}
 
 		[Fact]
 		public void Results_typed_in_the_flagged_cells_are_saved_and_shown_read_only()
 		{
-			string id = Worklist("W13E");
+			string id = Worklist("WKLE");
 			Browser b = host.SignIn();
 			b.Get("/web/work/worklist/worklist_dv.aspx?ID=" + id);
 			b.Click(WL + "ibEdit");
-			// sample W13E-2 has only its number cell open
+			// sample WKLE-2 has only its number cell open
 			Assert.DoesNotContain("name=\"" + WL + "cell_1_1\"", b.Html);
 			b.Click(WL + "ibSaveWorklist", new Dictionary<string, string> {
 				{ WL + "cell_0_0", "6.5" }, { WL + "cell_0_1", "turbid" }, { WL + "cell_0_2", "2" }, { WL + "cell_0_3", "on" }, { WL + "cell_1_0", "abc" } });
@@ -133,7 +133,7 @@ select ID from wrkWORKLIST where TAG = 'p';".Replace("'p", "'" + p));
 		[Fact]
 		public void Cancel_drops_what_was_typed_and_Refresh_reloads_from_the_database()
 		{
-			string id = Worklist("W13C");
+			string id = Worklist("WKLC");
 			Browser b = host.SignIn();
 			b.Get("/web/work/worklist/worklist_dv.aspx?ID=" + id);
 			b.Click(WL + "ibEdit");
@@ -151,7 +151,7 @@ select ID from wrkWORKLIST where TAG = 'p';".Replace("'p", "'" + p));
 		[Fact]
 		public void An_image_added_to_a_cell_shows_and_is_stored_with_the_results()
 		{
-			string id = Worklist("W13I");
+			string id = Worklist("WKLI");
 			Browser b = host.SignIn();
 			b.Get("/web/work/worklist/worklist_dv.aspx?ID=" + id);
 			b.Click(WL + "ibEdit");
