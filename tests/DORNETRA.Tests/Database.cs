@@ -21,7 +21,7 @@ namespace DORNETRA.Tests
 
 		public Database()
 		{
-			Process p = Process.Start(new ProcessStartInfo("bash", "002_DORNETRA/db/build-db.sh " + dir + "/DORNETRA.sdf") { WorkingDirectory = WebHost.Root, UseShellExecute = false });
+			Process p = Process.Start(new ProcessStartInfo("bash", "DORNETRA/db/build-db.sh " + dir + "/DORNETRA.sdf") { WorkingDirectory = WebHost.Root, UseShellExecute = false });
 			p.WaitForExit();
 			Assert.Equal(0, p.ExitCode);
 			AppDomain.CurrentDomain.SetData("DataDirectory", dir);

@@ -6,7 +6,7 @@ using Xunit;
 namespace DORNETRA.Tests
 {
 	/// <summary>
-	/// DrameTec.SlideMenu through its example page (003_DrameTecSlideMenu/example), which start.sh
+	/// DrameTec.SlideMenu through its example page (DrameTec.SlideMenu/example), which start.sh
 	/// serves under /slidemenu.
 	/// </summary>
 	[Collection("web")]

@@ -23,7 +23,7 @@ namespace DORNETRA.Tests
 
 		public WebHost()
 		{
-			File.Delete(Path.Combine(Root, "002_DORNETRA/src/App_Data/DORNETRA.sdf"));
+			File.Delete(Path.Combine(Root, "DORNETRA/src/App_Data/DORNETRA.sdf"));
 			int port = FreePort();
 			BaseUrl = "http://127.0.0.1:" + port;
 			ProcessStartInfo info = new ProcessStartInfo("bash", "start.sh") { WorkingDirectory = Root, UseShellExecute = false, RedirectStandardOutput = true };
@@ -104,7 +104,7 @@ namespace DORNETRA.Tests
 		/// </summary>
 		public static string Sql(string sql)
 		{
-			ProcessStartInfo info = new ProcessStartInfo("sqlite3", "-cmd \".timeout 5000\" " + Root + "/002_DORNETRA/src/App_Data/DORNETRA.sdf")
+			ProcessStartInfo info = new ProcessStartInfo("sqlite3", "-cmd \".timeout 5000\" " + Root + "/DORNETRA/src/App_Data/DORNETRA.sdf")
 				{ UseShellExecute = false, RedirectStandardInput = true, RedirectStandardOutput = true };
 			Process p = Process.Start(info);
 			p.StandardInput.Write(sql);
