@@ -214,8 +214,8 @@ namespace DORNETRA.web.ascx
 
                 foreach (WorkList_Analyse analyse in container.Analyses)
                 {
-                    int rRows = analyse.DisplayOrder + FixedRows;
-                    int cRows = sample.DisplayOrder + FixedCols;
+                    int row = analyse.DisplayOrder + FixedRows;
+                    int col = sample.DisplayOrder + FixedCols;
                                         
                     Worklist_Flag currentFlag = container.Flags.Find(delegate(Worklist_Flag f) { return (f.WORKLIST_SAMPLE_ID == sample.ID) && (f.WORKLIST_ANALYSE_ID == analyse.ID); });
                     Worklist_Result currentResult = container.Results.Find(delegate(Worklist_Result r)
@@ -244,7 +244,7 @@ namespace DORNETRA.web.ascx
                     // including cells that have no flag.
                     if (AllowEditAll.Equals(true)) ColumnMode = this.ViewMode;
 
-                    t.Rows[rRows].Cells[cRows].CssClass = CssClass;
+                    t.Rows[row].Cells[col].CssClass = CssClass;
 
                     switch (analyse.DATA_TYPE_ID)
                     {
@@ -252,20 +252,20 @@ namespace DORNETRA.web.ascx
                              WimAnalyseTypeFloat I = new WimAnalyseTypeFloat(sample, analyse, currentResult, currentFlag, ColumnMode);
                             // Only the float input gets an explicit ID here. The IDs of the other
                             // input types are left to their own classes.
-                            I.ID = "input_" + cRows + "_" + rRows;
-                            t.Rows[rRows].Cells[cRows].Controls.Add(I.InputBox());
+                            I.ID = "input_" + col + "_" + row;
+                            t.Rows[row].Cells[col].Controls.Add(I.InputBox());
                             break;
                         case WimType.DataType.Text:
                             WimAnalyseTypeText T = new WimAnalyseTypeText(sample, analyse, currentResult, currentFlag, ColumnMode);
-                            t.Rows[rRows].Cells[cRows].Controls.Add(T.InputBox());
+                            t.Rows[row].Cells[col].Controls.Add(T.InputBox());
                             break;
                         case WimType.DataType.Selection:
                             WimAnalyseTypeSelect S = new WimAnalyseTypeSelect(sample, analyse, currentResult, currentFlag, ColumnMode);
-                            t.Rows[rRows].Cells[cRows].Controls.Add(S.InputBox());
+                            t.Rows[row].Cells[col].Controls.Add(S.InputBox());
                             break;
                         case WimType.DataType.Boolean:
                             WimAnalyseTypeBoolean B = new WimAnalyseTypeBoolean(sample, analyse, currentResult, currentFlag, ColumnMode);
-                            t.Rows[rRows].Cells[cRows].Controls.Add(B.InputBox());
+                            t.Rows[row].Cells[col].Controls.Add(B.InputBox());
                             break;
 
                         case WimType.DataType.Image:
@@ -276,14 +276,14 @@ namespace DORNETRA.web.ascx
                             WimAnalyseTypeImagelist imageList = (WimAnalyseTypeImagelist)this.LoadControl("WimAnalyseTypeImagelist.ascx");
                             imageList.EnableViewState = true;
                             imageList.container = container;
-                            imageList.ID = "imageList_" + cRows + "_" + rRows;
+                            imageList.ID = "imageList_" + col + "_" + row;
                             imageList.Assign(sample, analyse, currentResult, currentFlag, ColumnMode);
                             imageList.selectedRowParameter = selectedRow;
 
                             imageList.SelectedRowChanged += imageList_SelectedRowChanged;
                             imageList.SubmittedImage += imageList_SubmittedImage;
 
-                            t.Rows[rRows].Cells[cRows].Controls.Add(imageList);
+                            t.Rows[row].Cells[col].Controls.Add(imageList);
                             break;
                     }
 

@@ -6,12 +6,8 @@ using static DORNETRA.App_Code.WimType;
 
 namespace System.Web.UI
 {
-    /// <summary>
-    /// String and PageSessionParameter are generic parameter names here, not the types of the same
-    /// name, so any key and value types can be used.
-    /// </summary>
     [Serializable()]
-    public class PageSessionCollection<String, PageSessionParameter> : SortedList<String, PageSessionParameter>
+    public class PageSessionCollection<TKey, TValue> : SortedList<TKey, TValue>
     {
         /// <summary>
         /// Extends the sorted list with the current and previous page addresses, stored with the
