@@ -107,6 +107,22 @@ namespace DORNETRA.App_Code.bm
             return newBitmap;
         }
 
+        /// <summary>
+        /// The uploaded image, or null when the stream holds nothing the drawing library can read as
+        /// an image.
+        /// </summary>
+        public Image ReadImage(Stream stream)
+        {
+            try
+            {
+                return Image.FromStream(stream);
+            }
+            catch (ArgumentException)
+            {
+                return null;
+            }
+        }
+
         public byte[] CreateImageByte(MemoryStream ms)
         {
             // ToArray copies the whole buffer whatever the stream position.

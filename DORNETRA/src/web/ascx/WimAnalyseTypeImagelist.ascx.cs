@@ -339,22 +339,16 @@ namespace DORNETRA.web.ascx
             if (fu.FileName != "")
             {
 
+                ImageBm ibm = new ImageBm();
                 // A file that is not an image is not stored either.
-                System.Drawing.Image i;
-                try
-                {
-                    i = System.Drawing.Image.FromStream(fu.PostedFile.InputStream);
-                }
-                catch (ArgumentException)
-                {
+                System.Drawing.Image i = ibm.ReadImage(fu.PostedFile.InputStream);
+                if (i == null)
                     return;
-                }
                 MemoryStream imgAsMemoryStream = new MemoryStream();
                 // The upload is converted to JPEG first, so the large picture and the thumbnail
                 // come from the same JPEG stream.
                 i.Save(imgAsMemoryStream, System.Drawing.Imaging.ImageFormat.Jpeg);
 
-                ImageBm ibm = new ImageBm();
                 // Large picture and thumbnail are made from the same stream, with bounds 500x500
                 // and 128x128.
                 byte[] binImg = ibm.CreateThumbNailImageByte(imgAsMemoryStream, 500, 500);

@@ -138,15 +138,8 @@ namespace DORNETRA.web.ascx
 
             //Read the posted image to a image
             // A file that is not an image is not stored.
-            System.Drawing.Image img;
-            try
-            {
-                img = System.Drawing.Image.FromStream(fUpload.PostedFile.InputStream);
-            }
-            catch (ArgumentException)
-            {
-                return;
-            }
+            System.Drawing.Image img = imageBm.ReadImage(fUpload.PostedFile.InputStream);
+            if (img == null) return;
             // The upload is re-encoded as JPEG before any resizing, whatever format was posted.
             System.IO.MemoryStream jpegMemoryStream = new System.IO.MemoryStream();
             //Save the image to a memoryStream in jpeg format.

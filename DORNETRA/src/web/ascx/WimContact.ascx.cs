@@ -98,12 +98,8 @@ namespace DORNETRA.web.ascx
                 }
 
                 // A file that is not an image is reported, before anything is stored.
-                System.Drawing.Image fNormal;
-                try
-                {
-                    fNormal = System.Drawing.Image.FromStream(fUploader.PostedFile.InputStream);
-                }
-                catch (ArgumentException)
+                System.Drawing.Image fNormal = imgBm.ReadImage(fUploader.PostedFile.InputStream);
+                if (fNormal == null)
                 {
                     Page.ClientScript.RegisterStartupScript(GetType(), "noImage", "alert('The selected file is not a valid image.');", true);
                     return;

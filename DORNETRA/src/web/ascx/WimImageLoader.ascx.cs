@@ -85,12 +85,8 @@ namespace DORNETRA.web.ascx
                     return;
                 }
                 // A file that the drawing library can't read as an image is reported, not stored.
-                System.Drawing.Image image;
-                try
-                {
-                    image = System.Drawing.Image.FromStream(fUpload.PostedFile.InputStream);
-                }
-                catch (ArgumentException)
+                System.Drawing.Image image = imageBm.ReadImage(fUpload.PostedFile.InputStream);
+                if (image == null)
                 {
                     labelUploadStatus.Text = "The selected file is not a valid image.";
                     return;

@@ -21,15 +21,8 @@ namespace DORNETRA.web.image
             string fileName = fUpload.FileName;
 
             // A file that is not an image is not stored either.
-            System.Drawing.Image imageTest;
-            try
-            {
-                imageTest = System.Drawing.Image.FromStream(fUpload.PostedFile.InputStream);
-            }
-            catch (ArgumentException)
-            {
-                return;
-            }
+            System.Drawing.Image imageTest = imageBm.ReadImage(fUpload.PostedFile.InputStream);
+            if (imageTest == null) return;
             
             //resize file
             System.IO.MemoryStream ms = new System.IO.MemoryStream();
