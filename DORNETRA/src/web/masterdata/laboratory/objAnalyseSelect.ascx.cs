@@ -28,7 +28,7 @@ namespace DORNETRA.web.masterdata.laboratory
 
             // The empty list is stored in the session on the first load, and the session copy is
             // read back on every request. Checkbox state therefore lives across postbacks in the
-            // session entry "AnalyseList" suffixed with the laboratory ID.
+            // session entry "AnalyseList" suffixed with the page's ID.
             string sessionKey = "AnalyseList" + laboratoryId;
             if (!IsPostBack)
                 Session[sessionKey] = AnalyseList;
