@@ -255,12 +255,14 @@ namespace DORNETRA.Tests
 			string doc = WebHost.Sql("select DOCUMENT_ID from lnkDOCUMENT_ANALYSE where ANALYSE_ID = " + id + ";");
 			Assert.NotEqual("", doc);
 
-			b.Click(d + "ibAddSection");
+			// a section typed before the add keeps its text
+			string first = WebHost.Sql("select c.ID from mstDOCUMENT_CONTENT c join mstDOCUMENT_LANGU l on l.ID = c.DOCUMENT_LANGU_ID where l.DOCUMENT_ID = " + doc + ";");
+			b.Click(d + "ibAddSection", F(d + "editor_" + first, Uri.EscapeDataString("<p>Rinse the cell twice</p>")));
 			string section = WebHost.Sql("select c.ID from mstDOCUMENT_CONTENT c join mstDOCUMENT_LANGU l on l.ID = c.DOCUMENT_LANGU_ID where l.DOCUMENT_ID = " + doc + " and c.SECTION_CONTENT is null;");
 			b.Click(d + "ibUpdateDocument_1", F(d + "editor_" + section, Uri.EscapeDataString("<p>Calibrate</p>")));
 
 			b.Get("/web/masterdata/analyses/analyse_dv.aspx?View=vwInstructions&ID=" + id);
-			Assert.Contains("<div class='document_content'><p>Rinse the cell</p></div><div class='document_content'><p>Calibrate</p></div>", b.Html);
+			Assert.Contains("<div class='document_content'><p>Rinse the cell twice</p></div><div class='document_content'><p>Calibrate</p></div>", b.Html);
 		}
 
 		[Fact]

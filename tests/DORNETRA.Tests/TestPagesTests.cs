@@ -162,11 +162,12 @@ namespace DORNETRA.Tests
 				b.Get(page[0]);
 				Assert.Matches(page[1], b.Html);
 			}
-			// a new document keeps the section typed in it
+			// a new document keeps the sections typed in it, also one typed before a section is added
 			b.Get("/test/DocumentTest.aspx");
-			b.Click("WimDocument1$ibInsertDocument_1", new Dictionary<string, string> { { "WimDocument1$editor_1", "Section typed dev" } });
-			Assert.Equal("New document|Section typed dev", WebHost.Sql("select d.TITLE, c.SECTION_CONTENT from mstDOCUMENT d join mstDOCUMENT_LANGU l on l.DOCUMENT_ID = d.ID " +
-				"join mstDOCUMENT_CONTENT c on c.DOCUMENT_LANGU_ID = l.ID where d.ID = (select max(ID) from mstDOCUMENT);"));
+			b.Click("WimDocument1$ibAddSection_3", new Dictionary<string, string> { { "WimDocument1$editor_1", "Section typed dev" } });
+			b.Click("WimDocument1$ibInsertDocument_1", new Dictionary<string, string> { { "WimDocument1$editor_2", "Second section dev" } });
+			Assert.Equal("New document|Section typed dev\nNew document|Second section dev", WebHost.Sql("select d.TITLE, c.SECTION_CONTENT from mstDOCUMENT d join mstDOCUMENT_LANGU l on l.DOCUMENT_ID = d.ID " +
+				"join mstDOCUMENT_CONTENT c on c.DOCUMENT_LANGU_ID = l.ID where d.ID = (select max(ID) from mstDOCUMENT) order by c.ID;"));
 		}
 
 		[Fact]

@@ -182,7 +182,11 @@ namespace DORNETRA.web.ascx
                 bm.q_i_DocumentAddSection(document, "content");
             
             hfSectionCount.Value = (Convert.ToInt32(hfSectionCount.Value) + 1).ToString();
+            // The editors are built again, so the text typed in them is carried over to the new ones.
+            List<AjaxControlToolkit.HTMLEditor.Editor> typed = phDocumentEdit.Controls.OfType<AjaxControlToolkit.HTMLEditor.Editor>().Concat(phDocumentInsert.Controls.OfType<AjaxControlToolkit.HTMLEditor.Editor>()).ToList();
             CreateDocument();
+            foreach (AjaxControlToolkit.HTMLEditor.Editor e1 in typed)
+                ((AjaxControlToolkit.HTMLEditor.Editor)this.FindControl(e1.ID)).Content = e1.Content;
         }
 
         protected void ibEdit_Click(object sender, ImageClickEventArgs e)
