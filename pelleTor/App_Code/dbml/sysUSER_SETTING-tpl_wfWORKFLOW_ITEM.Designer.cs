@@ -45,7 +45,7 @@ namespace pelleTor.App_Code.dbml {
         /// No Metadata Documentation available.
         /// </summary>
         [DataMemberAttribute()]
-        [EdmScalarPropertyAttribute(IsNullable=false)]
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int64 ID {
             get {
                 return _ID;
@@ -61,7 +61,7 @@ namespace pelleTor.App_Code.dbml {
         /// No Metadata Documentation available.
         /// </summary>
         [DataMemberAttribute()]
-        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [EdmScalarPropertyAttribute(IsNullable=false)]
         public global::System.String TAG {
             get {
                 return _TAG;
