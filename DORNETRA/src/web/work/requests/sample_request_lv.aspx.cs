@@ -21,8 +21,8 @@ namespace DORNETRA.web.work.requests
             gvWorkSamples.DataKeyNames = new string[] { "ID" };
             
             // Setting DataGrid.DataSource makes the grid use this list instead of its own
-            // ObjectDataSource. It is set on every request, so postback rebinds still have it. The
-            // department id passed is 10.
+            // ObjectDataSource. It is set on every request, so postback rebinds still have it. The 10
+            // is the status argument, which is not passed on; the list is the active department's.
             gvWorkSamples.DataGrid.DataSource = bm.getContainerByDepartment(10).WorkSampleList;
             if (!IsPostBack)
                 gvWorkSamples.DataBind();

@@ -17,7 +17,7 @@ namespace DORNETRA.web.work.sampleintake
             SampleRegistrationBm bm = new SampleRegistrationBm(); 
 
             gvWorkSamples.DataKeyNames = new String[] { "ID" };
-            // Department 0 is passed as the selector for the container's work samples.
+            // The 0 is the status argument; the list is the active department's work samples.
             gvWorkSamples.DataGrid.DataSource = bm.getContainerByDepartment(0).WorkSampleList;
             if (!this.IsPostBack)
             {
